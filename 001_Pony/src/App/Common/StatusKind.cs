@@ -1,0 +1,10 @@
+namespace App.Common
+{
+    
+    
+    internal enum StatusKind
+    {
+        
+        None = 0,
+    }
+}

@@ -1,0 +1,31 @@
+using ZalviLix.Common.Log;
+using ZalviLix.Entities;
+using ZalviLix.Importers;
+using App.Services;
+using BackgroundProcessing;
+using Emulators2;
+using Newtonsoft.Json;
+using Scheduling2;
+using System;
+using System.Runtime.InteropServices;
+
+namespace App.EmulatorMonitor
+{
+    internal partial class EmulatorPatcher : EmulatorLogParser, IConnectionSource, ILogSource, IService, IDisposable, IEmulatorLogcatLogger
+    {
+        #region Fields
+
+        private enum LogFlags
+        {
+            None = 0
+        }
+
+        [StructLayout(LayoutKind.Auto)]
+        private struct LogEntry
+        {
+            public string playingTable;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+using ZalviLix.Common;
+using ZalviLix.Common.Log;
+using ZalviLix.Common.WinApi;
+using App.Services;
+using BackgroundTasks;
+using ClientEvents;
+using CommonServiceLocator;
+using ComposedServices;
+using ConcurrentCollections;
+using Conversion;
+using EventPayloads;
+using EventRegistry;
+using FileCleanup;
+using HandHistories.Objects.Hand;
+using ImportData;
+using Messaging;
+using PipeMessages;
+using PlayerSessionModels;
+using Polling;
+using Prism.Events;
+using Replays2;
+using Resources2;
+using Resources4;
+using ResponseParsing;
+using Scheduling2;
+using TableObservers;
+
+namespace App.HandHistoryCapture
+{
+    /// <summary>
+    /// Polling worker that drains captured client messages one at a time. It tracks tables by
+    /// window handle and passes finished hands on for conversion.
+    /// </summary>
+    class HandHistoryWorker : TempFileCleanupService, IPollingWorker, ISession, ILogSource, IService, IDisposable
+    {
+        public override string GetTitle()
+        {
+            return StringTable.Decode(98902);
+        }
+
+        protected override bool IsEnabled => GetSettingsStore().GetCurrent().IsPokerrrr2Enabled;
+
+        /// <summary>
+        /// Runs until StopToken is cancelled. The handle sets, runners and hand lists live only in
+        /// this call, so they are lost when it returns. HostChannel is closed and the log flushed
+        /// only after the loop exits.
+        /// </summary>
+        protected override void OnBeforeCleanup()
+        {
+            var decryptor = ServiceLocator.Current.GetInstance<ITableObserver>();
+            var connections = ServiceLocator.Current.GetInstance<IEventSource>().LoadItems<IConnectionSource>();
+            var converter = ServiceLocator.Current.GetInstance<ConverterBase>();
+            var HandIDListDict = new ConcurrentDictionary<long, List<HandHistoryData>>();
+            var eventAggregator = ServiceLocator.Current.GetInstance<IEventAggregator>();
+
+            // Holds handles whose in-progress table has already been announced. OnRetryComplete
+            // removes a handle, so the next in-progress entry for it is announced again.
+            var processedHandIds = new ConcurrentHashSet<IntPtr>();
+            var runners = new ConcurrentDictionary<IntPtr, BackgroundRunner>();
+            while (!StopToken.IsCancellationRequested)
+            {
+                try
+                {
+                    PipeMessage message;
+                    // An empty queue blocks for 200 ms before looping. StopToken is therefore
+                    // checked at least every 200 ms or so while idle.
+                    if (!pendingItems.TryTake(out message))
+                    {
+                        Task.Delay(200).Wait();
+                        continue;
+                    }
+
+                    // Captures this iteration's message and runs later through the runner. It
+                    // drops the table and handle state, then publishes a null text so listeners
+                    // treat the table as finished.
+                    void OnRetryComplete()
+                    {
+                        AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(125126), message.GetHandle()));
+                        RemoveTable(message.GetHandle());
+                        processedHandIds.TryRemove(message.GetHandle());
+                        eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, null));
+                    }
+
+                    // Must run before any GetHandle call below, because all bookkeeping is keyed
+                    // on the handle allocated here.
+                    message.SetHandle(connections.AllocateHandle(message.ProcessId));
+
+                    var output = decryptor.Decrypt(message.Data);
+                    var sss = Encoding.UTF8.GetString(output);
+
+                    if (ShouldDumpRaw())
+                    {
+                        DumpRaw(message, sss);
+                    }
+
+                    IEnumerable<ResponseParser> allEntries;
+                    // Text that does not parse is dropped without a log entry.
+                    if (!ResponseParser.TryParse(sss, out allEntries))
+                        continue;
+
+                    foreach (var entry in allEntries)
+                    {
+                        BackgroundRunner runner;
+                        HandHistory handHistory;
+                        // new process detection
+                        if (!processedHandIds.Contains(message.GetHandle()) && entry.IsInProgress())
+                        {
+                            DiagnosticLog.Info(StringTable.Decode(75732), message.GetHandle());
+                            var t = entry.ExtractText();
+                            eventAggregator.GetEvent<PokerStatusEvent>()
+                                .Publish(new ProcessCompletedPayload(message.ProcessId, t));
+                            processedHandIds.Add(message.GetHandle());
+                            runners.TryAdd(message.GetHandle(), new BackgroundRunner());
+                            AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(98926), t, message.GetHandle()));
+                        }
+
+                        // runner stays null when no runner exists for the handle, and the later ?.
+                        // calls then skip OnRetryComplete. An in-progress entry cancels any
+                        // pending close action so an active table is not finished early.
+                        if (runners.TryGetValue(message.GetHandle(), out runner) && entry.IsInProgress())
+                        {
+                            runner.CancelCurrent();
+                        }
+
+                        if (converter.TryReadHand(entry, message.GetHandle(), out handHistory))
+                        {
+                            OnHandRead(handHistory, message.GetHandle());
+
+                            var handData = new HandHistoryData();
+                            handData.SetWindowId(message.GetHandle().ToInt32());
+                            handData.SetHandHistory(handHistory);
+                            handData.SetHandle(message.GetHandle());
+                            handData.SetIdentifier(handHistory.GameDescription.Identifier.ToString());
+
+                            // This continue moves to the next entry, so the HandResult and Session
+                            // checks below are skipped for a hand that is rejected.
+                            if (!GetValidator().HandCouldBeImported(handHistory))
+                            {
+                                AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(76070), handHistory.HandId, handHistory.GameDescription.Limit.BigBlind, message.GetHandle()));
+                                DiagnosticLog.Warning(StringTable.Decode(76178), message.GetHandle());
+                                continue;
+                            }
+                            CheckForReplayer(handData, HandIDListDict);
+                        }
+                        else if (entry.GetKind() == MessageKind.TableJoined)
+                        {
+                            var tableText = entry.ExtractText();
+                            if (!converter.HasSegment(tableText))
+                            {
+                                AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(98978), message.GetHandle()));
+                                var windowText = WinApi.GetWindowText(message.GetHandle());
+                                DiagnosticLog.Warning(StringTable.Decode(75948), message.GetHandle(), windowText);
+                            }
+                        }
+
+                        // Converted schedules completion with false. Resync first seeks the
+                        // converter back to this handle and passes true. Any other result does
+                        // nothing.
+                        if (entry.GetKind() == MessageKind.HandResult)
+                        {
+                            var result = converter.Convert(entry, message.GetHandle());
+                            switch (result)
+                            {
+                                case ConvertResult.Converted:
+                                    runner?.RunAction(OnRetryComplete, false);
+                                    break;
+                                case ConvertResult.Resync:
+                                    converter.SeekTo(message.GetHandle());
+                                    runner?.RunAction(OnRetryComplete, true);
+                                    break;
+                            }
+                        }
+                        else if (entry.GetKind() == MessageKind.Session)
+                        {
+                            var session = entry.GetPayload() as PlayerSession;
+                            // A session whose LeftRoom is non-empty is handled like a resync: seek
+                            // back, then close.
+                            if (session != null && !string.IsNullOrEmpty(session.LeftRoom))
+                            {
+                                converter.SeekTo(message.GetHandle());
+                                runner?.RunAction(OnRetryComplete, true);
+                            }
+                        }
+                    }
+                }
+                catch (Exception e)
+                {
+                    AHCLogExtensions.Error(LogProvider.Log, this, StringTable.Decode(99106), e);
+                }
+            }
+
+            HostChannel?.Close();
+            DiagnosticLog.Flush();
+        }
+
+        /// <summary>
+        /// Every listed key maps to 1. Keys not listed, such as 3 or 4, have no entry at all.
+        /// </summary>
+        protected override Dictionary<int, int> GetSeatOffsets()
+        {
+            return new Dictionary<int, int>()
+            {
+                { 2, 1 },
+                { 5, 1 },
+                { 6, 1 },
+                { 7, 1 },
+                { 8, 1 },
+                { 9, 1 },
+            };
+        }
+
+        protected override string GetDescriptorId()
+        {
+            return StringTable.Decode(99180);
+        }
+
+        protected override string GetSourceName()
+        {
+            return StringTable.Decode(99220);
+        }
+
+        /// <summary>
+        /// Dump failures are logged, never thrown, so writing the raw text cannot stop the main
+        /// loop.
+        /// </summary>
+        private void DumpRaw(PipeMessage a, string c)
+        {
+            try
+            {
+                // Empty text and text containing the filtered marker are never written.
+                if (string.IsNullOrEmpty(c) || c.Contains(StringTable.Decode(99256)))
+                {
+                    return;
+                }
+
+                // Each dump line carries the handle as an int, the UTC time and the decrypted
+                // text.
+                var d = string.Format(StringTable.Decode(99280), a.GetHandle().ToInt32(), DateTime.UtcNow, c);
+                HostChannel.Write(d);
+            }
+            catch (Exception f)
+            {
+                AHCLogExtensions.Error(LogProvider.Log, this, StringTable.Decode(99306), f);
+            }
+        }
+
+        protected override string SearchPattern()
+        {
+            return StringTable.Decode(99356);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Windows;
+using ProtoBuf;
+
+// ReSharper disable once CheckNamespace
+namespace App.Serialization.Messages {
+    /// <summary>
+    /// Carries one value. The base class receives null, so it has no payload beyond Value.
+    /// </summary>
+    class TimestampMessage : BaseMessages.MessageBase {
+        public long Value;
+
+        /// <summary>
+        /// Stores the value as given, with no conversion or range check.
+        /// </summary>
+        public TimestampMessage(long a) : base(null) {
+            Value = a;
+        }
+
+        public override string ToString() {
+            return string.Format("[vEi]:{0}",
+                this.Value
+                );
+        }
+    }
+}

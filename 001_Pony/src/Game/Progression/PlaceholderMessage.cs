@@ -1,0 +1,17 @@
+namespace Game.Progression
+{
+    using global::System;
+    using global::ProtoBuf;
+
+    [global::ProtoBuf.ProtoContract()]
+    internal partial class PlaceholderMessage : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Keeps unknown fields so this field-less message passes them through on re-write.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,10 @@
+namespace Game.Status
+{
+    /// <summary>
+    /// Has a single member, so every value of this type is None.
+    /// </summary>
+    internal enum ProcessingStatus
+    {
+        None
+    }
+}

@@ -1,0 +1,38 @@
+namespace Game.Tiers
+{
+    using global::System;
+    using global::ProtoBuf;
+
+    [global::ProtoBuf.ProtoContract()]
+    internal partial class TierRecord : global::ProtoBuf.IExtensible
+    {
+
+        /// <summary>
+        /// Retains fields with undeclared tags for round trips.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+
+        
+        private int _level;
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        /// <summary>
+        /// Required tag 1, written even when zero; the wire layout is the same as LevelRecord's.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(1, Name = @"level", IsRequired = true)]
+
+        
+        public int Level
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get { return _level; }
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            set { _level = value; }
+        }
+    }
+}

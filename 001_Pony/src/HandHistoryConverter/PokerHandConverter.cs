@@ -1,0 +1,993 @@
+using ZalviLix.Common;
+using ZalviLix.Common.Exceptions;
+using ZalviLix.Common.Extensions;
+using ZalviLix.Common.Linq;
+using ZalviLix.Common.Log;
+using ZalviLix.Common.Resources;
+using ZalviLix.Common.Utils;
+using cnsyteKLghN9aBpielT;
+using cpApsLKruR6BJt17ZGy;
+using DbLAxWKhkRVJsSjGVl0;
+using gcjGjDOLDga0JpNpPlr;
+using HandHistories.Objects.Actions;
+using HandHistories.Objects.Cards;
+using HandHistories.Objects.GameDescription;
+using HandHistories.Objects.Hand;
+using HandHistories.Objects.Players;
+using HandHistories.Parser.Utils;
+using PqEoTIKTY8oY754O3ek;
+using ProtoBuf;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using Uq30g0l3q5ASeUqiXcP;
+using Limit=HandHistories.Objects.GameDescription.Limit;
+
+namespace HandHistoryConverter
+{
+    internal class PokerHandConverter : PacketHandlerBase
+    {
+        private readonly Dictionary<TableKey, TableState> tableStates;
+        private readonly Dictionary<IntPtr, SeatPlayer> selfPlayers;
+        private readonly HashSet<long> usedHandIds;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsTableActive(TableKey tableKey)
+        {
+            // Table id zero means no game has been set up for this key.
+            return tableStates.TryGetValue(tableKey, out TableState tableState) && tableState.P87Bv4uKmuQ() != 0;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool HasActiveTable(TableKey tableKey)
+        {
+            return tableStates.TryGetValue(tableKey, out TableState tableState) && tableState.P87Bv4uKmuQ() != 0;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void StoreSelfPlayer(Renvofen.GetSelfDataS2C selfData, IntPtr processHandle)
+        {
+            if (selfData == null || selfData.Brief == null)
+            {
+                return;
+            }
+            selfPlayers[processHandle] = new SeatPlayer(selfData.Brief.Uid, selfData.Brief.Name);
+            LogProvider.Log.Info(this, string.Format(LocalStrings.f9FVZfvocU5(76558), selfData.Brief.Name, selfData.Brief.Uid, processHandle));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UpdateBuyinSeat(Renvofen.BuyinSummaryS2A buyinSummary, IntPtr processHandle)
+        {
+            SeatPlayer selfPlayer;
+            // A known self player with the same uid keeps its name. A new uid replaces it with an
+            // empty name, which is filled in later at game start.
+            if (buyinSummary == null || buyinSummary.Uid == 0 || (selfPlayers.TryGetValue(processHandle, out selfPlayer) && selfPlayer.PaLBvA3fdLM() == buyinSummary.Uid))
+            {
+                return;
+            }
+            selfPlayers[processHandle] = new SeatPlayer(buyinSummary.Uid, string.Empty);
+            LogProvider.Log.Info(this, string.Format(LocalStrings.f9FVZfvocU5(76622), buyinSummary.Uid, processHandle));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool TryProcessPacket(ServerPacket packet, TableKey tableKey, out HandHistory handHistory)
+        {
+            SeatActionContext seatActionContext = new SeatActionContext();
+            seatActionContext.Owner = this;
+            handHistory = null;
+            if (packet == null || tableKey == null)
+            {
+                return false;
+            }
+            if (!tableKey.YGsBF257uuj())
+            {
+                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(76680), tableKey));
+                return false;
+            }
+            if (!tableStates.TryGetValue(tableKey, out seatActionContext.TableState))
+            {
+                SeatActionContext context = seatActionContext;
+                TableState tableState = new TableState();
+                tableState.qDiBqPSTd75(tableKey.rS0BFkco2Pd());
+                context.TableState = tableState;
+                tableStates[tableKey] = seatActionContext.TableState;
+            }
+            // Tables flagged by mi0Bqs4y0VF ignore all packets, including setup messages.
+            if (seatActionContext.TableState.mi0Bqs4y0VF())
+            {
+                return false;
+            }
+            string packetType = packet.OfxBvLk03YY;
+
+            if (packetType == LocalStrings.f9FVZfvocU5(76752))
+            {
+                packet.iWbBvUVHwU8<Renvofen.ChooseGameS2C>(seatActionContext.OnChooseGame);
+                seatActionContext.TableState.g0qBq8o6twJ(packet);
+                return false;
+            }
+            else if (packetType == LocalStrings.f9FVZfvocU5(76796))
+            {
+                // Seat changes are ignored until a setup message has created the seat array.
+                if (seatActionContext.TableState.J6iBqwt3nFD() == null)
+                {
+                    return false;
+                }
+                packet.iWbBvUVHwU8<Renvofen.SitDownS2A>(seatActionContext.OnSitDown);
+                return false;
+            }
+            else if (packetType == LocalStrings.f9FVZfvocU5(76834))
+            {
+                if (seatActionContext.TableState.J6iBqwt3nFD() == null)
+                {
+                    return false;
+                }
+                packet.iWbBvUVHwU8<Renvofen.StandUpS2A>(seatActionContext.OnStandUp);
+                return false;
+            }
+            else if (packetType == LocalStrings.f9FVZfvocU5(76872))
+            {
+                // The seat array is copied at game start, so sit-down and stand-up messages
+                // arriving during the hand do not change who the hand's actions refer to. Later
+                // lookups use this copy through NgvBqCeRYbh.
+                seatActionContext.TableState.RZHBq9UTIdV((seatActionContext.TableState.J6iBqwt3nFD()?.Clone() as SeatPlayer[]));
+                // A new game start drops any packets left over from a hand that never reached its
+                // result message.
+                seatActionContext.TableState.wrFBqLY7JoU().Clear();
+                seatActionContext.TableState.wrFBqLY7JoU().Add(packet);
+            }
+            else if (packetType == LocalStrings.f9FVZfvocU5(76924)
+                || packetType == LocalStrings.f9FVZfvocU5(76974)
+                || packetType == LocalStrings.f9FVZfvocU5(77024)
+                || packetType == LocalStrings.f9FVZfvocU5(77078)
+                || packetType == LocalStrings.f9FVZfvocU5(77132)
+                || packetType == LocalStrings.f9FVZfvocU5(77180))
+            {
+                seatActionContext.TableState.wrFBqLY7JoU().Add(packet);
+            }
+            else if (packetType == LocalStrings.f9FVZfvocU5(77246))
+            {
+                seatActionContext.TableState.wrFBqLY7JoU().Add(packet);
+                // The result message ends the hand. BuildHandHistory always clears the packet
+                // buffer in its finally block, whether or not it succeeds.
+                handHistory = BuildHandHistory(seatActionContext.TableState, tableKey);
+            }
+            else
+            {
+                return false;
+            }
+
+            return handHistory != null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyChooseGame(Renvofen.ChooseGameS2C chooseGame, TableState tableState)
+        {
+            int roomId = chooseGame.RoomId;
+            tableState.hIBBvfVaCal(roomId);
+            tableState.DUJBvmbrK5p(chooseGame.GameKind);
+            // The buffer is kept when it already holds a game start, so a table-setup message
+            // arriving in the middle of a hand does not erase that hand.
+            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (ServerPacket x) => x.OfxBvLk03YY == LocalStrings.f9FVZfvocU5(76872)))
+            {
+                tableState.wrFBqLY7JoU().Clear();
+            }
+            Renvofen.CardGameKind gameKind = chooseGame.GameKind;
+            switch (gameKind)
+            {
+                case Renvofen.CardGameKind.OfcGame:
+                    return;
+                case Renvofen.CardGameKind.NlhGame:
+                case Renvofen.CardGameKind.PloGame:
+                {
+                    if (chooseGame.CashGameDesc == null)
+                    {
+                        return;
+                    }
+                    tableState.RoomName = chooseGame.CashGameDesc.GameName;
+                    tableState.CGRBqubTUZI(ConvertChips(chooseGame.CashGameDesc.BigBlind));
+                    tableState.kyEBqDEemjx(ConvertChips(chooseGame.CashGameDesc.SmallBlind));
+                    tableState.Ante = ConvertChips(chooseGame.CashGameDesc.Ante);
+                    tableState.dpgBqUf2yN1(chooseGame.CashGameDesc.TableSize);
+                    tableState.mmsBqb5aCkw(ParseGameType(chooseGame.CashGameDesc.GameKind, chooseGame.CashGameDesc.GameSubKind));
+                    tableState.PtyBqxpKJAc(ConvertChips(chooseGame.CashGameDesc.Straddle));
+                    tableState.MetBq2ynRgE(null);
+                    break;
+                }
+                case Renvofen.CardGameKind.NlhMttGame:
+                case Renvofen.CardGameKind.PloMttGame:
+                {
+                    if (chooseGame.MttGameDesc == null)
+                    {
+                        return;
+                    }
+                    tableState.RoomName = chooseGame.MttGameDesc.GameName;
+                    tableState.CGRBqubTUZI(ConvertChips(chooseGame.MttGameDesc.BigBlind));
+                    tableState.kyEBqDEemjx(ConvertChips(chooseGame.MttGameDesc.SmallBlind));
+                    tableState.Ante = ConvertChips(chooseGame.MttGameDesc.Ante);
+                    tableState.dpgBqUf2yN1(chooseGame.MttGameDesc.TableSize);
+                    tableState.mmsBqb5aCkw(ParseGameType(chooseGame.MttGameDesc.GameKind, chooseGame.MttGameDesc.GameSubKind));
+                    long startTime = chooseGame.MttGameDesc.ActualStartTime;
+                    if (startTime == 0)
+                    {
+                        startTime = chooseGame.MttGameDesc.SettingStartTime;
+                    }
+                    decimal buyinChips = ConvertChips(chooseGame.MttGameDesc.BuyinChips);
+                    // TipsRate is in hundredths of a percent. Example: BuyinChips 11000 (110.00)
+                    // with TipsRate 1000 gives rake 11.00 and buyin 99.00.
+                    decimal tipsRate = (decimal) chooseGame.MttGameDesc.TipsRate / new decimal(10000);
+                    decimal rake = buyinChips * tipsRate;
+                    decimal buyin = buyinChips - rake;
+                    tableState.MetBq2ynRgE(new TournamentDescriptor
+                    {
+                        StartDate = ((startTime == 0L) ? DateTime.UtcNow : Utils.UnixTimeInMilisecondsToDateTime(startTime)),
+                        StartingStack = (int) ConvertChips(chooseGame.MttGameDesc.StartingChips),
+                        TournamentId = chooseGame.MttGameDesc.RoomId.ToString(),
+                        BuyIn = Buyin.FromBuyinRake(buyin, rake, Currency.All, false, decimal.Zero),
+                        TournamentName = chooseGame.MttGameDesc.GameName,
+                        TournamentsTags = new ZalviLix.Entities.TournamentsTags?(ZalviLix.Entities.TournamentsTags.MTT),
+                        Speed = ParseTournamentSpeed(chooseGame.MttGameDesc.BlindUpType)
+                    });
+                    tableState.RfPBqvwUBOF(chooseGame.MttGameDesc.TableNo);
+                    break;
+                }
+                case Renvofen.CardGameKind.NlhSngGame:
+                case Renvofen.CardGameKind.PloSngGame:
+                {
+                    if (chooseGame.SngGameDesc == null)
+                    {
+                        return;
+                    }
+                    tableState.RoomName = chooseGame.SngGameDesc.GameName;
+                    tableState.CGRBqubTUZI(ConvertChips(chooseGame.SngGameDesc.BigBlind));
+                    tableState.kyEBqDEemjx(ConvertChips(chooseGame.SngGameDesc.SmallBlind));
+                    tableState.Ante = ConvertChips(chooseGame.SngGameDesc.Ante);
+                    tableState.dpgBqUf2yN1(chooseGame.SngGameDesc.TableSize);
+                    tableState.mmsBqb5aCkw(ParseGameType(chooseGame.SngGameDesc.GameKind, chooseGame.SngGameDesc.GameSubKind));
+                    decimal buyinChips = ConvertChips(chooseGame.SngGameDesc.BuyinChips);
+                    decimal tipsRate = (decimal) chooseGame.SngGameDesc.TipsRate / new decimal(10000);
+                    decimal rake = buyinChips * tipsRate;
+                    decimal buyin = buyinChips - rake;
+                    tableState.MetBq2ynRgE(new TournamentDescriptor
+                    {
+                        StartDate = DateTime.UtcNow,
+                        StartingStack = (int) ConvertChips(chooseGame.SngGameDesc.StartingChips),
+                        TournamentId = chooseGame.SngGameDesc.RoomId.ToString(),
+                        BuyIn = Buyin.FromBuyinRake(buyin, rake, Currency.All, false, decimal.Zero),
+                        TournamentName = chooseGame.SngGameDesc.GameName,
+                        TournamentsTags = new ZalviLix.Entities.TournamentsTags?(ZalviLix.Entities.TournamentsTags.STT),
+                        Speed = ParseTournamentSpeed(chooseGame.SngGameDesc.BlindUpType)
+                    });
+                    break;
+                }
+            }
+            // The seat array is left as it was for an unknown game type, including OFC, which
+            // returns even earlier.
+            if (tableState.d1mBqYlZgi8() == HandHistories.Objects.GameDescription.GameType.Unknown)
+            {
+                return;
+            }
+            // The seat array is recreated at the table size, so seat ids from the server index it
+            // directly. A seat id at or beyond the size would throw.
+            tableState.yXmBqITpjWA(new SeatPlayer[tableState.uZfBq0rqwfx()]);
+            if (chooseGame.TexasGameDetail == null || chooseGame.TexasGameDetail.SeatDetails == null)
+            {
+                return;
+            }
+            foreach (Renvofen.TexasSeatDetail seatDetail in chooseGame.TexasGameDetail.SeatDetails)
+            {
+                tableState.J6iBqwt3nFD()[seatDetail.SeatId] = ((seatDetail.PlayerInfo != null) ? new SeatPlayer(seatDetail.PlayerInfo.Uid, seatDetail.PlayerInfo.Name) : null);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool CanBuildHand(TableState tableState, TableKey tableKey)
+        {
+            if (tableState.P87Bv4uKmuQ() == 0)
+            {
+                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(72448), tableKey));
+                return false;
+            }
+            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (ServerPacket x) => x.OfxBvLk03YY == LocalStrings.f9FVZfvocU5(76872)))
+            {
+                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77290), tableState.P87Bv4uKmuQ(), tableKey));
+                return false;
+            }
+            return true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private HandHistory BuildHandHistory(TableState tableState, TableKey tableKey)
+        {
+            HandBuildContext context = new HandBuildContext();
+            context.Owner = this;
+            context.TableState = tableState;
+            context.HandHistory = null;
+            try
+            {
+                if (!CanBuildHand(context.TableState, tableKey))
+                {
+                    return context.HandHistory;
+                }
+                foreach (ServerPacket packet in context.TableState.wrFBqLY7JoU())
+                {
+                    string packetType = packet.OfxBvLk03YY;
+                    // Packets before the first game start are skipped, because no hand exists for
+                    // them to attach to.
+                    if (context.HandHistory == null && packetType != LocalStrings.f9FVZfvocU5(76872))
+                    {
+                        continue;
+                    }
+
+                    if (packetType == LocalStrings.f9FVZfvocU5(76872))
+                    {
+                        context.HandHistory = new HandHistory
+                        {
+                            DateOfHandUtc = packet.rwhBvDT9daU,
+                            HandId = GenerateHandId(packet)
+                        };
+                        packet.iWbBvUVHwU8(context.GameStartHandler ?? (context.GameStartHandler = new Action<Renvofen.TexasGameStartS2A>(context.OnGameStart)));
+                    }
+                    else if (packetType == LocalStrings.f9FVZfvocU5(76924))
+                    {
+                        // Own hole cards are applied only when the user's player was found in this
+                        // hand's seats. Otherwise Hero is null.
+                        if (context.HandHistory.Hero != null)
+                        {
+                            packet.iWbBvUVHwU8(context.SelfHandHandler ?? (context.SelfHandHandler = new Action<Renvofen.TexasSelfHandS2A>(context.OnSelfHand)));
+                        }
+                    }
+                    else if (packetType == LocalStrings.f9FVZfvocU5(77024))
+                    {
+                        packet.iWbBvUVHwU8(context.RoundBeginHandler ?? (context.RoundBeginHandler = new Action<Renvofen.TexasRoundBeginS2A>(context.OnRoundBegin)));
+                    }
+                    else if (packetType == LocalStrings.f9FVZfvocU5(77078))
+                    {
+                        packet.iWbBvUVHwU8(context.GameActionHandler ?? (context.GameActionHandler = new Action<Renvofen.TexasGameActionS2A>(context.OnGameAction)));
+                    }
+                    else if (packetType == LocalStrings.f9FVZfvocU5(77132))
+                    {
+                        packet.iWbBvUVHwU8(context.ShowHandHandler ?? (context.ShowHandHandler = new Action<Renvofen.ShowHandCardS2A>(context.OnShowHandCard)));
+                    }
+                    else if (packetType == LocalStrings.f9FVZfvocU5(77180))
+                    {
+                        packet.iWbBvUVHwU8(context.RunMultiResultHandler ?? (context.RunMultiResultHandler = new Action<Renvofen.RMRunMultiTimesResultS2A>(context.OnRunMultiTimesResult)));
+                    }
+                    else if (packetType == LocalStrings.f9FVZfvocU5(77246))
+                    {
+                        packet.iWbBvUVHwU8(context.GameResultHandler ?? (context.GameResultHandler = new Action<Renvofen.GameResultS2A>(context.OnGameResult)));
+                        FinalizeHandHistory(context.HandHistory, context.TableState);
+                        return context.HandHistory;
+                    }
+                }
+                // Reaching this point means no result message was in the buffer, so no hand is
+                // returned.
+                return null;
+            }
+            catch (Exception ex)
+            {
+                // Any failure while building drops only this hand. The error is logged with
+                // whatever identifiers are known.
+                LogProvider.Log.Error(this, string.Format(LocalStrings.f9FVZfvocU5(77448), (context.HandHistory != null) ? context.HandHistory.HandId : 0L, context.HandHistory?.GameDescription.Identifier, context.TableState.RoomName, context.TableState.ShOBqFg98da()), ex);
+                return null;
+            }
+            finally
+            {
+                context.TableState.wrFBqLY7JoU().Clear();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ApplyGameStart(HandHistory handHistory, Renvofen.TexasGameStartS2A gameStart, TableState tableState)
+        {
+            Console.WriteLine(string.Format(LocalStrings.f9FVZfvocU5(77546), handHistory.HandId, gameStart.HandId));
+            // Server seat ids start at zero, and hand histories number seats from one.
+            handHistory.DealerButtonPosition = gameStart.DealerSeatId + 1;
+            handHistory.TableName = tableState.RoomName;
+            // Short deck is marked only for NoLimitHoldem6P, which ParseGameType produces from the
+            // short-deck sub kind.
+            TableTypeDescription tableTypeDescription = (tableState.d1mBqYlZgi8() == HandHistories.Objects.GameDescription.GameType.NoLimitHoldem6P) ? TableTypeDescription.ShortDeck : TableTypeDescription.Regular;
+            if (tableState.RXXBqcvE1Zr() != ImmutableStraddleInfo.ForcedStraddleInfo)
+            {
+                tableTypeDescription |= TableTypeDescription.VoluntaryStraddle;
+            }
+            handHistory.GameDescription = new GameDescriptor(tableState.EWcBvzAxEcX() ? PokerFormat.Tournament : PokerFormat.CashGame, ZalviLix.Entities.EnumPokerSites.POKER123, tableState.d1mBqYlZgi8(), Limit.FromSmallBlindBigBlind(tableState.mk8BqaoA74D(), tableState.d6qBqQYMYE8(), tableState.EWcBvzAxEcX() ? Currency.Chips : Currency.All, tableState.Ante != decimal.Zero, tableState.Ante), TableType.FromTableTypeDescriptions(new TableTypeDescription[]
+            {
+                tableTypeDescription
+            }), SeatType.FromMaxPlayers(tableState.uZfBq0rqwfx(), false), tableState.K0dBq53v8md());
+            // A tournament table number, when it is not zero, takes the place of the room-based
+            // name set earlier.
+            handHistory.TableName = ((tableState.wTuBqJtBakT() != 0) ? tableState.wTuBqJtBakT().ToString() : string.Format(LocalStrings.f9FVZfvocU5(73186), tableState.RoomName, tableState.P87Bv4uKmuQ()));
+            handHistory.GameDescription.Identifier = tableState.P87Bv4uKmuQ().ToString();
+            SeatPlayer selfPlayer;
+            // The user's player is looked up by the process handle kept in the table state. When
+            // none is stored, the hand has no Hero.
+            selfPlayers.TryGetValue(tableState.ShOBqFg98da(), out selfPlayer);
+            foreach (Renvofen.TexasGameStartS2A.SeatInfo seatInfo in gameStart.SeatInfoes)
+            {
+                SeatPlayer seatPlayer = tableState.NgvBqCeRYbh()[seatInfo.SeatId];
+                if (seatPlayer == null)
+                {
+                    // Every seat in the start message must have a known occupant. An empty seat
+                    // aborts the whole hand through the catch in BuildHandHistory.
+                    throw new AHCInternalException(new NonLocalizableString(string.Format(LocalStrings.f9FVZfvocU5(77596), seatInfo.SeatId + 1, tableState.P87Bv4uKmuQ())));
+                }
+                Player player = new Player
+                {
+                    PlayerId = (int) seatPlayer.PaLBvA3fdLM(),
+                    PlayerName = seatPlayer.PaLBvA3fdLM().ToString(),
+                    PlayerNick = seatPlayer.Name,
+                    SeatNumber = seatInfo.SeatId + 1,
+                    StartingStack = ConvertChips(seatInfo.Chips)
+                };
+                handHistory.Players.Add(player);
+                if (selfPlayer != null && seatPlayer.PaLBvA3fdLM() == selfPlayer.PaLBvA3fdLM())
+                {
+                    handHistory.Hero = player;
+                    if (string.IsNullOrEmpty(selfPlayer.Name))
+                    {
+                        // The name is filled in for a self player that was stored from a buy-in
+                        // message without a name.
+                        selfPlayer.Name = player.PlayerNick;
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static HandHistories.Objects.GameDescription.GameType ParseGameType(Renvofen.CardGameKind gameKind, Renvofen.CardGameSubKind gameSubKind)
+        {
+            switch (gameSubKind)
+            {
+                case Renvofen.CardGameSubKind.CardGameSubKindNormal:
+                {
+                    switch (gameKind)
+                    {
+                        case Renvofen.CardGameKind.NlhGame:
+                        case Renvofen.CardGameKind.NlhMttGame:
+                        case Renvofen.CardGameKind.NlhSngGame:
+                            return HandHistories.Objects.GameDescription.GameType.NoLimitHoldem;
+                        case Renvofen.CardGameKind.PloGame:
+                        case Renvofen.CardGameKind.PloSngGame:
+                        case Renvofen.CardGameKind.PloMttGame:
+                            return HandHistories.Objects.GameDescription.GameType.PotLimitOmaha;
+                        default:
+                            return HandHistories.Objects.GameDescription.GameType.Unknown;
+                    }
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindShortDeck:
+                {
+                    // Short deck maps only for hold'em kinds. Any other pairing falls through to
+                    // Unknown.
+                    if (gameKind == Renvofen.CardGameKind.NlhGame || gameKind == Renvofen.CardGameKind.NlhMttGame || gameKind == Renvofen.CardGameKind.NlhSngGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.NoLimitHoldem6P;
+                    }
+                    break;
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo5:
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo5Calltime:
+                {
+                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.FiveCardPotLimitOmaha;
+                    }
+                    break;
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindNlhCalltime:
+                {
+                    if (gameKind == Renvofen.CardGameKind.NlhGame || gameKind == Renvofen.CardGameKind.NlhMttGame || gameKind == Renvofen.CardGameKind.NlhSngGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.NoLimitHoldem;
+                    }
+                    break;
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindPloCalltime:
+                {
+                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.PotLimitOmaha;
+                    }
+                    break;
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo6:
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo6Calltime:
+                {
+                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.SixCardPotLimitOmaha;
+                    }
+                    break;
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindPloHl:
+                case Renvofen.CardGameSubKind.CardGameSubKindPloHlCalltime:
+                {
+                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.PotLimitOmahaHiLo;
+                    }
+                    break;
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo5Hl:
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo5HlCalltime:
+                {
+                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.FiveCardPotLimitOmahaHiLo;
+                    }
+                    break;
+                }
+
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo6Hl:
+                case Renvofen.CardGameSubKind.CardGameSubKindPlo6HlCalltime:
+                {
+                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    {
+                        return HandHistories.Objects.GameDescription.GameType.SixCardPotLimitOmahaHiLo;
+                    }
+                    break;
+                }
+            }
+            return HandHistories.Objects.GameDescription.GameType.Unknown;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static HandHistories.Objects.Actions.HandActionType ParseActionType(Renvofen.TexasActionKind actionKind)
+        {
+            switch (actionKind)
+            {
+                case Renvofen.TexasActionKind.TexasActionNone:
+                    return HandActionType.UNKNOWN;
+                case Renvofen.TexasActionKind.TexasActionAnte:
+                    return HandActionType.ANTE;
+                case Renvofen.TexasActionKind.TexasActionSb:
+                    return HandActionType.SMALL_BLIND;
+                case Renvofen.TexasActionKind.TexasActionBb:
+                    return HandActionType.BIG_BLIND;
+                case Renvofen.TexasActionKind.TexasActionPostBb:
+                    return HandActionType.POSTS;
+                case Renvofen.TexasActionKind.TexasActionForceStraddle:
+                case Renvofen.TexasActionKind.TexasActionVoluntaryStraddle:
+                case Renvofen.TexasActionKind.TexasActionVoluntaryRestraddle:
+                    return HandActionType.STRADDLE;
+                case Renvofen.TexasActionKind.TexasActionCheck:
+                    return HandActionType.CHECK;
+                case Renvofen.TexasActionKind.TexasActionFold:
+                    return HandActionType.FOLD;
+                case Renvofen.TexasActionKind.TexasActionBet:
+                    return HandActionType.BET;
+                case Renvofen.TexasActionKind.TexasActionCall:
+                    return HandActionType.CALL;
+                case Renvofen.TexasActionKind.TexasActionRaise:
+                    return HandActionType.RAISE;
+                case Renvofen.TexasActionKind.TexasActionPot:
+                    // A pot-sized bet is recorded as a raise.
+                    return HandActionType.RAISE;
+                case Renvofen.TexasActionKind.TexasActionAutoCheck:
+                    return HandActionType.CHECK;
+                case Renvofen.TexasActionKind.TexasActionAutoFold:
+                    return HandActionType.FOLD;
+                case Renvofen.TexasActionKind.TexasActionSat:
+                    return HandActionType.UNKNOWN;
+                default:
+                    return HandActionType.UNKNOWN;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static HandHistories.Objects.GameDescription.TournamentSpeed ParseTournamentSpeed(Renvofen.BlindUpType blindUpType)
+        {
+            switch (blindUpType)
+            {
+                case Renvofen.BlindUpType.NlhSngStandard:
+                case Renvofen.BlindUpType.NlhMttStandard:
+                case Renvofen.BlindUpType.PloMttStandard:
+                    return HandHistories.Objects.GameDescription.TournamentSpeed.Regular;
+                case Renvofen.BlindUpType.NlhSngTurbo:
+                case Renvofen.BlindUpType.NlhMttTurbo:
+                case Renvofen.BlindUpType.PloMttTurbo:
+                    return HandHistories.Objects.GameDescription.TournamentSpeed.Turbo;
+                default:
+                    return HandHistories.Objects.GameDescription.TournamentSpeed.Regular;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static decimal ConvertChips(long chips)
+        {
+            // Server amounts are in hundredths. Example: 150 becomes 1.50.
+            return chips / new decimal(100);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static Card ParseCard(int cardCode)
+        {
+            // Card codes pack the suit in the high byte and the rank in the low byte. Example:
+            // 0x20E gives rank index 14 ('A') and suit index 2 ('h'), so "Ah". Indexes outside
+            // either table become '?' instead of throwing.
+            int rankIndex = cardCode % 256;
+            int suitIndex = cardCode / 256;
+            char[] ranks = new char[]
+            {
+                '?', '?', '2', '3', '4', '5', '6', '7', '8', '9',
+                'T', 'J', 'Q', 'K', 'A', '?', '?'
+            };
+            char[] suits = new char[]
+            {
+                '?', 's', 'h', 'c', 'd', '?', '?'
+            };
+            char rank = '?';
+            char suit = '?';
+            if (0 <= rankIndex && rankIndex < ranks.Length)
+            {
+                rank = ranks[rankIndex];
+            }
+            if (0 <= suitIndex && suitIndex < suits.Length)
+            {
+                suit = suits[suitIndex];
+            }
+            return new Card(rank, suit);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void FinalizeHandHistory(HandHistory handHistory, TableState tableState)
+        {
+            if (handHistory == null)
+            {
+                return;
+            }
+            // The order matters: all-in marks, then bets, uncalled bets and total pot, and only
+            // after that rake, which depends on the pot.
+            HandHistoryUtils.UpdateAllInActions(handHistory, false);
+            HandHistoryUtils.CalculateBets(handHistory);
+            HandHistoryUtils.CalculateUncalledBets(handHistory, false);
+            HandHistoryUtils.CalculateTotalPot(handHistory);
+            HandHistoryUtils.RemoveSittingOutPlayers(handHistory, false);
+            // Rake is not computed for tournaments.
+            if (handHistory.GameDescription.IsTournament)
+            {
+                return;
+            }
+            HandHistoryUtils.CalculateRake(handHistory);
+            decimal? rake = handHistory.Rake;
+            decimal minRake = 0;
+            // A negative rake means the pot and winnings disagree. The game setup packet followed
+            // by the buffered packets is logged in protobuf Base64, so the hand can be replayed.
+            if (rake.GetValueOrDefault() < minRake && rake.HasValue)
+            {
+                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77710), handHistory.Rake, handHistory?.HandId, handHistory?.GameDescription.Identifier, tableState.dmUBvXvLnG1()));
+                // A failure while dumping the packets is only logged, so the hand is still
+                // returned.
+                try
+                {
+                    List<ServerPacket> packets = tableState.wrFBqLY7JoU().ToList();
+                    packets.Insert(0, tableState.WVEBqknZ2K3());
+                    using (MemoryStream memoryStream = new MemoryStream())
+                    {
+                        Serializer.Serialize(memoryStream, packets);
+                        string text = Convert.ToBase64String(memoryStream.ToArray());
+                        LogProvider.Log.Warn(this, LocalStrings.f9FVZfvocU5(77806)+text);
+                    }
+                }
+                catch (Exception e)
+                {
+                    LogProvider.Log.Error(this, LocalStrings.f9FVZfvocU5(77842)+tableState.dmUBvXvLnG1()+LocalStrings.f9FVZfvocU5(6972), e);
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private long GenerateHandId(ServerPacket packet)
+        {
+            // Hand ids come from the start packet's time in milliseconds. A collision is bumped
+            // upward until free. Example: two tables starting in the same millisecond get T and
+            // T+1. The set only grows while the converter lives.
+            long handId = packet.rwhBvDT9daU.ToUnixTimeInMilliseconds();
+            while (this.usedHandIds.Contains(handId))
+            {
+                handId += 1L;
+            }
+            this.usedHandIds.Add(handId);
+            return handId;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public PokerHandConverter()
+        {
+            this.tableStates = new Dictionary<TableKey, TableState>();
+            this.selfPlayers = new Dictionary<IntPtr, SeatPlayer>();
+            this.usedHandIds = new HashSet<long>();
+        }
+
+        private sealed class SeatActionContext
+        {
+            public PokerHandConverter Owner;
+
+            public TableState TableState;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnChooseGame(Renvofen.ChooseGameS2C chooseGameS2C)
+            {
+                this.Owner.ApplyChooseGame(chooseGameS2C, this.TableState);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnSitDown(Renvofen.SitDownS2A sitDownS2A)
+            {
+                if (sitDownS2A.TexasPlayerDetail == null || sitDownS2A.TexasPlayerDetail.PlayerInfo == null)
+                {
+                    return;
+                }
+                this.TableState.J6iBqwt3nFD()[sitDownS2A.TexasPlayerDetail.SeatId] = new SeatPlayer(sitDownS2A.TexasPlayerDetail.PlayerInfo.Uid, sitDownS2A.TexasPlayerDetail.PlayerInfo.Name);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnStandUp(Renvofen.StandUpS2A standUpS2A)
+            {
+                this.TableState.J6iBqwt3nFD()[standUpS2A.SeatId] = null;
+            }
+        }
+
+        private sealed class HandBuildContext
+        {
+            public PokerHandConverter Owner;
+
+            public HandHistories.Objects.Hand.HandHistory HandHistory;
+
+            public TableState TableState;
+
+            public Action<Renvofen.TexasGameStartS2A> GameStartHandler;
+
+            public Action<Renvofen.TexasSelfHandS2A> SelfHandHandler;
+
+            public Action<Renvofen.TexasRoundBeginS2A> RoundBeginHandler;
+
+            public Action<HandAction> RemoveActionHandler;
+
+            public Action<Renvofen.TexasGameActionS2A> GameActionHandler;
+
+            public Action<Renvofen.ShowHandCardS2A> ShowHandHandler;
+
+            public Action<Renvofen.RMRunMultiTimesResultS2A> RunMultiResultHandler;
+
+            public Action<Renvofen.GameResultS2A> GameResultHandler;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnGameStart(Renvofen.TexasGameStartS2A texasGameStart)
+            {
+                this.Owner.ApplyGameStart(this.HandHistory, texasGameStart, this.TableState);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnSelfHand(Renvofen.TexasSelfHandS2A texasSelfHand)
+            {
+                // Zero entries are empty card slots and are dropped before parsing.
+                this.HandHistory.Hero.Cards = string.Join(string.Empty, (from x in texasSelfHand.Hands
+                                                                         where x != 0
+                                                                         select x).Select(new Func<int, Card>(PokerHandConverter.ParseCard)));
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnRoundBegin(Renvofen.TexasRoundBeginS2A texasRoundBegin)
+            {
+                if (texasRoundBegin.BoardCards == null)
+                {
+                    return;
+                }
+                foreach (Card card in (from x in texasRoundBegin.BoardCards
+                                          where x != 0
+                                          select x).Select(new Func<int, Card>(PokerHandConverter.ParseCard)).ToArray<Card>())
+                {
+                    // Boards repeat earlier streets' cards, so only new cards are appended.
+                    if (!this.HandHistory.CommunityCards.Contains(card))
+                    {
+                        this.HandHistory.CommunityCards.Add(card);
+                    }
+                }
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnGameAction(Renvofen.TexasGameActionS2A texasGameAction)
+            {
+                PokerHandConverter.PreflopSeatFilter seatFilter = new PokerHandConverter.PreflopSeatFilter();
+                seatFilter.Seat = this.TableState.NgvBqCeRYbh()[texasGameAction.SeatId];
+                if (seatFilter.Seat == null)
+                {
+                    throw new AHCInternalException(new NonLocalizableString(string.Format(LocalStrings.f9FVZfvocU5(136690), texasGameAction.SeatId + 1, this.TableState.P87Bv4uKmuQ())));
+                }
+                if (texasGameAction.Action == Renvofen.TexasActionKind.TexasActionBombPot)
+                {
+                    // A bomb pot folds everything this seat already put in preflop into one ANTE
+                    // action. Example: blind actions summing to -1.00 plus ActionChips 500 (5.00)
+                    // give one ANTE of 6.00. Math.Abs is there because the summed preflop amounts
+                    // can be negative.
+                    HandAction[] preflopActions = Enumerable.ToArray<HandAction>(Enumerable.Where(this.HandHistory.HandActions, new Func<HandAction, bool>(seatFilter.IsPreflopActionOfSeat)));
+                    decimal value = Math.Abs(Enumerable.Sum(preflopActions, (HandAction x) => x.Amount)) + PokerHandConverter.ConvertChips(texasGameAction.ActionChips);
+                    // The matched actions are removed before the ANTE is added. Otherwise the
+                    // seat's chips would be counted twice in bets and pot.
+                    CollectionExtensions.ForEach<HandAction>(preflopActions, this.RemoveActionHandler ?? (this.RemoveActionHandler = new Action<HandAction>(this.RemoveAction)));
+                    HandAction item = new HandAction(seatFilter.Seat.PaLBvA3fdLM().ToString(), HandActionType.ANTE, value, this.HandHistory.CommunityCards.Street, false, 0);
+                    this.HandHistory.HandActions.Add(item);
+                    // BombPot is added to the table type only once per hand, although every seat
+                    // sends its own bomb-pot action.
+                    if (!Enumerable.Contains(this.HandHistory.GameDescription.TableType, TableTypeDescription.BombPot))
+                    {
+                        this.HandHistory.GameDescription.TableType = TableType.FromTableTypeDescriptions(new TableTypeDescription[]
+                        {
+                            this.HandHistory.GameDescription.TableType.Descriptions,
+                            TableTypeDescription.BombPot
+                        });
+                    }
+                    return;
+                }
+                else
+                {
+                    HandActionType handActionType = PokerHandConverter.ParseActionType(texasGameAction.Action);
+                    if (handActionType == HandActionType.UNKNOWN)
+                    {
+                        return;
+                    }
+                    HandAction item2 = new HandAction(seatFilter.Seat.PaLBvA3fdLM().ToString(), handActionType, PokerHandConverter.ConvertChips(texasGameAction.ActionChips), this.HandHistory.CommunityCards.Street, false, 0);
+                    this.HandHistory.HandActions.Add(item2);
+                    return;
+                }
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void RemoveAction(HandAction x)
+            {
+                this.HandHistory.HandActions.Remove(x);
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnShowHandCard(Renvofen.ShowHandCardS2A showHandCard)
+            {
+                if (showHandCard.SeatHands == null)
+                {
+                    return;
+                }
+                foreach (Renvofen.ShowHandCardS2A.HandCard handCard in showHandCard.SeatHands)
+                {
+                    SeatPlayer seatPlayer = this.TableState.NgvBqCeRYbh()[handCard.SeatId];
+                    if (seatPlayer != null)
+                    {
+                        Player player = this.HandHistory.Players[seatPlayer.PaLBvA3fdLM().ToString()];
+                        if (player != null)
+                        {
+                            // Six slots are read so that five- and six-card Omaha can be shown.
+                            // Zero slots are dropped.
+                            int[] cardCodes = new int[]
+                            {
+                                handCard.Card1,
+                                handCard.Card2,
+                                handCard.Card3,
+                                handCard.Card4,
+                                handCard.Card5,
+                                handCard.Card6
+                            };
+                            player.Cards = string.Join(string.Empty, (from x in cardCodes
+                                                                      where x != 0
+                                                                      select x).Select(new Func<int, Card>(PokerHandConverter.ParseCard)));
+                        }
+                    }
+                }
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnRunMultiTimesResult(Renvofen.RMRunMultiTimesResultS2A runMultiTimesResult)
+            {
+                if (runMultiTimesResult.Results == null || runMultiTimesResult.Results.Count == 0)
+                {
+                    return;
+                }
+                // The first runout goes into CommunityCards and the others fill this array, so its
+                // length is one less than the result count. A single result gives an empty array.
+                this.HandHistory.CommunityCardsMultipleRun = new BoardCards[runMultiTimesResult.Results.Count - 1];
+                for (int i = 0; i < runMultiTimesResult.Results.Count; i++)
+                {
+                    Card[] cards = Enumerable.ToArray<Card>(Enumerable.Select(Enumerable.Where(runMultiTimesResult.Results[i].Boards, (int x) => x != 0), new Func<int, Card>(PokerHandConverter.ParseCard)));
+                    if (i > 0)
+                    {
+                        this.HandHistory.CommunityCardsMultipleRun[i - 1] = BoardCards.FromCards(cards);
+                    }
+                    else
+                    {
+                        for (int j = 0; j < cards.Length; j++)
+                        {
+                            Card item = cards[j];
+                            if (!this.HandHistory.CommunityCards.Contains(item))
+                            {
+                                this.HandHistory.CommunityCards.Add(item);
+                            }
+                        }
+                    }
+                }
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal void OnGameResult(Renvofen.GameResultS2A gameResult)
+            {
+                if (gameResult.Winners == null)
+                {
+                    return;
+                }
+                foreach (Renvofen.PotWinningDetail winningDetail in gameResult.Winners)
+                {
+                    PokerHandConverter.PotWinnerContext winner = new PokerHandConverter.PotWinnerContext();
+                    winner.PlayerName = winningDetail.Uid.ToString();
+                    winner.Player = Enumerable.FirstOrDefault(this.HandHistory.Players, new Func<Player, bool>(winner.HasPlayerName));
+                    // Zero-chip entries are skipped. A positive win for an unknown uid is only
+                    // logged, so the hand is still produced.
+                    if (winningDetail.PotChips > 0L)
+                    {
+                        if (winner.Player == null)
+                        {
+                            LogProvider.Log.Warn(this.Owner, string.Format(LocalStrings.f9FVZfvocU5(96658), new object[]
+                            {
+                                winner.PlayerName,
+                                this.HandHistory.HandId,
+                                this.TableState.dmUBvXvLnG1()
+                            }));
+                        }
+                        else
+                        {
+                            // A winner can appear in several pots (main and side pots). Their
+                            // amounts go into one WINS action and one Win total per player rather
+                            // than one action per pot.
+                            HandAction handAction = Enumerable.FirstOrDefault(this.HandHistory.HandActions, new Func<HandAction, bool>(winner.IsWinningsForPlayer));
+                            decimal amount = PokerHandConverter.ConvertChips(winningDetail.PotChips);
+                            if (handAction == null)
+                            {
+                                handAction = new WinningsAction(winner.Player.PlayerName, HandActionType.WINS, amount, 1, 0);
+                                this.HandHistory.HandActions.Add(handAction);
+                            }
+                            else
+                            {
+                                handAction.Amount += amount;
+                            }
+                            winner.Player.Win += amount;
+                        }
+                    }
+                }
+            }
+        }
+
+        private sealed class PreflopSeatFilter
+        {
+            public SeatPlayer Seat;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal bool IsPreflopActionOfSeat(HandAction x)
+            {
+                return x.PlayerName == this.Seat.PaLBvA3fdLM().ToString() && x.Street == Street.Preflop;
+            }
+        }
+
+        private sealed class PotWinnerContext
+        {
+            public string PlayerName;
+
+            public Player Player;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal bool HasPlayerName(Player x)
+            {
+                return x.PlayerName == this.PlayerName;
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            internal bool IsWinningsForPlayer(HandAction x)
+            {
+                return x is WinningsAction && x.PlayerName == this.Player.PlayerName;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Messages.EmptyNotices
+{
+	#region Using directives
+
+	using global::System;
+	using global::System.Collections.Generic;
+	using global::System.Collections.ObjectModel;
+	using global::System.Linq;
+	using global::System.Runtime.Serialization;
+	using global::System.Text;
+
+	using global::ProtoBuf;
+
+	#endregion
+
+	/// <summary>
+	/// Notice with no fields. Unknown fields are still kept for round trips.
+	/// </summary>
+	[ProtoContract]
+	internal class EmptyNotice : IExtensible
+	{
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+			=> global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+	}
+}

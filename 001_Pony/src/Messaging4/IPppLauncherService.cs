@@ -1,0 +1,10 @@
+namespace Messaging4
+{
+    internal interface IPppLauncherService
+    {
+        /// <summary>
+        /// Returns nothing, so callers get no result back from emitting a value.
+        /// </summary>
+        void Emit(int value);
+    }
+}

@@ -1,0 +1,12 @@
+using Reserved;
+using ProtoBuf;
+
+namespace Placeholders
+{
+  /// <summary>
+  /// Has no members.
+  /// </summary>
+  class PlaceholderMarker
+  {
+  }
+}

@@ -1,0 +1,38 @@
+using ProtoBuf;
+
+namespace Pony
+{
+	/// <summary>
+	/// Asks whether a club has new chips requests.
+	/// </summary>
+	[ProtoContract]
+	public class GetHasNewClubChipsApplyC2S : IExtensible
+	{
+		private IExtension extensionObject;
+
+		private int? clubId;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+
+		[ProtoMember(1, Name = "club_id")]
+		public int ClubId
+		{
+			// Unset reads as 0; only an explicitly set id is sent.
+			get { return clubId.GetValueOrDefault(); }
+			set { clubId = value; }
+		}
+
+		public bool ShouldSerializeClubId()
+		{
+			return clubId.HasValue;
+		}
+
+		public void ResetClubId()
+		{
+			clubId = null;
+		}
+	}
+}

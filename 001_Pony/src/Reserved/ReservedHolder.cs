@@ -1,0 +1,12 @@
+using PackedEntries;
+using ProtoBuf;
+
+namespace Reserved
+{
+  /// <summary>
+  /// Has no members.
+  /// </summary>
+  class ReservedHolder
+  {
+  }
+}

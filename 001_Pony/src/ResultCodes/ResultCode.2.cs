@@ -1,0 +1,10 @@
+namespace ResultCodes
+{
+    internal enum ResultCode
+    {
+        /// <summary>
+        /// Zero marks success, and no other codes are defined in this enum.
+        /// </summary>
+        Success = 0
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace SessionHandling
+{
+    internal class SessionHandler : Compression2.InflaterDecoder, w6EWnSHCcbRNfGQTffr.IMessageHandler, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
+    {
+        #region 初期化
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public SessionHandler()
+        {
+            // Prepares the runtime on creation, the same step TextPayloadTransformer takes.
+            RuntimeBootstrap.Bootstrap.Initialize();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,12 @@
+namespace Sessions2
+{
+    /// <summary>
+    /// Also an IHandWriter, so a page cache can stand wherever a hand writer is expected.
+    /// </summary>
+    internal interface IPageCache : CommandHandling.IHandWriter
+    {
+        void Open();
+
+        void Close();
+    }
+}

@@ -1,0 +1,14 @@
+namespace ZalviLix.Entities
+{
+    /// <summary>
+    /// Members take implicit values 0 to 4, so their order sets each number.
+    /// </summary>
+    public enum DatabaseType
+    {
+        DH,
+        HM2,
+        HM3,
+        PT4,
+        H2N
+    }
+}

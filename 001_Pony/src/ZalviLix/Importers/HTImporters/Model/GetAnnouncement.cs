@@ -1,0 +1,9 @@
+namespace ZalviLix.Importers.HTImporters.Model
+{
+    /// <summary>
+    /// Empty, so deserializing it reads no fields from the message.
+    /// </summary>
+    public class GetAnnouncement
+    {
+    }
+}

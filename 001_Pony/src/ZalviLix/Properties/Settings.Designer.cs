@@ -1,0 +1,12 @@
+namespace ZalviLix.Properties
+{
+	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.3.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+	sealed class Settings : global::System.Configuration.ApplicationSettingsBase
+	{
+		static Settings defaultInstance = ((Settings)(global::System.Configuration.SettingsBase.Synchronized(new Settings())));
+
+		public static Settings Default => defaultInstance;
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Windows.Input;
+using ZalviLix.Common.Log;
+using ZalviLix.Common.Resources;
+using ZalviLix.Common.Wpf.Mvvm;
+using ReactiveUI;
+using SessionContexts;
+
+namespace ZalviLix.ViewModels
+{
+    public class PatchBlueStacksViewModel : PopupWindowViewModel, IPatchBlueStacksViewModel
+    {
+        private IShellController pbs;
+        public ICommand OKCommand { get; private set; }
+
+        string statusText;
+
+        public string StatusText
+        {
+            get => statusText;
+            set => this.RaiseAndSetIfChanged(ref statusText, value);
+        }
+
+        public override void Configure(object viewModelInfo)
+        {
+            // Any other info type closes the popup at once; no commands are created and no
+            // patching starts.
+            if (!(viewModelInfo is ViewModelData.BlueStacksPatchView info))
+            {
+                OnClosed();
+                return;
+            }
+
+            var clearNames = info.ClearNames();
+            pbs = info.PatchBlueStacks();
+
+            CreateCommands();
+
+            OnInitialized();
+
+            // The ClearNames result becomes forceAll: true patches every guest, false only the
+            // inactive ones.
+            StartAsync(clearNames);
+        }
+
+        void CreateCommands()
+        {
+            OKCommand = ReactiveCommand.Create(() => OnClosed());
+        }
+
+        void StartAsync(bool forceAll)
+        {
+            StartAsyncOperation(() =>
+                        {
+                            LogProvider.Log.Info(this, string.Format(CommonResourceName.AppLaunch, pbs.Version));
+
+                            pbs.Stop();
+
+                            var guests = from x in pbs.Environment.Guests
+                                         where forceAll || !x.IsActive
+                                         select x;
+
+                            // ToArray fixes the filtered guests before the loop, so the query is
+                            // not re-run while guests are being registered.
+                            foreach (var guest in guests.ToArray())
+                            {
+                                StatusText = string.Format(CommonResourceManager.Instance.GetResourceString(CommonResourceName.PatchBlueStacksProcess), guest.DisplayName);
+                                pbs.RegisterPlayer(guest);
+                            }
+
+                            // The first guest with a name keeps it and later duplicates get "_N".
+                            // The counter is shared across all names and skips names already
+                            // taken, so guests A, A, B, B become A, A_1, B, B_2.
+                            var nameSet = new System.Collections.Generic.HashSet<string>();
+                            var no = 1;
+                            // Every guest is checked here, not only the ones registered above.
+                            foreach (var guest in pbs.Environment.Guests)
+                            {
+                                if (!nameSet.Contains(guest.DisplayName))
+                                {
+                                    nameSet.Add(guest.DisplayName);
+                                }
+                                else
+                                {
+                                    var name = $"{guest.DisplayName}_{no++}";
+                                    while (nameSet.Contains(name))
+                                    {
+                                        name = $"{guest.DisplayName}_{no++}";
+                                    }
+
+                                    nameSet.Add(name);
+
+                                    LogProvider.Log.Info(this, string.Format(CommonResourceName.RenameSameNameGuest, guest, name));
+                                    guest.SetNickname(name);
+                                }
+                            }
+                        }, ex =>
+                         {
+                             // A null argument shows the no-patch-needed status; any exception
+                             // shows the failure status.
+                             if (ex is null)
+                             {
+                                 LogProvider.Log.Error(this, string.Format(CommonResourceName.AppLaunchExperienceNotDone, pbs.Version), ex);
+
+                                 StatusText = CommonResourceManager.Instance.GetResourceString(CommonResourceName.NoNeedToPatchBlueStacks);
+                             }
+                             else
+                             {
+                                 LogProvider.Log.Error(this, string.Format(CommonResourceName.AppLaunchFailed, pbs.Version), ex);
+
+                                 StatusText = CommonResourceManager.Instance.GetResourceString(CommonResourceName.PBSPatchFailed);
+                             }
+                         });
+        }
+    }
+}
