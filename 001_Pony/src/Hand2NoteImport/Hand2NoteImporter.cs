@@ -24,6 +24,8 @@ using TableStates;
 
 namespace Hand2NoteImport
 {
+    using Rooms = Hand2Note.Api.Rooms;
+
     class Hand2NoteImporter : HandHistoryImporter
     {
         private static readonly Dictionary<EnumPokerSites, string> SiteTablePrefixes = new Dictionary<EnumPokerSites, string>()
