@@ -1,0 +1,42 @@
+namespace ZalviLix.Entities
+{
+    public enum EnumPokerSites
+    {
+        Unknown,
+        BlackReef,
+        ClubGG,
+        CoinPoker,
+        Everest,
+        GGNetwork,
+        HiTeaPoker,
+        IPoker,
+        IPokerNetwork,
+        KKPConverted,
+        KTNetwork,
+        MPN,
+        Merge,
+        OnGame,
+        POKER123,
+        PPPoker,
+        PokerBros,
+        PokerCN,
+        PokerKing,
+        PokerMaster,
+        PokerStars,
+        PokerTime,
+        Pokerrrr2,
+        RD,
+        RedDragon,
+        RenvoFen,
+        SeenPoker,
+        SkyPoker,
+        SupremaPoker,
+        TrueMoney,
+        UPoker,
+        WPN,
+        WPT,
+        WPTGold,
+        Winamax,
+        ZalviLix
+    }
+}
