@@ -17,6 +17,7 @@ using HandHistories.Objects.Players;
 using HandHistories.Parser.Utils;
 using PqEoTIKTY8oY754O3ek;
 using ProtoBuf;
+using PonyMessages;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,7 +26,7 @@ using System.Runtime.CompilerServices;
 using Uq30g0l3q5ASeUqiXcP;
 using Limit=HandHistories.Objects.GameDescription.Limit;
 
-namespace HandHistoryConverter
+namespace HandHistoryConverters
 {
     internal class PokerHandConverter : PacketHandlerBase
     {
@@ -47,7 +48,7 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void StoreSelfPlayer(Renvofen.GetSelfDataS2C selfData, IntPtr processHandle)
+        public void StoreSelfPlayer(Pony.GetSelfDataS2C selfData, IntPtr processHandle)
         {
             if (selfData == null || selfData.Brief == null)
             {
@@ -58,7 +59,7 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void UpdateBuyinSeat(Renvofen.BuyinSummaryS2A buyinSummary, IntPtr processHandle)
+        public void UpdateBuyinSeat(Pony.BuyinSummaryS2A buyinSummary, IntPtr processHandle)
         {
             SeatPlayer selfPlayer;
             // A known self player with the same uid keeps its name. A new uid replaces it with an
@@ -72,7 +73,7 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool TryProcessPacket(ServerPacket packet, TableKey tableKey, out HandHistory handHistory)
+        public bool TryProcessPacket(PonyMessage packet, TableKey tableKey, out HandHistory handHistory)
         {
             SeatActionContext seatActionContext = new SeatActionContext();
             seatActionContext.Owner = this;
@@ -99,11 +100,11 @@ namespace HandHistoryConverter
             {
                 return false;
             }
-            string packetType = packet.OfxBvLk03YY;
+            string packetType = packet.Name;
 
             if (packetType == LocalStrings.f9FVZfvocU5(76752))
             {
-                packet.iWbBvUVHwU8<Renvofen.ChooseGameS2C>(seatActionContext.OnChooseGame);
+                packet.ReadAs<Pony.ChooseGameS2C>(seatActionContext.OnChooseGame);
                 seatActionContext.TableState.g0qBq8o6twJ(packet);
                 return false;
             }
@@ -114,7 +115,7 @@ namespace HandHistoryConverter
                 {
                     return false;
                 }
-                packet.iWbBvUVHwU8<Renvofen.SitDownS2A>(seatActionContext.OnSitDown);
+                packet.ReadAs<Pony.SitDownS2A>(seatActionContext.OnSitDown);
                 return false;
             }
             else if (packetType == LocalStrings.f9FVZfvocU5(76834))
@@ -123,7 +124,7 @@ namespace HandHistoryConverter
                 {
                     return false;
                 }
-                packet.iWbBvUVHwU8<Renvofen.StandUpS2A>(seatActionContext.OnStandUp);
+                packet.ReadAs<Pony.StandUpS2A>(seatActionContext.OnStandUp);
                 return false;
             }
             else if (packetType == LocalStrings.f9FVZfvocU5(76872))
@@ -162,24 +163,24 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyChooseGame(Renvofen.ChooseGameS2C chooseGame, TableState tableState)
+        private void ApplyChooseGame(Pony.ChooseGameS2C chooseGame, TableState tableState)
         {
             int roomId = chooseGame.RoomId;
             tableState.hIBBvfVaCal(roomId);
             tableState.DUJBvmbrK5p(chooseGame.GameKind);
             // The buffer is kept when it already holds a game start, so a table-setup message
             // arriving in the middle of a hand does not erase that hand.
-            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (ServerPacket x) => x.OfxBvLk03YY == LocalStrings.f9FVZfvocU5(76872)))
+            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (PonyMessage x) => x.Name == LocalStrings.f9FVZfvocU5(76872)))
             {
                 tableState.wrFBqLY7JoU().Clear();
             }
-            Renvofen.CardGameKind gameKind = chooseGame.GameKind;
+            Pony.CardGameKind gameKind = chooseGame.GameKind;
             switch (gameKind)
             {
-                case Renvofen.CardGameKind.OfcGame:
+                case Pony.CardGameKind.OfcGame:
                     return;
-                case Renvofen.CardGameKind.NlhGame:
-                case Renvofen.CardGameKind.PloGame:
+                case Pony.CardGameKind.NlhGame:
+                case Pony.CardGameKind.PloGame:
                 {
                     if (chooseGame.CashGameDesc == null)
                     {
@@ -195,8 +196,8 @@ namespace HandHistoryConverter
                     tableState.MetBq2ynRgE(null);
                     break;
                 }
-                case Renvofen.CardGameKind.NlhMttGame:
-                case Renvofen.CardGameKind.PloMttGame:
+                case Pony.CardGameKind.NlhMttGame:
+                case Pony.CardGameKind.PloMttGame:
                 {
                     if (chooseGame.MttGameDesc == null)
                     {
@@ -232,8 +233,8 @@ namespace HandHistoryConverter
                     tableState.RfPBqvwUBOF(chooseGame.MttGameDesc.TableNo);
                     break;
                 }
-                case Renvofen.CardGameKind.NlhSngGame:
-                case Renvofen.CardGameKind.PloSngGame:
+                case Pony.CardGameKind.NlhSngGame:
+                case Pony.CardGameKind.PloSngGame:
                 {
                     if (chooseGame.SngGameDesc == null)
                     {
@@ -275,7 +276,7 @@ namespace HandHistoryConverter
             {
                 return;
             }
-            foreach (Renvofen.TexasSeatDetail seatDetail in chooseGame.TexasGameDetail.SeatDetails)
+            foreach (Pony.TexasSeatDetail seatDetail in chooseGame.TexasGameDetail.SeatDetails)
             {
                 tableState.J6iBqwt3nFD()[seatDetail.SeatId] = ((seatDetail.PlayerInfo != null) ? new SeatPlayer(seatDetail.PlayerInfo.Uid, seatDetail.PlayerInfo.Name) : null);
             }
@@ -289,7 +290,7 @@ namespace HandHistoryConverter
                 LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(72448), tableKey));
                 return false;
             }
-            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (ServerPacket x) => x.OfxBvLk03YY == LocalStrings.f9FVZfvocU5(76872)))
+            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (PonyMessage x) => x.Name == LocalStrings.f9FVZfvocU5(76872)))
             {
                 LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77290), tableState.P87Bv4uKmuQ(), tableKey));
                 return false;
@@ -310,9 +311,9 @@ namespace HandHistoryConverter
                 {
                     return context.HandHistory;
                 }
-                foreach (ServerPacket packet in context.TableState.wrFBqLY7JoU())
+                foreach (PonyMessage packet in context.TableState.wrFBqLY7JoU())
                 {
-                    string packetType = packet.OfxBvLk03YY;
+                    string packetType = packet.Name;
                     // Packets before the first game start are skipped, because no hand exists for
                     // them to attach to.
                     if (context.HandHistory == null && packetType != LocalStrings.f9FVZfvocU5(76872))
@@ -324,10 +325,10 @@ namespace HandHistoryConverter
                     {
                         context.HandHistory = new HandHistory
                         {
-                            DateOfHandUtc = packet.rwhBvDT9daU,
+                            DateOfHandUtc = packet.Timestamp,
                             HandId = GenerateHandId(packet)
                         };
-                        packet.iWbBvUVHwU8(context.GameStartHandler ?? (context.GameStartHandler = new Action<Renvofen.TexasGameStartS2A>(context.OnGameStart)));
+                        packet.ReadAs(context.GameStartHandler ?? (context.GameStartHandler = new Action<Pony.TexasGameStartS2A>(context.OnGameStart)));
                     }
                     else if (packetType == LocalStrings.f9FVZfvocU5(76924))
                     {
@@ -335,28 +336,28 @@ namespace HandHistoryConverter
                         // hand's seats. Otherwise Hero is null.
                         if (context.HandHistory.Hero != null)
                         {
-                            packet.iWbBvUVHwU8(context.SelfHandHandler ?? (context.SelfHandHandler = new Action<Renvofen.TexasSelfHandS2A>(context.OnSelfHand)));
+                            packet.ReadAs(context.SelfHandHandler ?? (context.SelfHandHandler = new Action<Pony.TexasSelfHandS2A>(context.OnSelfHand)));
                         }
                     }
                     else if (packetType == LocalStrings.f9FVZfvocU5(77024))
                     {
-                        packet.iWbBvUVHwU8(context.RoundBeginHandler ?? (context.RoundBeginHandler = new Action<Renvofen.TexasRoundBeginS2A>(context.OnRoundBegin)));
+                        packet.ReadAs(context.RoundBeginHandler ?? (context.RoundBeginHandler = new Action<Pony.TexasRoundBeginS2A>(context.OnRoundBegin)));
                     }
                     else if (packetType == LocalStrings.f9FVZfvocU5(77078))
                     {
-                        packet.iWbBvUVHwU8(context.GameActionHandler ?? (context.GameActionHandler = new Action<Renvofen.TexasGameActionS2A>(context.OnGameAction)));
+                        packet.ReadAs(context.GameActionHandler ?? (context.GameActionHandler = new Action<Pony.TexasGameActionS2A>(context.OnGameAction)));
                     }
                     else if (packetType == LocalStrings.f9FVZfvocU5(77132))
                     {
-                        packet.iWbBvUVHwU8(context.ShowHandHandler ?? (context.ShowHandHandler = new Action<Renvofen.ShowHandCardS2A>(context.OnShowHandCard)));
+                        packet.ReadAs(context.ShowHandHandler ?? (context.ShowHandHandler = new Action<Pony.ShowHandCardS2A>(context.OnShowHandCard)));
                     }
                     else if (packetType == LocalStrings.f9FVZfvocU5(77180))
                     {
-                        packet.iWbBvUVHwU8(context.RunMultiResultHandler ?? (context.RunMultiResultHandler = new Action<Renvofen.RMRunMultiTimesResultS2A>(context.OnRunMultiTimesResult)));
+                        packet.ReadAs(context.RunMultiResultHandler ?? (context.RunMultiResultHandler = new Action<Pony.RMRunMultiTimesResultS2A>(context.OnRunMultiTimesResult)));
                     }
                     else if (packetType == LocalStrings.f9FVZfvocU5(77246))
                     {
-                        packet.iWbBvUVHwU8(context.GameResultHandler ?? (context.GameResultHandler = new Action<Renvofen.GameResultS2A>(context.OnGameResult)));
+                        packet.ReadAs(context.GameResultHandler ?? (context.GameResultHandler = new Action<Pony.GameResultS2A>(context.OnGameResult)));
                         FinalizeHandHistory(context.HandHistory, context.TableState);
                         return context.HandHistory;
                     }
@@ -379,7 +380,7 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyGameStart(HandHistory handHistory, Renvofen.TexasGameStartS2A gameStart, TableState tableState)
+        private void ApplyGameStart(HandHistory handHistory, Pony.TexasGameStartS2A gameStart, TableState tableState)
         {
             Console.WriteLine(string.Format(LocalStrings.f9FVZfvocU5(77546), handHistory.HandId, gameStart.HandId));
             // Server seat ids start at zero, and hand histories number seats from one.
@@ -404,7 +405,7 @@ namespace HandHistoryConverter
             // The user's player is looked up by the process handle kept in the table state. When
             // none is stored, the hand has no Hero.
             selfPlayers.TryGetValue(tableState.ShOBqFg98da(), out selfPlayer);
-            foreach (Renvofen.TexasGameStartS2A.SeatInfo seatInfo in gameStart.SeatInfoes)
+            foreach (Pony.TexasGameStartS2A.SeatInfo seatInfo in gameStart.SeatInfoes)
             {
                 SeatPlayer seatPlayer = tableState.NgvBqCeRYbh()[seatInfo.SeatId];
                 if (seatPlayer == null)
@@ -436,100 +437,100 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static HandHistories.Objects.GameDescription.GameType ParseGameType(Renvofen.CardGameKind gameKind, Renvofen.CardGameSubKind gameSubKind)
+        private static HandHistories.Objects.GameDescription.GameType ParseGameType(Pony.CardGameKind gameKind, Pony.CardGameSubKind gameSubKind)
         {
             switch (gameSubKind)
             {
-                case Renvofen.CardGameSubKind.CardGameSubKindNormal:
+                case Pony.CardGameSubKind.CardGameSubKindNormal:
                 {
                     switch (gameKind)
                     {
-                        case Renvofen.CardGameKind.NlhGame:
-                        case Renvofen.CardGameKind.NlhMttGame:
-                        case Renvofen.CardGameKind.NlhSngGame:
+                        case Pony.CardGameKind.NlhGame:
+                        case Pony.CardGameKind.NlhMttGame:
+                        case Pony.CardGameKind.NlhSngGame:
                             return HandHistories.Objects.GameDescription.GameType.NoLimitHoldem;
-                        case Renvofen.CardGameKind.PloGame:
-                        case Renvofen.CardGameKind.PloSngGame:
-                        case Renvofen.CardGameKind.PloMttGame:
+                        case Pony.CardGameKind.PloGame:
+                        case Pony.CardGameKind.PloSngGame:
+                        case Pony.CardGameKind.PloMttGame:
                             return HandHistories.Objects.GameDescription.GameType.PotLimitOmaha;
                         default:
                             return HandHistories.Objects.GameDescription.GameType.Unknown;
                     }
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindShortDeck:
+                case Pony.CardGameSubKind.CardGameSubKindShortDeck:
                 {
                     // Short deck maps only for hold'em kinds. Any other pairing falls through to
                     // Unknown.
-                    if (gameKind == Renvofen.CardGameKind.NlhGame || gameKind == Renvofen.CardGameKind.NlhMttGame || gameKind == Renvofen.CardGameKind.NlhSngGame)
+                    if (gameKind == Pony.CardGameKind.NlhGame || gameKind == Pony.CardGameKind.NlhMttGame || gameKind == Pony.CardGameKind.NlhSngGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.NoLimitHoldem6P;
                     }
                     break;
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo5:
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo5Calltime:
+                case Pony.CardGameSubKind.CardGameSubKindPlo5:
+                case Pony.CardGameSubKind.CardGameSubKindPlo5Calltime:
                 {
-                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    if (gameKind == Pony.CardGameKind.PloGame || gameKind == Pony.CardGameKind.PloSngGame || gameKind == Pony.CardGameKind.PloMttGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.FiveCardPotLimitOmaha;
                     }
                     break;
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindNlhCalltime:
+                case Pony.CardGameSubKind.CardGameSubKindNlhCalltime:
                 {
-                    if (gameKind == Renvofen.CardGameKind.NlhGame || gameKind == Renvofen.CardGameKind.NlhMttGame || gameKind == Renvofen.CardGameKind.NlhSngGame)
+                    if (gameKind == Pony.CardGameKind.NlhGame || gameKind == Pony.CardGameKind.NlhMttGame || gameKind == Pony.CardGameKind.NlhSngGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.NoLimitHoldem;
                     }
                     break;
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindPloCalltime:
+                case Pony.CardGameSubKind.CardGameSubKindPloCalltime:
                 {
-                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    if (gameKind == Pony.CardGameKind.PloGame || gameKind == Pony.CardGameKind.PloSngGame || gameKind == Pony.CardGameKind.PloMttGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.PotLimitOmaha;
                     }
                     break;
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo6:
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo6Calltime:
+                case Pony.CardGameSubKind.CardGameSubKindPlo6:
+                case Pony.CardGameSubKind.CardGameSubKindPlo6Calltime:
                 {
-                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    if (gameKind == Pony.CardGameKind.PloGame || gameKind == Pony.CardGameKind.PloSngGame || gameKind == Pony.CardGameKind.PloMttGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.SixCardPotLimitOmaha;
                     }
                     break;
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindPloHl:
-                case Renvofen.CardGameSubKind.CardGameSubKindPloHlCalltime:
+                case Pony.CardGameSubKind.CardGameSubKindPloHl:
+                case Pony.CardGameSubKind.CardGameSubKindPloHlCalltime:
                 {
-                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    if (gameKind == Pony.CardGameKind.PloGame || gameKind == Pony.CardGameKind.PloSngGame || gameKind == Pony.CardGameKind.PloMttGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.PotLimitOmahaHiLo;
                     }
                     break;
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo5Hl:
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo5HlCalltime:
+                case Pony.CardGameSubKind.CardGameSubKindPlo5Hl:
+                case Pony.CardGameSubKind.CardGameSubKindPlo5HlCalltime:
                 {
-                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    if (gameKind == Pony.CardGameKind.PloGame || gameKind == Pony.CardGameKind.PloSngGame || gameKind == Pony.CardGameKind.PloMttGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.FiveCardPotLimitOmahaHiLo;
                     }
                     break;
                 }
 
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo6Hl:
-                case Renvofen.CardGameSubKind.CardGameSubKindPlo6HlCalltime:
+                case Pony.CardGameSubKind.CardGameSubKindPlo6Hl:
+                case Pony.CardGameSubKind.CardGameSubKindPlo6HlCalltime:
                 {
-                    if (gameKind == Renvofen.CardGameKind.PloGame || gameKind == Renvofen.CardGameKind.PloSngGame || gameKind == Renvofen.CardGameKind.PloMttGame)
+                    if (gameKind == Pony.CardGameKind.PloGame || gameKind == Pony.CardGameKind.PloSngGame || gameKind == Pony.CardGameKind.PloMttGame)
                     {
                         return HandHistories.Objects.GameDescription.GameType.SixCardPotLimitOmahaHiLo;
                     }
@@ -540,42 +541,42 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static HandHistories.Objects.Actions.HandActionType ParseActionType(Renvofen.TexasActionKind actionKind)
+        private static HandHistories.Objects.Actions.HandActionType ParseActionType(Pony.TexasActionKind actionKind)
         {
             switch (actionKind)
             {
-                case Renvofen.TexasActionKind.TexasActionNone:
+                case Pony.TexasActionKind.TexasActionNone:
                     return HandActionType.UNKNOWN;
-                case Renvofen.TexasActionKind.TexasActionAnte:
+                case Pony.TexasActionKind.TexasActionAnte:
                     return HandActionType.ANTE;
-                case Renvofen.TexasActionKind.TexasActionSb:
+                case Pony.TexasActionKind.TexasActionSb:
                     return HandActionType.SMALL_BLIND;
-                case Renvofen.TexasActionKind.TexasActionBb:
+                case Pony.TexasActionKind.TexasActionBb:
                     return HandActionType.BIG_BLIND;
-                case Renvofen.TexasActionKind.TexasActionPostBb:
+                case Pony.TexasActionKind.TexasActionPostBb:
                     return HandActionType.POSTS;
-                case Renvofen.TexasActionKind.TexasActionForceStraddle:
-                case Renvofen.TexasActionKind.TexasActionVoluntaryStraddle:
-                case Renvofen.TexasActionKind.TexasActionVoluntaryRestraddle:
+                case Pony.TexasActionKind.TexasActionForceStraddle:
+                case Pony.TexasActionKind.TexasActionVoluntaryStraddle:
+                case Pony.TexasActionKind.TexasActionVoluntaryRestraddle:
                     return HandActionType.STRADDLE;
-                case Renvofen.TexasActionKind.TexasActionCheck:
+                case Pony.TexasActionKind.TexasActionCheck:
                     return HandActionType.CHECK;
-                case Renvofen.TexasActionKind.TexasActionFold:
+                case Pony.TexasActionKind.TexasActionFold:
                     return HandActionType.FOLD;
-                case Renvofen.TexasActionKind.TexasActionBet:
+                case Pony.TexasActionKind.TexasActionBet:
                     return HandActionType.BET;
-                case Renvofen.TexasActionKind.TexasActionCall:
+                case Pony.TexasActionKind.TexasActionCall:
                     return HandActionType.CALL;
-                case Renvofen.TexasActionKind.TexasActionRaise:
+                case Pony.TexasActionKind.TexasActionRaise:
                     return HandActionType.RAISE;
-                case Renvofen.TexasActionKind.TexasActionPot:
+                case Pony.TexasActionKind.TexasActionPot:
                     // A pot-sized bet is recorded as a raise.
                     return HandActionType.RAISE;
-                case Renvofen.TexasActionKind.TexasActionAutoCheck:
+                case Pony.TexasActionKind.TexasActionAutoCheck:
                     return HandActionType.CHECK;
-                case Renvofen.TexasActionKind.TexasActionAutoFold:
+                case Pony.TexasActionKind.TexasActionAutoFold:
                     return HandActionType.FOLD;
-                case Renvofen.TexasActionKind.TexasActionSat:
+                case Pony.TexasActionKind.TexasActionSat:
                     return HandActionType.UNKNOWN;
                 default:
                     return HandActionType.UNKNOWN;
@@ -583,17 +584,17 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static HandHistories.Objects.GameDescription.TournamentSpeed ParseTournamentSpeed(Renvofen.BlindUpType blindUpType)
+        private static HandHistories.Objects.GameDescription.TournamentSpeed ParseTournamentSpeed(Pony.BlindUpType blindUpType)
         {
             switch (blindUpType)
             {
-                case Renvofen.BlindUpType.NlhSngStandard:
-                case Renvofen.BlindUpType.NlhMttStandard:
-                case Renvofen.BlindUpType.PloMttStandard:
+                case Pony.BlindUpType.NlhSngStandard:
+                case Pony.BlindUpType.NlhMttStandard:
+                case Pony.BlindUpType.PloMttStandard:
                     return HandHistories.Objects.GameDescription.TournamentSpeed.Regular;
-                case Renvofen.BlindUpType.NlhSngTurbo:
-                case Renvofen.BlindUpType.NlhMttTurbo:
-                case Renvofen.BlindUpType.PloMttTurbo:
+                case Pony.BlindUpType.NlhSngTurbo:
+                case Pony.BlindUpType.NlhMttTurbo:
+                case Pony.BlindUpType.PloMttTurbo:
                     return HandHistories.Objects.GameDescription.TournamentSpeed.Turbo;
                 default:
                     return HandHistories.Objects.GameDescription.TournamentSpeed.Regular;
@@ -668,7 +669,7 @@ namespace HandHistoryConverter
                 // returned.
                 try
                 {
-                    List<ServerPacket> packets = tableState.wrFBqLY7JoU().ToList();
+                    List<PonyMessage> packets = tableState.wrFBqLY7JoU().ToList();
                     packets.Insert(0, tableState.WVEBqknZ2K3());
                     using (MemoryStream memoryStream = new MemoryStream())
                     {
@@ -685,12 +686,12 @@ namespace HandHistoryConverter
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private long GenerateHandId(ServerPacket packet)
+        private long GenerateHandId(PonyMessage packet)
         {
             // Hand ids come from the start packet's time in milliseconds. A collision is bumped
             // upward until free. Example: two tables starting in the same millisecond get T and
             // T+1. The set only grows while the converter lives.
-            long handId = packet.rwhBvDT9daU.ToUnixTimeInMilliseconds();
+            long handId = packet.Timestamp.ToUnixTimeInMilliseconds();
             while (this.usedHandIds.Contains(handId))
             {
                 handId += 1L;
@@ -714,13 +715,13 @@ namespace HandHistoryConverter
             public TableState TableState;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnChooseGame(Renvofen.ChooseGameS2C chooseGameS2C)
+            internal void OnChooseGame(Pony.ChooseGameS2C chooseGameS2C)
             {
                 this.Owner.ApplyChooseGame(chooseGameS2C, this.TableState);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnSitDown(Renvofen.SitDownS2A sitDownS2A)
+            internal void OnSitDown(Pony.SitDownS2A sitDownS2A)
             {
                 if (sitDownS2A.TexasPlayerDetail == null || sitDownS2A.TexasPlayerDetail.PlayerInfo == null)
                 {
@@ -730,7 +731,7 @@ namespace HandHistoryConverter
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnStandUp(Renvofen.StandUpS2A standUpS2A)
+            internal void OnStandUp(Pony.StandUpS2A standUpS2A)
             {
                 this.TableState.J6iBqwt3nFD()[standUpS2A.SeatId] = null;
             }
@@ -744,30 +745,30 @@ namespace HandHistoryConverter
 
             public TableState TableState;
 
-            public Action<Renvofen.TexasGameStartS2A> GameStartHandler;
+            public Action<Pony.TexasGameStartS2A> GameStartHandler;
 
-            public Action<Renvofen.TexasSelfHandS2A> SelfHandHandler;
+            public Action<Pony.TexasSelfHandS2A> SelfHandHandler;
 
-            public Action<Renvofen.TexasRoundBeginS2A> RoundBeginHandler;
+            public Action<Pony.TexasRoundBeginS2A> RoundBeginHandler;
 
             public Action<HandAction> RemoveActionHandler;
 
-            public Action<Renvofen.TexasGameActionS2A> GameActionHandler;
+            public Action<Pony.TexasGameActionS2A> GameActionHandler;
 
-            public Action<Renvofen.ShowHandCardS2A> ShowHandHandler;
+            public Action<Pony.ShowHandCardS2A> ShowHandHandler;
 
-            public Action<Renvofen.RMRunMultiTimesResultS2A> RunMultiResultHandler;
+            public Action<Pony.RMRunMultiTimesResultS2A> RunMultiResultHandler;
 
-            public Action<Renvofen.GameResultS2A> GameResultHandler;
+            public Action<Pony.GameResultS2A> GameResultHandler;
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnGameStart(Renvofen.TexasGameStartS2A texasGameStart)
+            internal void OnGameStart(Pony.TexasGameStartS2A texasGameStart)
             {
                 this.Owner.ApplyGameStart(this.HandHistory, texasGameStart, this.TableState);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnSelfHand(Renvofen.TexasSelfHandS2A texasSelfHand)
+            internal void OnSelfHand(Pony.TexasSelfHandS2A texasSelfHand)
             {
                 // Zero entries are empty card slots and are dropped before parsing.
                 this.HandHistory.Hero.Cards = string.Join(string.Empty, (from x in texasSelfHand.Hands
@@ -776,7 +777,7 @@ namespace HandHistoryConverter
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnRoundBegin(Renvofen.TexasRoundBeginS2A texasRoundBegin)
+            internal void OnRoundBegin(Pony.TexasRoundBeginS2A texasRoundBegin)
             {
                 if (texasRoundBegin.BoardCards == null)
                 {
@@ -795,7 +796,7 @@ namespace HandHistoryConverter
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnGameAction(Renvofen.TexasGameActionS2A texasGameAction)
+            internal void OnGameAction(Pony.TexasGameActionS2A texasGameAction)
             {
                 PokerHandConverter.PreflopSeatFilter seatFilter = new PokerHandConverter.PreflopSeatFilter();
                 seatFilter.Seat = this.TableState.NgvBqCeRYbh()[texasGameAction.SeatId];
@@ -803,7 +804,7 @@ namespace HandHistoryConverter
                 {
                     throw new AHCInternalException(new NonLocalizableString(string.Format(LocalStrings.f9FVZfvocU5(136690), texasGameAction.SeatId + 1, this.TableState.P87Bv4uKmuQ())));
                 }
-                if (texasGameAction.Action == Renvofen.TexasActionKind.TexasActionBombPot)
+                if (texasGameAction.Action == Pony.TexasActionKind.TexasActionBombPot)
                 {
                     // A bomb pot folds everything this seat already put in preflop into one ANTE
                     // action. Example: blind actions summing to -1.00 plus ActionChips 500 (5.00)
@@ -848,13 +849,13 @@ namespace HandHistoryConverter
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnShowHandCard(Renvofen.ShowHandCardS2A showHandCard)
+            internal void OnShowHandCard(Pony.ShowHandCardS2A showHandCard)
             {
                 if (showHandCard.SeatHands == null)
                 {
                     return;
                 }
-                foreach (Renvofen.ShowHandCardS2A.HandCard handCard in showHandCard.SeatHands)
+                foreach (Pony.ShowHandCardS2A.HandCard handCard in showHandCard.SeatHands)
                 {
                     SeatPlayer seatPlayer = this.TableState.NgvBqCeRYbh()[handCard.SeatId];
                     if (seatPlayer != null)
@@ -882,7 +883,7 @@ namespace HandHistoryConverter
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnRunMultiTimesResult(Renvofen.RMRunMultiTimesResultS2A runMultiTimesResult)
+            internal void OnRunMultiTimesResult(Pony.RMRunMultiTimesResultS2A runMultiTimesResult)
             {
                 if (runMultiTimesResult.Results == null || runMultiTimesResult.Results.Count == 0)
                 {
@@ -913,13 +914,13 @@ namespace HandHistoryConverter
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
-            internal void OnGameResult(Renvofen.GameResultS2A gameResult)
+            internal void OnGameResult(Pony.GameResultS2A gameResult)
             {
                 if (gameResult.Winners == null)
                 {
                     return;
                 }
-                foreach (Renvofen.PotWinningDetail winningDetail in gameResult.Winners)
+                foreach (Pony.PotWinningDetail winningDetail in gameResult.Winners)
                 {
                     PokerHandConverter.PotWinnerContext winner = new PokerHandConverter.PotWinnerContext();
                     winner.PlayerName = winningDetail.Uid.ToString();

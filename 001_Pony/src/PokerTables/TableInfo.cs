@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using HandHistories.Objects.GameDescription;
-using Renvofen;
+using Pony;
 using AeKFVy2yAsf4ckQkURa;
 using YgCshu2GcJWnTAMY0UD;
 using ProZWVQhL0lmMvBCOok;

@@ -205,6 +205,7 @@ namespace Pony
 	[ProtoContract()]
 	public class ChooseGameS2C : IExtensible
 	{
+		public const string SERIALIZE_NAME = "pony.ChooseGameS2C";
 		private int? _room_id;
 		[ProtoMember(1, IsRequired = false, Name = "room_id", DataFormat = DataFormat.TwosComplement)]
 		public int RoomId

@@ -208,7 +208,7 @@ namespace Pony
     /// <summary>
     /// May be null. Unlike the string fields, nested messages have no empty fallback.
     /// </summary>
-    private ClubDesc _ClubDesc;
+    private global::Renvofen.ClubDesc _ClubDesc;
     private RetCode? _Code;
     [ProtoMember(1, IsRequired = false, Name=@"agent_uid", DataFormat = DataFormat.TwosComplement)]
     public long AgentUid
@@ -230,7 +230,7 @@ namespace Pony
     public void ResetAgentName() => _AgentName = null;
 
     [ProtoMember(3, IsRequired = false, Name=@"club_desc", DataFormat = DataFormat.Default)]
-    public ClubDesc ClubDesc
+    public global::Renvofen.ClubDesc ClubDesc
     {
       get { return _ClubDesc; }
       set { _ClubDesc = value; }

@@ -9,6 +9,7 @@ namespace Pony
   [ProtoContract]
   public class EvchopDetailS2A : IExtensible
   {
+    public const string SERIALIZE_NAME = "pony.EvchopDetailS2A";
     private IExtension extensionObject;
     private int? remainingSeconds;
     private HandEvchopDetail detail;

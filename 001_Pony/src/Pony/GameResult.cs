@@ -8,6 +8,7 @@ namespace Pony
   [global::ProtoBuf.ProtoContractAttribute(Name=@"GameResultS2A")]
   public partial class GameResultS2A : global::ProtoBuf.IExtensible
   {
+    public const string SERIALIZE_NAME = "pony.GameResultS2A";
     /// <summary>
     /// Holds fields whose tags this contract does not declare, so a decoded message can be
     /// re-encoded without losing data sent by a newer peer.

@@ -28,7 +28,7 @@ namespace Pony
     /// protobuf-net calls this by naming convention to decide whether to emit tag 1; the attributes
     /// only hide it from XML and designers.
     /// </summary>
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeSuperUnionId() { return _super_union_id != null; }
     /// <summary>
     /// Clears the field back to absent so it is skipped on the next serialize, which assigning 0
@@ -43,7 +43,7 @@ namespace Pony
       get { return _union_id ?? default(int); }
       set { _union_id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeUnionId() { return _union_id != null; }
     public void ResetUnionId() { _union_id = null; }
 
@@ -54,7 +54,7 @@ namespace Pony
       get { return _club_id ?? default(int); }
       set { _club_id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeClubId() { return _club_id != null; }
     public void ResetClubId() { _club_id = null; }
 
@@ -69,7 +69,7 @@ namespace Pony
       get { return _uid ?? default(long); }
       set { _uid = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeUid() { return _uid != null; }
     public void ResetUid() { _uid = null; }
 
@@ -85,7 +85,7 @@ namespace Pony
       get { return _utc ?? ""; }
       set { _utc = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeUtc() { return _utc != null; }
     public void ResetUtc() { _utc = null; }
 
@@ -122,7 +122,7 @@ namespace Pony
         get { return _today_profit ?? default(long); }
         set { _today_profit = value; }
       }
-      [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public bool ShouldSerializeTodayProfit() { return _today_profit != null; }
       public void ResetTodayProfit() { _today_profit = null; }
 
@@ -134,7 +134,7 @@ namespace Pony
         get { return _yesterday_profit ?? default(long); }
         set { _yesterday_profit = value; }
       }
-      [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public bool ShouldSerializeYesterdayProfit() { return _yesterday_profit != null; }
       public void ResetYesterdayProfit() { _yesterday_profit = null; }
 
@@ -146,7 +146,7 @@ namespace Pony
         get { return _this_week_profit ?? default(long); }
         set { _this_week_profit = value; }
       }
-      [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public bool ShouldSerializeThisWeekProfit() { return _this_week_profit != null; }
       public void ResetThisWeekProfit() { _this_week_profit = null; }
 
@@ -158,7 +158,7 @@ namespace Pony
         get { return _last_week_profit ?? default(long); }
         set { _last_week_profit = value; }
       }
-      [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+      [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
       public bool ShouldSerializeLastWeekProfit() { return _last_week_profit != null; }
       public void ResetLastWeekProfit() { _last_week_profit = null; }
 
@@ -177,7 +177,7 @@ namespace Pony
       get { return _super_union_id ?? default(int); }
       set { _super_union_id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeSuperUnionId() { return _super_union_id != null; }
     public void ResetSuperUnionId() { _super_union_id = null; }
 
@@ -188,7 +188,7 @@ namespace Pony
       get { return _union_id ?? default(int); }
       set { _union_id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeUnionId() { return _union_id != null; }
     public void ResetUnionId() { _union_id = null; }
 
@@ -199,7 +199,7 @@ namespace Pony
       get { return _club_id ?? default(int); }
       set { _club_id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeClubId() { return _club_id != null; }
     public void ResetClubId() { _club_id = null; }
 
@@ -210,7 +210,7 @@ namespace Pony
       get { return _uid ?? default(long); }
       set { _uid = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeUid() { return _uid != null; }
     public void ResetUid() { _uid = null; }
 
@@ -222,7 +222,7 @@ namespace Pony
       get { return _utc ?? ""; }
       set { _utc = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeUtc() { return _utc != null; }
     public void ResetUtc() { _utc = null; }
 
@@ -242,7 +242,7 @@ namespace Pony
       get { return _code ?? Pony.RetCode.RetCodeSucc; }
       set { _code = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeCode() { return _code != null; }
     public void ResetCode() { _code = null; }
 

@@ -20,7 +20,7 @@ namespace Pony
       get { return _id ?? default(long); }
       set { _id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeId() { return _id != null; }
     public void ResetId() { _id = null; }
 
@@ -35,7 +35,7 @@ namespace Pony
       get { return _name ?? ""; }
       set { _name = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeName() { return _name != null; }
     public void ResetName() { _name = null; }
 
@@ -49,7 +49,7 @@ namespace Pony
       get { return _url ?? ""; }
       set { _url = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeUrl() { return _url != null; }
     public void ResetUrl() { _url = null; }
 
@@ -74,7 +74,7 @@ namespace Pony
       get { return _club_id ?? default(int); }
       set { _club_id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeClubId() { return _club_id != null; }
     public void ResetClubId() { _club_id = null; }
 
@@ -96,7 +96,7 @@ namespace Pony
       get { return _club_id ?? default(int); }
       set { _club_id = value; }
     }
-    [global::System.Xml.Serialization.XmlIgnoreAttribute, global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.ComponentModel.Browsable(false), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public bool ShouldSerializeClubId() { return _club_id != null; }
     public void ResetClubId() { _club_id = null; }
 

@@ -10,6 +10,7 @@ namespace Pony {
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1712:DoNotPrefixEnumValuesWithTypeName", Justification = "Auto generated code")]
   [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses", Justification = "reflection driven")]
   public class GetSelfDataS2C : global::ProtoBuf.IExtensible {
+    public const string SERIALIZE_NAME = "pony.GetSelfDataS2C";
     /// <summary>
     /// Holds fields whose numbers this class does not declare. Data from a newer schema is kept
     /// here rather than dropped, and goes back out if the message is serialized again.

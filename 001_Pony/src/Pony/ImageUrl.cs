@@ -1,4 +1,3 @@
-using ZalviLix.Common;
 
 namespace Pony
 {

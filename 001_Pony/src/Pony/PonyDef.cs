@@ -19,7 +19,7 @@ namespace Pony
         /// into them. They are never null, and they are empty when the field is absent.
         /// </summary>
         private readonly global::System.Collections.Generic.List<RewardItem> _item_datas = new global::System.Collections.Generic.List<RewardItem>();
-        private readonly global::System.Collections.Generic.List<TreasureHistoryLog> _logs = new global::System.Collections.Generic.List<TreasureHistoryLog>();
+        private readonly global::System.Collections.Generic.List<global::Renvofen.TreasureHistoryLog> _logs = new global::System.Collections.Generic.List<global::Renvofen.TreasureHistoryLog>();
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -49,7 +49,7 @@ namespace Pony
         /// appear on the wire.
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, Name = @"logs")]
-        public global::System.Collections.Generic.List<TreasureHistoryLog> Logs
+        public global::System.Collections.Generic.List<global::Renvofen.TreasureHistoryLog> Logs
         {
             get { return _logs; }
         }
@@ -98,7 +98,7 @@ namespace Pony
         /// Record being declared before Code changes nothing.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, Name = @"record")]
-        public TreasureHistoryLog Record { get; set; }
+        public global::Renvofen.TreasureHistoryLog Record { get; set; }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

@@ -12,6 +12,7 @@ namespace Pony
     [global::ProtoBuf.ProtoContract()]
     public class RMRunMultiTimesResultS2A : global::ProtoBuf.IExtensible
     {
+        public const string SERIALIZE_NAME = "pony.RMRunMultiTimesResultS2A";
         
         private global::ProtoBuf.IExtension extensionObject;
         

@@ -278,6 +278,7 @@ namespace Pony
         [ProtoContract()]
     public class StandUpS2A : ProtoBuf.IExtensible
     {
+        public const string SERIALIZE_NAME = "pony.StandUpS2A";
         private int? _seat_id;
         [ProtoMember(1, IsRequired = false, Name = @"seat_id", DataFormat = ProtoBuf.DataFormat.TwosComplement)]        
         public int SeatId

@@ -89,6 +89,7 @@ namespace Pony
     [global::ProtoBuf.ProtoContract()]
   public class TexasGameActionS2A : global::ProtoBuf.IExtensible
   {
+    public const string SERIALIZE_NAME = "pony.TexasGameActionS2A";
     private global::ProtoBuf.IExtension extensionObject;
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -168,6 +169,7 @@ namespace Pony
     [global::ProtoBuf.ProtoContract()]
   public class TexasRoundBeginS2A : global::ProtoBuf.IExtensible
   {
+    public const string SERIALIZE_NAME = "pony.TexasRoundBeginS2A";
     private global::ProtoBuf.IExtension extensionObject;
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -260,6 +262,7 @@ namespace Pony
     [global::ProtoBuf.ProtoContract()]
   public class TexasSelfHandS2A : global::ProtoBuf.IExtensible
   {
+    public const string SERIALIZE_NAME = "pony.TexasSelfHandS2A";
     private global::ProtoBuf.IExtension extensionObject;
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

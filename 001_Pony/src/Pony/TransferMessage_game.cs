@@ -477,6 +477,7 @@ namespace Pony
 	[global::ProtoBuf.ProtoContract]
 	public class SitDownS2A : global::ProtoBuf.IExtensible
 	{
+		public const string SERIALIZE_NAME = "pony.SitDownS2A";
 		private global::ProtoBuf.IExtension extensionObject;
 
 		private TexasSeatDetail texasPlayerDetail;

@@ -491,6 +491,7 @@ namespace Pony
     [ProtoContract]
     public class MixGameInfoUpdateS2A : IExtensible
     {
+        public const string SERIALIZE_NAME = "pony.MixGameInfoUpdateS2A";
         private IExtension extensionObject;
         private int? mixGameNextHand;
 

@@ -258,7 +258,7 @@ namespace PonyMessages
                 return false;
             }
 
-            result = new PonyMessage(type, seq_no, data_bytes);
+            result = new PonyMessage(type, seq_no, data_bytes, DateTime.UtcNow);
             return true;
         }
 

@@ -1,3 +1,4 @@
+using Pony;
 using ProtoBuf;
 using System.Collections.Generic;
 using System.ComponentModel;

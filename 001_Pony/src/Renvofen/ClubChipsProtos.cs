@@ -1,3 +1,4 @@
+using Pony;
 namespace Renvofen {
   [global::ProtoBuf.ProtoContract()]
   public class ClubChipsApply : global::ProtoBuf.IExtensible {

@@ -1,3 +1,4 @@
+using Pony;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
@@ -75,10 +76,10 @@ namespace Renvofen
         public void ResetGameSubKind() { _game_sub_kind = null; }
 
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"game_currency_kind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(Renvofen.GameCurrencyKind.GameCurrencyNone)]
+        [global::System.ComponentModel.DefaultValue(Pony.GameCurrencyKind.GameCurrencyNone)]
         public GameCurrencyKind GameCurrencyKind
         {
-            get { return _game_currency_kind ?? Renvofen.GameCurrencyKind.GameCurrencyNone; }
+            get { return _game_currency_kind ?? Pony.GameCurrencyKind.GameCurrencyNone; }
             set { _game_currency_kind = value; }
         }
 
@@ -244,10 +245,10 @@ namespace Renvofen
         public void ResetTwOfcSpecialCard() { _tw_ofc_special_card = null; }
 
         [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"voluntary_straddle_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(Renvofen.VoluntaryStraddleType.VoluntaryStraddleNone)]
+        [global::System.ComponentModel.DefaultValue(Pony.VoluntaryStraddleType.VoluntaryStraddleNone)]
         public VoluntaryStraddleType VoluntaryStraddleType
         {
-            get { return _voluntary_straddle_type ?? Renvofen.VoluntaryStraddleType.VoluntaryStraddleNone; }
+            get { return _voluntary_straddle_type ?? Pony.VoluntaryStraddleType.VoluntaryStraddleNone; }
             set { _voluntary_straddle_type = value; }
         }
 

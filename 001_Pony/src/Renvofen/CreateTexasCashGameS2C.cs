@@ -1,3 +1,4 @@
+using Pony;
 using System.ComponentModel;
 using ProtoBuf;
 

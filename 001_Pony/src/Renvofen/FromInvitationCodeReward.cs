@@ -1,3 +1,4 @@
+using Pony;
 using ProtoBuf;
 using System.ComponentModel;
 
@@ -74,10 +75,10 @@ namespace Renvofen
         /// </summary>
         private ShopPackageType? _shop_package_type = default(ShopPackageType?);
         [ProtoMember(5, Name = "shop_package_type")]
-        [DefaultValue(Renvofen.ShopPackageType.ShopPackageTypeNone)]
+        [DefaultValue(Pony.ShopPackageType.ShopPackageTypeNone)]
         public ShopPackageType ShopPackageType
         {
-            get { return _shop_package_type ?? Renvofen.ShopPackageType.ShopPackageTypeNone; }
+            get { return _shop_package_type ?? Pony.ShopPackageType.ShopPackageTypeNone; }
             set { _shop_package_type = value; }
         }
         public bool ShouldSerializeShopPackageType() => _shop_package_type != null;

@@ -1,3 +1,4 @@
+using Pony;
 namespace Renvofen
 {
   /// <summary>
@@ -285,29 +286,29 @@ namespace Renvofen
       /// field look the same through the getter.
       /// </summary>
       [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"game_kind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      [global::System.ComponentModel.DefaultValue(Renvofen.CardGameKind.NlhGame)]
-      public Renvofen.CardGameKind GameKind
+      [global::System.ComponentModel.DefaultValue(Pony.CardGameKind.NlhGame)]
+      public Pony.CardGameKind GameKind
       {
-        get { return __pbn__GameKind ?? Renvofen.CardGameKind.NlhGame; }
+        get { return __pbn__GameKind ?? Pony.CardGameKind.NlhGame; }
         set { __pbn__GameKind = value; }
       }
       public bool ShouldSerializeGameKind() => __pbn__GameKind != null;
       public void ResetGameKind() => __pbn__GameKind = null;
-      private Renvofen.CardGameKind? __pbn__GameKind;
+      private Pony.CardGameKind? __pbn__GameKind;
 
       /// <summary>
       /// Absent reads as CardGameSubKindNormal.
       /// </summary>
       [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"game_sub_kind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      [global::System.ComponentModel.DefaultValue(Renvofen.CardGameSubKind.CardGameSubKindNormal)]
-      public Renvofen.CardGameSubKind GameSubKind
+      [global::System.ComponentModel.DefaultValue(Pony.CardGameSubKind.CardGameSubKindNormal)]
+      public Pony.CardGameSubKind GameSubKind
       {
-        get { return __pbn__GameSubKind ?? Renvofen.CardGameSubKind.CardGameSubKindNormal; }
+        get { return __pbn__GameSubKind ?? Pony.CardGameSubKind.CardGameSubKindNormal; }
         set { __pbn__GameSubKind = value; }
       }
       public bool ShouldSerializeGameSubKind() => __pbn__GameSubKind != null;
       public void ResetGameSubKind() => __pbn__GameSubKind = null;
-      private Renvofen.CardGameSubKind? __pbn__GameSubKind;
+      private Pony.CardGameSubKind? __pbn__GameSubKind;
 
       [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"game_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
@@ -356,15 +357,15 @@ namespace Renvofen
       /// Absent reads as VipLevel0.
       /// </summary>
       [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"host_vip_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      [global::System.ComponentModel.DefaultValue(Renvofen.VIPLevel.VipLevel0)]
-      public Renvofen.VIPLevel HostVipLevel
+      [global::System.ComponentModel.DefaultValue(Pony.VIPLevel.VipLevel0)]
+      public Pony.VIPLevel HostVipLevel
       {
-        get { return __pbn__HostVipLevel ?? Renvofen.VIPLevel.VipLevel0; }
+        get { return __pbn__HostVipLevel ?? Pony.VIPLevel.VipLevel0; }
         set { __pbn__HostVipLevel = value; }
       }
       public bool ShouldSerializeHostVipLevel() => __pbn__HostVipLevel != null;
       public void ResetHostVipLevel() => __pbn__HostVipLevel = null;
-      private Renvofen.VIPLevel? __pbn__HostVipLevel;
+      private Pony.VIPLevel? __pbn__HostVipLevel;
 
       /// <summary>
       /// Sb, Bb, Ante and Straddle are raw chip amounts; a missing value reads as 0, so a 0 here
@@ -575,15 +576,15 @@ namespace Renvofen
       /// Absent reads as BombPotNone, which is the same as no bomb pot configured.
       /// </summary>
       [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name = @"bomb_pot_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      [global::System.ComponentModel.DefaultValue(Renvofen.BombPotType.BombPotNone)]
-      public Renvofen.BombPotType BombPotType
+      [global::System.ComponentModel.DefaultValue(Pony.BombPotType.BombPotNone)]
+      public Pony.BombPotType BombPotType
       {
-        get { return __pbn__BombPotType ?? Renvofen.BombPotType.BombPotNone; }
+        get { return __pbn__BombPotType ?? Pony.BombPotType.BombPotNone; }
         set { __pbn__BombPotType = value; }
       }
       public bool ShouldSerializeBombPotType() => __pbn__BombPotType != null;
       public void ResetBombPotType() => __pbn__BombPotType = null;
-      private Renvofen.BombPotType? __pbn__BombPotType;
+      private Pony.BombPotType? __pbn__BombPotType;
 
       /// <summary>
       /// BombPotMinAnte and BombPotMaxAnte are independent fields; nothing in this class checks
@@ -638,15 +639,15 @@ namespace Renvofen
       /// Absent reads as VoluntaryStraddleNone.
       /// </summary>
       [global::ProtoBuf.ProtoMember(37, IsRequired = false, Name = @"voluntary_straddle_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-      [global::System.ComponentModel.DefaultValue(Renvofen.VoluntaryStraddleType.VoluntaryStraddleNone)]
-      public Renvofen.VoluntaryStraddleType VoluntaryStraddleType
+      [global::System.ComponentModel.DefaultValue(Pony.VoluntaryStraddleType.VoluntaryStraddleNone)]
+      public Pony.VoluntaryStraddleType VoluntaryStraddleType
       {
-        get { return __pbn__VoluntaryStraddleType ?? Renvofen.VoluntaryStraddleType.VoluntaryStraddleNone; }
+        get { return __pbn__VoluntaryStraddleType ?? Pony.VoluntaryStraddleType.VoluntaryStraddleNone; }
         set { __pbn__VoluntaryStraddleType = value; }
       }
       public bool ShouldSerializeVoluntaryStraddleType() => __pbn__VoluntaryStraddleType != null;
       public void ResetVoluntaryStraddleType() => __pbn__VoluntaryStraddleType = null;
-      private Renvofen.VoluntaryStraddleType? __pbn__VoluntaryStraddleType;
+      private Pony.VoluntaryStraddleType? __pbn__VoluntaryStraddleType;
 
       /// <summary>
       /// Per-game totals mirror the outer totals but are not summed or checked against them here;

@@ -1,3 +1,4 @@
+using Pony;
 namespace Renvofen
 {
   /// <summary>

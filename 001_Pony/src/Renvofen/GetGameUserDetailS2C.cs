@@ -1,3 +1,4 @@
+using Pony;
 using ProtoBuf;
 using System.ComponentModel;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Pony;
 using pb = global::ProtoBuf;
 
 namespace Renvofen {
@@ -46,17 +47,17 @@ namespace Renvofen {
     /// An unset kind reads as MoneyNone. A kind explicitly set to MoneyNone is still sent, because
     /// presence follows the nullable field and not the value.
     /// </summary>
-    private global::Renvofen.MoneyKind? _money_kind;
+    private global::Pony.MoneyKind? _money_kind;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="money_kind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Renvofen.MoneyKind.MoneyNone)]
-    public global::Renvofen.MoneyKind MoneyKind {
-      get { return _money_kind ?? global::Renvofen.MoneyKind.MoneyNone; }
+    [global::System.ComponentModel.DefaultValue(global::Pony.MoneyKind.MoneyNone)]
+    public global::Pony.MoneyKind MoneyKind {
+      get { return _money_kind ?? global::Pony.MoneyKind.MoneyNone; }
       set { _money_kind = value; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool ShouldSerializeMoneyKind() { return _money_kind != null; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public void ResetMoneyKind() { _money_kind = default(global::Renvofen.MoneyKind?); }
+    public void ResetMoneyKind() { _money_kind = default(global::Pony.MoneyKind?); }
 
     /// <summary>
     /// Explicit IExtensible implementation that protobuf-net uses to store unknown fields. Passing
@@ -117,17 +118,17 @@ namespace Renvofen {
     /// Field 4 in this reply, unlike field 3 in GetMoneyC2S. Do not copy numbers between the two
     /// contracts.
     /// </summary>
-    private global::Renvofen.MoneyKind? _money_kind;
+    private global::Pony.MoneyKind? _money_kind;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="money_kind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Renvofen.MoneyKind.MoneyNone)]
-    public global::Renvofen.MoneyKind MoneyKind {
-      get { return _money_kind ?? global::Renvofen.MoneyKind.MoneyNone; }
+    [global::System.ComponentModel.DefaultValue(global::Pony.MoneyKind.MoneyNone)]
+    public global::Pony.MoneyKind MoneyKind {
+      get { return _money_kind ?? global::Pony.MoneyKind.MoneyNone; }
       set { _money_kind = value; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool ShouldSerializeMoneyKind() { return _money_kind != null; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public void ResetMoneyKind() { _money_kind = default(global::Renvofen.MoneyKind?); }
+    public void ResetMoneyKind() { _money_kind = default(global::Pony.MoneyKind?); }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref _extension, createIfMissing); }
@@ -233,17 +234,17 @@ namespace Renvofen {
     /// A reply with no code field reads as RetCodeSucc. Check ShouldSerializeCode if a missing code
     /// must not count as success.
     /// </summary>
-    private global::Renvofen.RetCode? _code;
+    private global::Pony.RetCode? _code;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Renvofen.RetCode.RetCodeSucc)]
-    public global::Renvofen.RetCode Code {
-      get { return _code ?? global::Renvofen.RetCode.RetCodeSucc; }
+    [global::System.ComponentModel.DefaultValue(global::Pony.RetCode.RetCodeSucc)]
+    public global::Pony.RetCode Code {
+      get { return _code ?? global::Pony.RetCode.RetCodeSucc; }
       set { _code = value; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool ShouldSerializeCode() { return _code != null; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public void ResetCode() { _code = default(global::Renvofen.RetCode?); }
+    public void ResetCode() { _code = default(global::Pony.RetCode?); }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref _extension, createIfMissing); }
@@ -257,17 +258,17 @@ namespace Renvofen {
     /// TimingRewardTypeDiamond. The receiver then applies its own default for the field, so set
     /// Type explicitly to make the request unambiguous.
     /// </summary>
-    private global::Renvofen.TimingRewardType? _type;
+    private global::Pony.TimingRewardType? _type;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Renvofen.TimingRewardType.TimingRewardTypeDiamond)]
-    public global::Renvofen.TimingRewardType Type {
-      get { return _type ?? global::Renvofen.TimingRewardType.TimingRewardTypeDiamond; }
+    [global::System.ComponentModel.DefaultValue(global::Pony.TimingRewardType.TimingRewardTypeDiamond)]
+    public global::Pony.TimingRewardType Type {
+      get { return _type ?? global::Pony.TimingRewardType.TimingRewardTypeDiamond; }
       set { _type = value; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool ShouldSerializeType() { return _type != null; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public void ResetType() { _type = default(global::Renvofen.TimingRewardType?); }
+    public void ResetType() { _type = default(global::Pony.TimingRewardType?); }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref _extension, createIfMissing); }
@@ -279,17 +280,17 @@ namespace Renvofen {
     /// <summary>
     /// Echoes the reward type. When it is absent, the getter reports Diamond rather than "unknown".
     /// </summary>
-    private global::Renvofen.TimingRewardType? _type;
+    private global::Pony.TimingRewardType? _type;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Renvofen.TimingRewardType.TimingRewardTypeDiamond)]
-    public global::Renvofen.TimingRewardType Type {
-      get { return _type ?? global::Renvofen.TimingRewardType.TimingRewardTypeDiamond; }
+    [global::System.ComponentModel.DefaultValue(global::Pony.TimingRewardType.TimingRewardTypeDiamond)]
+    public global::Pony.TimingRewardType Type {
+      get { return _type ?? global::Pony.TimingRewardType.TimingRewardTypeDiamond; }
       set { _type = value; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool ShouldSerializeType() { return _type != null; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public void ResetType() { _type = default(global::Renvofen.TimingRewardType?); }
+    public void ResetType() { _type = default(global::Pony.TimingRewardType?); }
     
     /// <summary>
     /// The amount granted by this fetch. Absent reads as 0, the same as a grant of nothing.
@@ -310,17 +311,17 @@ namespace Renvofen {
     /// As in the status reply, an absent code reads as RetCodeSucc, so a reply without it looks
     /// like a success.
     /// </summary>
-    private global::Renvofen.RetCode? _code;
+    private global::Pony.RetCode? _code;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(global::Renvofen.RetCode.RetCodeSucc)]
-    public global::Renvofen.RetCode Code {
-      get { return _code ?? global::Renvofen.RetCode.RetCodeSucc; }
+    [global::System.ComponentModel.DefaultValue(global::Pony.RetCode.RetCodeSucc)]
+    public global::Pony.RetCode Code {
+      get { return _code ?? global::Pony.RetCode.RetCodeSucc; }
       set { _code = value; }
     }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public bool ShouldSerializeCode() { return _code != null; }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public void ResetCode() { _code = default(global::Renvofen.RetCode?); }
+    public void ResetCode() { _code = default(global::Pony.RetCode?); }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     global::ProtoBuf.IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref _extension, createIfMissing); }

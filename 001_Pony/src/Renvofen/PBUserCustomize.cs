@@ -1,3 +1,4 @@
+using Pony;
 using scg = global::System.Collections.Generic;
 #region Messages
 namespace Renvofen
@@ -38,7 +39,6 @@ public class UserCustomize : global::ProtoBuf.IExtensible
         get => language ?? "";
         set => language = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeLanguage()
     => language != null;
@@ -59,7 +59,6 @@ public class UserCustomize : global::ProtoBuf.IExtensible
         get => cardStyle ?? PokerCardStyle.RegularCardTyle;
         set => cardStyle = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeCardStyle()
     => cardStyle != null;
@@ -73,7 +72,6 @@ public class UserCustomize : global::ProtoBuf.IExtensible
         get => enableRiskControl ?? default(bool);
         set => enableRiskControl = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeEnableRiskControl()
     => enableRiskControl != null;
@@ -85,7 +83,6 @@ public class UserCustomize : global::ProtoBuf.IExtensible
         get => enableVoice ?? default(bool);
         set => enableVoice = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeEnableVoice()
     => enableVoice != null;
@@ -97,7 +94,6 @@ public class UserCustomize : global::ProtoBuf.IExtensible
         get => enableText ?? default(bool);
         set => enableText = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeEnableText()
     => enableText != null;
@@ -156,7 +152,6 @@ public class ModifyLanguageC2S : global::ProtoBuf.IExtensible
         get => language ?? "";
         set => language = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeLanguage()
     => language != null;
@@ -197,7 +192,6 @@ public class QueryNamePriceS2C : global::ProtoBuf.IExtensible
         get => price ?? default(int);
         set => price = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializePrice()
     => price != null;
@@ -241,7 +235,6 @@ public class FetchInitRewardS2C : global::ProtoBuf.IExtensible
         get => code ?? RetCode.RetCodeSucc;
         set => code = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeCode()
     => code != null;
@@ -254,7 +247,6 @@ public class FetchInitRewardS2C : global::ProtoBuf.IExtensible
         get => goldAmount ?? default(ulong);
         set => goldAmount = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeGoldAmount()
     => goldAmount != null;
@@ -267,7 +259,6 @@ public class FetchInitRewardS2C : global::ProtoBuf.IExtensible
         get => scoreAmount ?? default(ulong);
         set => scoreAmount = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeScoreAmount()
     => scoreAmount != null;
@@ -307,7 +298,6 @@ public class GetGoldSponsorStatusS2C : global::ProtoBuf.IExtensible
         get => goldAmount ?? default(ulong);
         set => goldAmount = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeGoldAmount()
     => goldAmount != null;
@@ -319,7 +309,6 @@ public class GetGoldSponsorStatusS2C : global::ProtoBuf.IExtensible
         get => leftTimes ?? default(uint);
         set => leftTimes = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeLeftTimes()
     => leftTimes != null;
@@ -364,7 +353,6 @@ public class FetchGoldSponsorRewardS2C : global::ProtoBuf.IExtensible
         get => code ?? RetCode.RetCodeSucc;
         set => code = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeCode()
     => code != null;
@@ -377,7 +365,6 @@ public class FetchGoldSponsorRewardS2C : global::ProtoBuf.IExtensible
         get => goldAmount ?? default(ulong);
         set => goldAmount = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeGoldAmount()
     => goldAmount != null;
@@ -390,7 +377,6 @@ public class FetchGoldSponsorRewardS2C : global::ProtoBuf.IExtensible
         get => leftTimes ?? default(uint);
         set => leftTimes = value;
     }
-    [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool ShouldSerializeLeftTimes()
     => leftTimes != null;

@@ -1,3 +1,4 @@
+using Pony;
 using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using Pony;
 namespace Renvofen
 {
     [global::ProtoBuf.ProtoContract()]
@@ -100,18 +101,18 @@ namespace Renvofen
         private string __pbn__ClubName;
 
         [global::ProtoBuf.ProtoMember(7, Name = @"game_currency_kind")]
-        [global::System.ComponentModel.DefaultValue(global::Renvofen.GameCurrencyKind.GameCurrencyNone)]
-        public global::Renvofen.GameCurrencyKind GameCurrencyKind
+        [global::System.ComponentModel.DefaultValue(global::Pony.GameCurrencyKind.GameCurrencyNone)]
+        public global::Pony.GameCurrencyKind GameCurrencyKind
         {
             // When absent, the enum falls back to GameCurrencyNone. An enum value unknown to this
             // assembly still lands in the property as its raw number, because C# enums accept any
             // value of their underlying type.
-            get { return __pbn__GameCurrencyKind ?? global::Renvofen.GameCurrencyKind.GameCurrencyNone; }
+            get { return __pbn__GameCurrencyKind ?? global::Pony.GameCurrencyKind.GameCurrencyNone; }
             set { __pbn__GameCurrencyKind = value; }
         }
         public bool ShouldSerializeGameCurrencyKind() { return __pbn__GameCurrencyKind != null; }
         public void ResetGameCurrencyKind() { __pbn__GameCurrencyKind = null; }
-        private global::Renvofen.GameCurrencyKind? __pbn__GameCurrencyKind;
+        private global::Pony.GameCurrencyKind? __pbn__GameCurrencyKind;
 
         [global::ProtoBuf.ProtoMember(8, Name = @"big_blind")]
         public long BigBlind
@@ -183,29 +184,29 @@ namespace Renvofen
         private int? __pbn__TableSize;
 
         [global::ProtoBuf.ProtoMember(14, Name = @"game_kind")]
-        [global::System.ComponentModel.DefaultValue(global::Renvofen.CardGameKind.NlhGame)]
-        public global::Renvofen.CardGameKind GameKind
+        [global::System.ComponentModel.DefaultValue(global::Pony.CardGameKind.NlhGame)]
+        public global::Pony.CardGameKind GameKind
         {
             // A missing game kind defaults to NlhGame. A message that omits the field is therefore
             // converted as that kind rather than flagged as unknown.
-            get { return __pbn__GameKind ?? global::Renvofen.CardGameKind.NlhGame; }
+            get { return __pbn__GameKind ?? global::Pony.CardGameKind.NlhGame; }
             set { __pbn__GameKind = value; }
         }
         public bool ShouldSerializeGameKind() { return __pbn__GameKind != null; }
         public void ResetGameKind() { __pbn__GameKind = null; }
-        private global::Renvofen.CardGameKind? __pbn__GameKind;
+        private global::Pony.CardGameKind? __pbn__GameKind;
 
         [global::ProtoBuf.ProtoMember(15, Name = @"game_sub_kind")]
-        [global::System.ComponentModel.DefaultValue(global::Renvofen.CardGameSubKind.CardGameSubKindNormal)]
-        public global::Renvofen.CardGameSubKind GameSubKind
+        [global::System.ComponentModel.DefaultValue(global::Pony.CardGameSubKind.CardGameSubKindNormal)]
+        public global::Pony.CardGameSubKind GameSubKind
         {
             // A missing sub-kind defaults to CardGameSubKindNormal.
-            get { return __pbn__GameSubKind ?? global::Renvofen.CardGameSubKind.CardGameSubKindNormal; }
+            get { return __pbn__GameSubKind ?? global::Pony.CardGameSubKind.CardGameSubKindNormal; }
             set { __pbn__GameSubKind = value; }
         }
         public bool ShouldSerializeGameSubKind() { return __pbn__GameSubKind != null; }
         public void ResetGameSubKind() { __pbn__GameSubKind = null; }
-        private global::Renvofen.CardGameSubKind? __pbn__GameSubKind;
+        private global::Pony.CardGameSubKind? __pbn__GameSubKind;
 
         [global::ProtoBuf.ProtoMember(16, Name = @"tips_rate")]
         public int TipsRate
@@ -471,16 +472,16 @@ namespace Renvofen
         private bool? __pbn__SimulatorRestric;
 
         [global::ProtoBuf.ProtoMember(39, Name = @"show_player_winnings_kind")]
-        [global::System.ComponentModel.DefaultValue(global::Renvofen.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying)]
-        public global::Renvofen.ShowPlayerWinningsKind ShowPlayerWinningsKind
+        [global::System.ComponentModel.DefaultValue(global::Pony.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying)]
+        public global::Pony.ShowPlayerWinningsKind ShowPlayerWinningsKind
         {
             // When absent, this reads as ShowPlayerwinningsPlaying, not as the enum's zero member.
-            get { return __pbn__ShowPlayerWinningsKind ?? global::Renvofen.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying; }
+            get { return __pbn__ShowPlayerWinningsKind ?? global::Pony.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying; }
             set { __pbn__ShowPlayerWinningsKind = value; }
         }
         public bool ShouldSerializeShowPlayerWinningsKind() { return __pbn__ShowPlayerWinningsKind != null; }
         public void ResetShowPlayerWinningsKind() { __pbn__ShowPlayerWinningsKind = null; }
-        private global::Renvofen.ShowPlayerWinningsKind? __pbn__ShowPlayerWinningsKind;
+        private global::Pony.ShowPlayerWinningsKind? __pbn__ShowPlayerWinningsKind;
 
         [global::ProtoBuf.ProtoMember(40, Name = @"straddle")]
         [global::System.ComponentModel.DefaultValue(0)]
@@ -613,17 +614,17 @@ namespace Renvofen
         private string __pbn__RoomPassword;
 
         [global::ProtoBuf.ProtoMember(51, Name = @"bomb_pot_type")]
-        [global::System.ComponentModel.DefaultValue(global::Renvofen.BombPotType.BombPotNone)]
-        public global::Renvofen.BombPotType BombPotType
+        [global::System.ComponentModel.DefaultValue(global::Pony.BombPotType.BombPotNone)]
+        public global::Pony.BombPotType BombPotType
         {
             // When absent, this defaults to BombPotNone. The related bomb pot ante and time
             // members then read as 0 unless they were sent.
-            get { return __pbn__BombPotType ?? global::Renvofen.BombPotType.BombPotNone; }
+            get { return __pbn__BombPotType ?? global::Pony.BombPotType.BombPotNone; }
             set { __pbn__BombPotType = value; }
         }
         public bool ShouldSerializeBombPotType() { return __pbn__BombPotType != null; }
         public void ResetBombPotType() { __pbn__BombPotType = null; }
-        private global::Renvofen.BombPotType? __pbn__BombPotType;
+        private global::Pony.BombPotType? __pbn__BombPotType;
 
         [global::ProtoBuf.ProtoMember(52, Name = @"bomb_pot_min_ante")]
         [global::System.ComponentModel.DefaultValue(0)]
@@ -765,16 +766,16 @@ namespace Renvofen
         private int? __pbn__ForceMulti;
 
         [global::ProtoBuf.ProtoMember(65, Name = @"voluntary_straddle_type")]
-        [global::System.ComponentModel.DefaultValue(global::Renvofen.VoluntaryStraddleType.VoluntaryStraddleNone)]
-        public global::Renvofen.VoluntaryStraddleType VoluntaryStraddleType
+        [global::System.ComponentModel.DefaultValue(global::Pony.VoluntaryStraddleType.VoluntaryStraddleNone)]
+        public global::Pony.VoluntaryStraddleType VoluntaryStraddleType
         {
             // When absent, this defaults to VoluntaryStraddleNone. It is separate from the
             // Straddle amount, and the two are not kept consistent by this class.
-            get { return __pbn__VoluntaryStraddleType ?? global::Renvofen.VoluntaryStraddleType.VoluntaryStraddleNone; }
+            get { return __pbn__VoluntaryStraddleType ?? global::Pony.VoluntaryStraddleType.VoluntaryStraddleNone; }
             set { __pbn__VoluntaryStraddleType = value; }
         }
         public bool ShouldSerializeVoluntaryStraddleType() { return __pbn__VoluntaryStraddleType != null; }
         public void ResetVoluntaryStraddleType() { __pbn__VoluntaryStraddleType = null; }
-        private global::Renvofen.VoluntaryStraddleType? __pbn__VoluntaryStraddleType;
+        private global::Pony.VoluntaryStraddleType? __pbn__VoluntaryStraddleType;
     }
 }

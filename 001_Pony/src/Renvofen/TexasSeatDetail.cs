@@ -1,3 +1,4 @@
+using Pony;
 namespace Renvofen {
    [global::ProtoBuf.ProtoContract(Name=@"TexasSeatDetail")]
   public partial class TexasSeatDetail : global::ProtoBuf.IExtensible {

@@ -1,3 +1,4 @@
+using Pony;
 namespace Renvofen;
 
 /// <summary>
@@ -12,11 +13,11 @@ public class TongitsGameInfo : global::ProtoBuf.IExtensible
   /// Nullable backing fields separate "not sent" from "sent with the default value", which a plain
   /// enum or int cannot.
   /// </summary>
-  private global::Renvofen.TongitsRoundStage? _tongitsRound;
+  private global::Pony.TongitsRoundStage? _tongitsRound;
 
   [global::ProtoBuf.ProtoMember(1, Name = @"tongits_round")]
   [global::System.ComponentModel.DefaultValue(TongitsRoundStage.TongitsRoundNone)]
-  public global::Renvofen.TongitsRoundStage TongitsRound
+  public global::Pony.TongitsRoundStage TongitsRound
   {
     // An absent field reads as TongitsRoundNone, so callers cannot tell it from an explicit None
     // without ShouldSerializeTongitsRound.
@@ -56,13 +57,13 @@ public class TongitsGameInfo : global::ProtoBuf.IExtensible
   public int[] DumpCards { get; set; }
 
   [global::ProtoBuf.ProtoMember(4, Name = @"hit_pot")]
-  public global::Renvofen.TongitsGameHitPot HitPot { get; set; }
+  public global::Pony.TongitsGameHitPot HitPot { get; set; }
 
-  private global::Renvofen.TongitsActionStage? _actionStage;
+  private global::Pony.TongitsActionStage? _actionStage;
 
   [global::ProtoBuf.ProtoMember(5, Name = @"action_stage")]
   [global::System.ComponentModel.DefaultValue(TongitsActionStage.TongitsActionStageNone)]
-  public global::Renvofen.TongitsActionStage ActionStage
+  public global::Pony.TongitsActionStage ActionStage
   {
     get => _actionStage ?? TongitsActionStage.TongitsActionStageNone;
     set => _actionStage = value;

@@ -1,3 +1,4 @@
+using Pony;
 namespace Renvofen {
   /// <summary>
   /// Every scalar field sits behind a nullable backing field so "absent on the wire" stays distinct
@@ -16,14 +17,14 @@ namespace Renvofen {
     private int? __pbn__RoomId;
     private int? __pbn__ClubId;
     private int? __pbn__UnionId;
-    private Renvofen.GameCurrencyKind? __pbn__GameCurrencyKind;
+    private Pony.GameCurrencyKind? __pbn__GameCurrencyKind;
     private string __pbn__ClubName;
     private long? __pbn__Blinds;
     private int? __pbn__ActionTime;
     private int? __pbn__GameLength;
     private int? __pbn__TableSize;
-    private Renvofen.CardGameKind? __pbn__GameKind;
-    private Renvofen.CardGameSubKind? __pbn__GameSubKind;
+    private Pony.CardGameKind? __pbn__GameKind;
+    private Pony.CardGameSubKind? __pbn__GameSubKind;
     private int? __pbn__TipsRate;
     private int? __pbn__TipsLimit;
     private long? __pbn__MinimumEntryChips;
@@ -39,20 +40,20 @@ namespace Renvofen {
     private bool? __pbn__EnableTalk;
     private bool? __pbn__EnableHideClubName;
     private bool? __pbn__SimulatorRestric;
-    private Renvofen.ShowPlayerWinningsKind? __pbn__ShowPlayerWinningsKind;
+    private Pony.ShowPlayerWinningsKind? __pbn__ShowPlayerWinningsKind;
     private bool? __pbn__EnableKycRestrict;
     private int? __pbn__SuperUnionId;
     private ulong? __pbn__SuperUnionExchangeRate;
-    private Renvofen.PusoyGameExtraArgs __pbn__PusoyArgs;
+    private Pony.PusoyGameExtraArgs __pbn__PusoyArgs;
     private string __pbn__HostName;
     private string __pbn__HostAvatar;
     private bool? __pbn__EnableJackpot;
-    private Renvofen.TongitsGameExtraArgs __pbn__TongitsArgs;
+    private Pony.TongitsGameExtraArgs __pbn__TongitsArgs;
     private int? __pbn__Calltime;
     private int? __pbn__CalltimeHands;
-    private Renvofen.OFCGameExtraArgs __pbn__OfcArgs;
+    private Pony.OFCGameExtraArgs __pbn__OfcArgs;
     private bool? __pbn__EnableAnonymous;
-    private Renvofen.TwOFCGameExtraArgs __pbn__TwOfcArgs;
+    private Pony.TwOFCGameExtraArgs __pbn__TwOfcArgs;
     private string __pbn__RoomPassword;
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
@@ -114,11 +115,11 @@ namespace Renvofen {
     public void ResetUnionId() { __pbn__UnionId = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(6, Name = @"game_currency_kind")]
-    [global::System.ComponentModel.DefaultValue(Renvofen.GameCurrencyKind.GameCurrencyNone)]
-    public Renvofen.GameCurrencyKind GameCurrencyKind {
+    [global::System.ComponentModel.DefaultValue(Pony.GameCurrencyKind.GameCurrencyNone)]
+    public Pony.GameCurrencyKind GameCurrencyKind {
       // An absent currency kind reads as GameCurrencyNone, so GameCurrencyNone also covers "not
       // sent".
-      get { return __pbn__GameCurrencyKind ?? Renvofen.GameCurrencyKind.GameCurrencyNone; }
+      get { return __pbn__GameCurrencyKind ?? Pony.GameCurrencyKind.GameCurrencyNone; }
       set { __pbn__GameCurrencyKind = value; }
     }
     public bool ShouldSerializeGameCurrencyKind() { return __pbn__GameCurrencyKind != null; }
@@ -170,21 +171,21 @@ namespace Renvofen {
     public void ResetTableSize() { __pbn__TableSize = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(12, Name = @"game_kind")]
-    [global::System.ComponentModel.DefaultValue(Renvofen.CardGameKind.MaubinhGame)]
-    public Renvofen.CardGameKind GameKind {
+    [global::System.ComponentModel.DefaultValue(Pony.CardGameKind.MaubinhGame)]
+    public Pony.CardGameKind GameKind {
       // An absent game_kind reads as MaubinhGame, not as a "none" value. Code that classifies
       // tables by GameKind cannot tell an unset kind from a real Maubinh table without calling
       // ShouldSerializeGameKind.
-      get { return __pbn__GameKind ?? Renvofen.CardGameKind.MaubinhGame; }
+      get { return __pbn__GameKind ?? Pony.CardGameKind.MaubinhGame; }
       set { __pbn__GameKind = value; }
     }
     public bool ShouldSerializeGameKind() { return __pbn__GameKind != null; }
     public void ResetGameKind() { __pbn__GameKind = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(13, Name = @"game_sub_kind")]
-    [global::System.ComponentModel.DefaultValue(Renvofen.CardGameSubKind.CardGameSubKindNormal)]
-    public Renvofen.CardGameSubKind GameSubKind {
-      get { return __pbn__GameSubKind ?? Renvofen.CardGameSubKind.CardGameSubKindNormal; }
+    [global::System.ComponentModel.DefaultValue(Pony.CardGameSubKind.CardGameSubKindNormal)]
+    public Pony.CardGameSubKind GameSubKind {
+      get { return __pbn__GameSubKind ?? Pony.CardGameSubKind.CardGameSubKindNormal; }
       set { __pbn__GameSubKind = value; }
     }
     public bool ShouldSerializeGameSubKind() { return __pbn__GameSubKind != null; }
@@ -341,11 +342,11 @@ namespace Renvofen {
     public void ResetSimulatorRestric() { __pbn__SimulatorRestric = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(29, Name = @"show_player_winnings_kind")]
-    [global::System.ComponentModel.DefaultValue(Renvofen.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying)]
-    public Renvofen.ShowPlayerWinningsKind ShowPlayerWinningsKind {
+    [global::System.ComponentModel.DefaultValue(Pony.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying)]
+    public Pony.ShowPlayerWinningsKind ShowPlayerWinningsKind {
       // An absent show_player_winnings_kind reads as ShowPlayerwinningsPlaying, not as the first
       // or "off" member.
-      get { return __pbn__ShowPlayerWinningsKind ?? Renvofen.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying; }
+      get { return __pbn__ShowPlayerWinningsKind ?? Pony.ShowPlayerWinningsKind.ShowPlayerwinningsPlaying; }
       set { __pbn__ShowPlayerWinningsKind = value; }
     }
     public bool ShouldSerializeShowPlayerWinningsKind() { return __pbn__ShowPlayerWinningsKind != null; }
@@ -382,7 +383,7 @@ namespace Renvofen {
     public void ResetSuperUnionExchangeRate() { __pbn__SuperUnionExchangeRate = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(33, Name = @"pusoy_args", IsRequired = false)]
-    public Renvofen.PusoyGameExtraArgs PusoyArgs {
+    public Pony.PusoyGameExtraArgs PusoyArgs {
       // Sub-message fields have no backing default and no ShouldSerialize pair. The property is
       // null when absent, and callers must null-check it before reading any variant settings.
       get { return __pbn__PusoyArgs; }
@@ -417,7 +418,7 @@ namespace Renvofen {
     public void ResetEnableJackpot() { __pbn__EnableJackpot = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(37, Name = @"tongits_args", IsRequired = false)]
-    public Renvofen.TongitsGameExtraArgs TongitsArgs {
+    public Pony.TongitsGameExtraArgs TongitsArgs {
       // Null when absent. Only tables of the matching variant can be expected to carry it.
       get { return __pbn__TongitsArgs; }
       set { __pbn__TongitsArgs = value; }
@@ -442,7 +443,7 @@ namespace Renvofen {
     public void ResetCalltimeHands() { __pbn__CalltimeHands = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(40, Name = @"ofc_args", IsRequired = false)]
-    public Renvofen.OFCGameExtraArgs OfcArgs {
+    public Pony.OFCGameExtraArgs OfcArgs {
       // Null when absent; a message may carry none or several of the variant argument blocks.
       get { return __pbn__OfcArgs; }
       set { __pbn__OfcArgs = value; }
@@ -458,7 +459,7 @@ namespace Renvofen {
     public void ResetEnableAnonymous() { __pbn__EnableAnonymous = null; }
     
     [global::ProtoBuf.ProtoMemberAttribute(42, Name = @"tw_ofc_args", IsRequired = false)]
-    public Renvofen.TwOFCGameExtraArgs TwOfcArgs {
+    public Pony.TwOFCGameExtraArgs TwOfcArgs {
       // Null when absent, the same as the other variant argument blocks.
       get { return __pbn__TwOfcArgs; }
       set { __pbn__TwOfcArgs = value; }

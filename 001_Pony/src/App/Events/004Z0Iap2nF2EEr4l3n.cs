@@ -102,9 +102,9 @@ namespace VEbTw4QueaIatA1pCRF
 {
     internal interface IRemoteHandProcessor
     {
-        void HandleSelfData(global::Renvofen.GetSelfDataS2C p, nint handle);
+        void HandleSelfData(global::Pony.GetSelfDataS2C p, nint handle);
 
-        void HandleBuyinSummary(global::Renvofen.BuyinSummaryS2A p, nint handle);
+        void HandleBuyinSummary(global::Pony.BuyinSummaryS2A p, nint handle);
 
         /// <summary>
         /// Same try pattern as the parser; a false result leaves handHistory meaningless.
