@@ -1,4 +1,5 @@
 using System;
+using App.Reports;
 
 [global::ProtoBuf.ProtoContract()]
 internal class ActionMessage : global::ProtoBuf.IExtensible

@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
+using CardModels;
 
 /// <summary>
 /// Strings marked required cannot be left null when writing, so Title, Label and Note need values

@@ -6,7 +6,7 @@ using ProtoBuf;
 /// serialization fail.
 /// </summary>
 [ProtoContract]
-internal class PlayerInfo2 : IExtensible
+internal class SubAccountInfo : IExtensible
 {
 	private IExtension extensionObject;
 
@@ -102,7 +102,7 @@ internal class PlayerInfo2 : IExtensible
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public PlayerInfo2()
+	public SubAccountInfo()
 	{
 		RuntimeBootstrap.Bootstrap.Initialize();
 	}

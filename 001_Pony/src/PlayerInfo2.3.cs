@@ -2,7 +2,7 @@
 /// A player's name in two languages. Both fields are required and always written.
 /// </summary>
 [global::ProtoBuf.ProtoContractAttribute]
-internal class PlayerInfo2 : global::ProtoBuf.IExtensible {
+internal class LocalizedPlayerName : global::ProtoBuf.IExtensible {
 	private string _chineseName;
 
 	private string _englishName;

@@ -5,7 +5,7 @@ using ProtoBuf;
 /// range.
 /// </summary>
 [global::ProtoBuf.ProtoContract()]
-internal class RoundResult : global::ProtoBuf.IExtensible
+internal class PotResult : global::ProtoBuf.IExtensible
 {
     private global::ProtoBuf.IExtension extensionObject;
 

@@ -2,7 +2,7 @@
 /// A count kept against an integer id.
 /// </summary>
 [global::ProtoBuf.ProtoContractAttribute]
-internal class ScoreRecord : global::ProtoBuf.IExtensible {
+internal class ScoreCount : global::ProtoBuf.IExtensible {
 	private int _id;
 
 	/// <summary>

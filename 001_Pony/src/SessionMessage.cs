@@ -1,3 +1,4 @@
+using RacingContracts;
 /// <summary>
 /// Turn, Players and Duration are always written; Wager is optional.
 /// </summary>

@@ -6,7 +6,7 @@ using CardModels;
 /// Table snapshot; tags 1 to 3 are required, so a message missing any of them is rejected on read.
 /// </summary>
 [global::ProtoBuf.ProtoContract()]
-internal class TableState2 : global::ProtoBuf.IExtensible
+internal class TableRoundState : global::ProtoBuf.IExtensible
 {
     private global::ProtoBuf.IExtension extensionObject;
 

@@ -66,7 +66,7 @@ namespace MembershipRecords
         /// sends ApprovalStatus.Wait.
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, Name = "status", IsRequired = true)]
-        public p3uO2mVn2Oham39Rx5H.ApprovalStatus Status
+        public Approvals.ApprovalStatus Status
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
@@ -83,7 +83,7 @@ namespace MembershipRecords
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public MembershipRecord()
         {
-            this.status = p3uO2mVn2Oham39Rx5H.ApprovalStatus.Wait;
+            this.status = Approvals.ApprovalStatus.Wait;
         }
 
         private global::ProtoBuf.IExtension extensionObject;
@@ -94,6 +94,6 @@ namespace MembershipRecords
 
         private ulong clubId;
 
-        private p3uO2mVn2Oham39Rx5H.ApprovalStatus status;
+        private Approvals.ApprovalStatus status;
     }
 }

@@ -173,9 +173,9 @@ namespace Messages3
         /// The nested record is serialized as a sub-message. When the field is null nothing is
         /// written, and it reads back as null.
         /// </summary>
-        private KKnv7n5fiuy7drkWjEO.StatusRecord limit;
+        private StatusRecords.StatusRecord limit;
         [ProtoMember(23)]
-        public KKnv7n5fiuy7drkWjEO.StatusRecord Limit
+        public StatusRecords.StatusRecord Limit
         {
             get { return limit; }
             set { limit = value; }

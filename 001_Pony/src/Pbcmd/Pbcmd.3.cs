@@ -18,7 +18,6 @@ using System.Data.SqlTypes;
 using System.Windows.Threading;
 using System.CodeDom;
 using Newtonsoft.Json;
-using Prism.Mvvm;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;

@@ -42,7 +42,7 @@ internal class TableState2 : IExtensible
 
 	private int actionTurn;
 
-	private readonly List<RoundResults.RoundResult> pots;
+	private readonly List<PotResult> pots;
 
 	private PokerTable.Cards.CardListMessage state;
 
@@ -254,7 +254,7 @@ internal class TableState2 : IExtensible
 	}
 
 	[ProtoMember(13, Name = "pots")]
-	public List<RoundResults.RoundResult> Pots => pots;
+	public List<PotResult> Pots => pots;
 
 	[ProtoMember(14)]
 	public PokerTable.Cards.CardListMessage State
@@ -601,7 +601,7 @@ internal class TableState2 : IExtensible
 	public TableState2()
 	{
 		sitInfos = new List<Lobby2.PlayerActionMessage>();
-		pots = new List<RoundResults.RoundResult>();
+		pots = new List<PotResult>();
 		myCards = new List<CardModels.CardData>();
 		items = new List<App.Poker.Round.RoundSummary>();
 	}

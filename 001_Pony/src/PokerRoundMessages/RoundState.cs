@@ -55,7 +55,7 @@ namespace PokerRoundMessages
         /// The property is named SidePots, but the wire name is "pots".
         /// </summary>
         [ProtoMember(10, Name = "pots")]
-        public List<RoundResult> SidePots { get; } = new List<RoundResult>();
+        public List<PotResult> SidePots { get; } = new List<PotResult>();
 
         [ProtoMember(11, IsRequired = true)]
         public long Sequence { get; set; }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using CardModels;
-using Hands2;
+using PokerProtocol.Cards;
 using ProtoBuf;
 
 namespace PokerTableRecord

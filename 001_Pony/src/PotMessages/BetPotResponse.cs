@@ -11,7 +11,7 @@ namespace PotMessages
 	internal class BetPotResponse : IExtensible
 	{
 		private IExtension extensionObject;
-		private readonly List<Nq5x6Va4MpwMFk9WZXF.RoundResult> pots;
+		private readonly List<PotResult> pots;
 		/// <summary>
 		/// The list is created here and the field is readonly, so Pots is never null. Callers add
 		/// to it instead of replacing it.
@@ -19,7 +19,7 @@ namespace PotMessages
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public BetPotResponse()
 		{
-			this.pots = new List<Nq5x6Va4MpwMFk9WZXF.RoundResult>();
+			this.pots = new List<PotResult>();
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -32,7 +32,7 @@ namespace PotMessages
 		/// There is no setter, so the serializer fills the existing list during deserialization.
 		/// </summary>
 		[ProtoMember(1)]
-		public List<Nq5x6Va4MpwMFk9WZXF.RoundResult> Pots
+		public List<PotResult> Pots
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get

@@ -1,6 +1,7 @@
 using ProtoBuf;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using InventoryMessages;
 
 namespace ProductCatalog
 {

@@ -246,7 +246,7 @@ namespace BlindMessages {
         /// Readonly list that the deserializer fills in place. Decoding into a reused instance
         /// appends to existing entries.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.bUCLPNG7teNR3KNAFO5> blinds = new global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.bUCLPNG7teNR3KNAFO5>();
+        private readonly global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.RankInfo> blinds = new global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.RankInfo>();
         private string label;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -260,7 +260,7 @@ namespace BlindMessages {
             set { round = value; }
         }
         [global::ProtoBuf.ProtoMember(2, Name = @"blinds")]
-        public global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.bUCLPNG7teNR3KNAFO5> Blinds => blinds;
+        public global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.RankInfo> Blinds => blinds;
         
         /// <summary>
         /// Marked required, but the backing string starts as null until it is assigned or read from

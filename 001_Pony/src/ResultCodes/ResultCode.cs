@@ -3,7 +3,7 @@ namespace ResultCodes;
 /// Two required fields, a user id and a table id. Both are written even when 0 or empty.
 /// </summary>
 [global::ProtoBuf.ProtoContract()]
-  internal class ResultCode : global::ProtoBuf.IExtensible
+  internal class ResultCodeRecord : global::ProtoBuf.IExtensible
   {
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

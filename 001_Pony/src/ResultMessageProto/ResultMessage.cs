@@ -2,6 +2,7 @@ using ProtoBuf;
 using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using ResultCodes;
 
 namespace ResultMessageProto
 {

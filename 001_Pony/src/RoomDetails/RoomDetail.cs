@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using ProtoBuf;
-using p3uO2mVn2Oham39Rx5H;
+using Approvals;
 
 namespace RoomDetails
 {

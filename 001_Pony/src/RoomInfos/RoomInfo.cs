@@ -12,7 +12,7 @@ namespace RoomInfos
 	{
 		private IExtension extensionObject;
 		private int code;
-		private string roomName;
+		private string roomNameValue;
 		private int capacity;
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)

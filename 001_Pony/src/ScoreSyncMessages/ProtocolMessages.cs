@@ -54,10 +54,10 @@ namespace GainsMessages
 		/// Get-only, so protobuf-net fills this existing list while reading and never replaces it;
 		/// it must therefore never be null.
 		/// </summary>
-		private readonly List<NiXhFSu1l1Cwq48eWxh.ScoreGain> masterScoreGainsData;
+		private readonly List<global::ScoreGain> masterScoreGainsData;
 
 		[global::ProtoBuf.ProtoMember(1, Name = "masterScoreGainsData")]
-		public List<NiXhFSu1l1Cwq48eWxh.ScoreGain> MasterScoreGainsData
+		public List<global::ScoreGain> MasterScoreGainsData
 		{
 			get
 			{
@@ -76,7 +76,7 @@ namespace GainsMessages
 		/// </summary>
 		public GainsResponse()
 		{
-			this.masterScoreGainsData = new List<NiXhFSu1l1Cwq48eWxh.ScoreGain>();
+			this.masterScoreGainsData = new List<global::ScoreGain>();
 		}
 	}
 }

@@ -21,14 +21,14 @@ namespace TableMessages
 		private int street;
 		private readonly List<CardModels.CardData> players;
 		private readonly List<CardModels.CardData> activePlayers;
-		private readonly List<adjFFRanvEaeZypDkmd.SessionInfo> odds;
+		private readonly List<global::SessionInfo> odds;
 		private int turn;
 		private int timeout;
 		private int blinds;
 		private bool? mustBuyAllOuts;
 		private readonly List<CardModels.CardData> hands;
-		private readonly List<SxZFEcaI7kRrsea8ltc.TableState2> inPoolPlayers;
-		private readonly List<Nq5x6Va4MpwMFk9WZXF.RoundResult> pots;
+		private readonly List<global::TableState2> inPoolPlayers;
+		private readonly List<PotResult> pots;
 		private bool isFinished;
 		private long? buyTurnAmount;
 		IExtension IExtensible.GetExtensionObject(bool a)
@@ -158,7 +158,7 @@ namespace TableMessages
 		/// Name only affects the generated schema; the wire still uses tag 11.
 		/// </summary>
 		[ProtoMemberAttribute(11, Name = @"odds")]
-		public List<adjFFRanvEaeZypDkmd.SessionInfo> Odds
+		public List<global::SessionInfo> Odds
 		{
 			get
 			{
@@ -234,7 +234,7 @@ namespace TableMessages
 			}
 		}
 		[ProtoMemberAttribute(17, Name = @"inPoolPlayer")]
-		public List<SxZFEcaI7kRrsea8ltc.TableState2> InPoolPlayers
+		public List<global::TableState2> InPoolPlayers
 		{
 			get
 			{
@@ -242,7 +242,7 @@ namespace TableMessages
 			}
 		}
 		[ProtoMemberAttribute(18, Name = @"pot")]
-		public List<Nq5x6Va4MpwMFk9WZXF.RoundResult> Pots
+		public List<PotResult> Pots
 		{
 			get
 			{
@@ -288,10 +288,10 @@ namespace TableMessages
 		{
 			players = new List<CardModels.CardData>();
 			activePlayers = new List<CardModels.CardData>();
-			odds = new List<adjFFRanvEaeZypDkmd.SessionInfo>();
+			odds = new List<global::SessionInfo>();
 			hands = new List<CardModels.CardData>();
-			inPoolPlayers = new List<SxZFEcaI7kRrsea8ltc.TableState2>();
-			pots = new List<Nq5x6Va4MpwMFk9WZXF.RoundResult>();
+			inPoolPlayers = new List<global::TableState2>();
+			pots = new List<PotResult>();
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using RangeRecords;
 using App.Telemetry;
-using Records.Group;
+using App.Groups;
 using ProtoBuf;
 
 namespace App.Products {

@@ -53,7 +53,7 @@ namespace GameMessages.TableState
 		/// constructor and appends repeated entries, so the lists are never null but may be empty.
 		/// </summary>
 		[ProtoMember(3, Name = "pots")]
-		public List<global::GameMessages.Pot.RoundResult> Pots
+		public List<global::PotResult> Pots
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -103,7 +103,7 @@ namespace GameMessages.TableState
 		}
 
 		[ProtoMember(9)]
-		public global::GameMessages.Bets.BetRecord Options
+		public global::BetMessages.BetRecord Options
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -162,7 +162,7 @@ namespace GameMessages.TableState
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public TableState2()
 		{
-			pots = new List<global::GameMessages.Pot.RoundResult>();
+			pots = new List<global::PotResult>();
 			playerGainsInfo = new List<global::GameMessages.PlayerGains.PlayerGains2>();
 		}
 
@@ -172,7 +172,7 @@ namespace GameMessages.TableState
 
 		private int betCount;
 
-		private readonly List<global::GameMessages.Pot.RoundResult> pots;
+		private readonly List<global::PotResult> pots;
 
 		private readonly List<global::GameMessages.PlayerGains.PlayerGains2> playerGainsInfo;
 
@@ -180,7 +180,7 @@ namespace GameMessages.TableState
 
 		private global::PokerTable.Cards.CardListMessage config;
 
-		private global::GameMessages.Bets.BetRecord options;
+		private global::BetMessages.BetRecord options;
 
 		private string killEffectJson;
 	}

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using ProtoBuf;
+using StatusMessages;
 
 namespace Messages.Envelopes
 {

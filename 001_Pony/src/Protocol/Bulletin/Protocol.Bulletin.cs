@@ -1,4 +1,4 @@
-using NZ7Wr2kpuELfPbt9Cmd;
+using PriorityMessages;
 using ProtoBuf;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

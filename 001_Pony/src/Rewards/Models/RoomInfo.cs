@@ -98,7 +98,7 @@ internal class RoomInfo : IExtensible
     public int Limit { get; set; }
 
     [ProtoMember(25, Name = "awardTemplate")]
-    public List<XHhH14GCXXAXul2bEyd.HSec4FGTSlwstGrwaTA> AwardTemplates { get; }
+    public List<XHhH14GCXXAXul2bEyd.InventoryInfo> AwardTemplates { get; }
 
     [ProtoMember(26, IsRequired = true)]
     public int Weight { get; set; }
@@ -181,6 +181,6 @@ internal class RoomInfo : IExtensible
     {
         // The property has no setter, so the list must exist before deserialization. Incoming
         // award templates are then added to this instance, and it is never null.
-        AwardTemplates = new List<XHhH14GCXXAXul2bEyd.HSec4FGTSlwstGrwaTA>();
+        AwardTemplates = new List<XHhH14GCXXAXul2bEyd.InventoryInfo>();
     }
 }

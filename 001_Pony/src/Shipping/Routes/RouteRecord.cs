@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System.Runtime.CompilerServices;
+using Flags;
 
 namespace Shipping.Routes
 {

@@ -32,7 +32,7 @@ namespace App.Protocol.Player
 
 		private int _energy;
 
-		private readonly List<QJx6Okgk1eUPnl5eaJD.BonusItem> _bonusInfo;
+		private readonly List<BonusData.BonusItem> _bonusInfo;
 
 		private int _dailyCount;
 
@@ -186,7 +186,7 @@ namespace App.Protocol.Player
 		/// create it; an empty list writes no entries.
 		/// </summary>
 		[ProtoMember(11, Name = "bonusInfo")]
-		public List<QJx6Okgk1eUPnl5eaJD.BonusItem> BonusInfo
+		public List<BonusData.BonusItem> BonusInfo
 		{
 			get
 			{
@@ -250,7 +250,7 @@ namespace App.Protocol.Player
 		{
 			// Created here so BonusInfo is never null, both for callers and for deserialization,
 			// which appends into it.
-			_bonusInfo = new List<QJx6Okgk1eUPnl5eaJD.BonusItem>();
+			_bonusInfo = new List<BonusData.BonusItem>();
 		}
 	}
 }

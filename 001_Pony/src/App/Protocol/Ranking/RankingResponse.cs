@@ -11,7 +11,7 @@ namespace App.Protocol.Ranking
 		/// </summary>
 		private IExtension _extension;
 
-		private readonly List<haxL6kgJEnu3I4RUhEY.RankEntry> _rankPlayer;
+		private readonly List<RankEntries.RankEntry> _rankPlayer;
 
 		private bool _isComplete;
 
@@ -25,7 +25,7 @@ namespace App.Protocol.Ranking
 		/// absent field leaves it empty.
 		/// </summary>
 		[ProtoMember(1, Name = "rankPlayer")]
-		public List<haxL6kgJEnu3I4RUhEY.RankEntry> RankPlayer
+		public List<RankEntries.RankEntry> RankPlayer
 		{
 			get
 			{
@@ -48,7 +48,7 @@ namespace App.Protocol.Ranking
 
 		public RankingResponse()
 		{
-			_rankPlayer = new List<haxL6kgJEnu3I4RUhEY.RankEntry>();
+			_rankPlayer = new List<RankEntries.RankEntry>();
 		}
 	}
 }

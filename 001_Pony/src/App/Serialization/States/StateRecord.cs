@@ -86,14 +86,14 @@ namespace App.Serialization.States {
         public long Duration;
 
         [ProtoMember(24)]
-        public List<wsrK89cmyGHhREWFrai.TaggedValue> Items;
+        public List<global::TaggedValue> Items;
         [ProtoMember(25)]
         public int Mark;
         /// <summary>
         /// A single value, not a list, so the stream holds it with no count prefix.
         /// </summary>
         [ProtoMember(26)]
-        public wsrK89cmyGHhREWFrai.TaggedValue Header;
+        public global::TaggedValue Header;
         [ProtoMember(27)]
         public long Sent;
         [ProtoMember(28)]
@@ -161,10 +161,10 @@ namespace App.Serialization.States {
             Duration = a.ReadInt64();
             // The list is consumed fully before Mark, so its encoded length decides where every
             // later field begins.
-            Items = BinaryReaderExtensions.ReadObjectList<wsrK89cmyGHhREWFrai.TaggedValue>(a, r => new wsrK89cmyGHhREWFrai.TaggedValue(r));
+            Items = BinaryReaderExtensions.ReadObjectList<global::TaggedValue>(a, r => new global::TaggedValue(r));
             Mark = a.ReadInt32();
             // Read unconditionally; the stream has no presence flag for this value.
-            Header = new wsrK89cmyGHhREWFrai.TaggedValue(a);
+            Header = new global::TaggedValue(a);
             Sent = a.ReadInt64();
             Received = a.ReadInt64();
             Expires = a.ReadInt64();

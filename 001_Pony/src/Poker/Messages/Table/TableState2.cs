@@ -59,7 +59,7 @@ namespace Poker.Messages.Table
         public int Button { get; set; }
 
         [ProtoMember(13, Name = @"pots")]
-        public List<Nq5x6Va4MpwMFk9WZXF.RoundResult> Pots { get; } = new List<Nq5x6Va4MpwMFk9WZXF.RoundResult>();
+        public List<PotResult> Pots { get; } = new List<PotResult>();
 
         /// <summary>
         /// Optional message field, so it is null when the sender omits it.

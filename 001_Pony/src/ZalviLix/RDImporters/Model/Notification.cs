@@ -21,7 +21,7 @@ namespace ZalviLix.RDImporters.Model
 		private uint time;
 		private bool isActive;
 		private readonly List<NotificationParams.NotificationParam> parameters;
-		private n0NeBNgwLyoOAWevnsF.RaceRequest detail;
+		private RaceModels.RaceRequest detail;
 		private readonly List<NotificationActions.NotificationAction> actions;
 		private readonly List<NotificationButtons.NotificationButton> buttons;
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
@@ -155,7 +155,7 @@ namespace ZalviLix.RDImporters.Model
 		/// Optional nested message; it stays null when absent.
 		/// </summary>
 		[ProtoMember(9)]
-		public n0NeBNgwLyoOAWevnsF.RaceRequest Detail
+		public RaceModels.RaceRequest Detail
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 			get

@@ -1,0 +1,17 @@
+using ProtoBuf;
+namespace Pbcmd
+{
+	/// <summary>
+	/// One account property. Only used as a field type by the messages beside it, which read none
+	/// of its fields; the fields it carries are kept as extension data.
+	/// </summary>
+	[ProtoContract(Name = @"PBAccountProp")]
+	public class PBAccountProp : IExtensible
+	{
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}
