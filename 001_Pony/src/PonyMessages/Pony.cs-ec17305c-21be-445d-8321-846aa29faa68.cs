@@ -22,9 +22,25 @@ namespace PonyMessages
         /// class names differ only by case.
         /// </summary>
         protected static readonly ReadOnlyDictionary<string, Type> TypesByName =
-            new ReadOnlyDictionary<string, Type>(Assembly.GetAssembly(typeof(Pony.GetSelfDataS2C)).GetTypes()
+            new ReadOnlyDictionary<string, Type>(GetLoadableTypes(Assembly.GetAssembly(typeof(Pony.GetSelfDataS2C)))
                 .Where(x => x.IsClass && !x.IsNested && x.Namespace == typeof(Pony.GetSelfDataS2C).Namespace)
                 .ToDictionary(x => x.Name.ToLower()));
+
+        /// <summary>
+        /// Where some of the assembly's types cannot load (its WPF types on a runtime without WPF),
+        /// the table is built from the types that do.
+        /// </summary>
+        private static IEnumerable<Type> GetLoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(x => x != null);
+            }
+        }
 
         protected PonyMessage()
         {

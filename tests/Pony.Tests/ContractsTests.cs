@@ -1,0 +1,65 @@
+#if PONY_MESSAGE_IN_BUILD
+using System;
+using System.Collections.Generic;
+using System.Text;
+using PonyMessages;
+using Xunit;
+using ZalviLix.Common.Extensions;
+
+namespace Pony.Tests
+{
+    public class ContractsTests
+    {
+        // A frame as the program receives it: big-endian length, type-name length and sequence
+        // number, the "pony.<Type>" name, a 0x24 0x00 marker, the protobuf bytes, a 0x24 0x00 marker.
+        private static byte[] Frame(string type, byte[] payload)
+        {
+            var name = Encoding.ASCII.GetBytes(type);
+            var bytes = new List<byte>();
+            bytes.AddRange(BigEndian(BitConverter.GetBytes(2 + 4 + name.Length + 2 + payload.Length + 2)));
+            bytes.AddRange(BigEndian(BitConverter.GetBytes((short)name.Length)));
+            bytes.AddRange(BigEndian(BitConverter.GetBytes(7)));
+            bytes.AddRange(name);
+            bytes.AddRange(new byte[] { 0x24, 0x00 });
+            bytes.AddRange(payload);
+            bytes.AddRange(new byte[] { 0x24, 0x00 });
+            return bytes.ToArray();
+        }
+
+        private static byte[] BigEndian(byte[] value)
+        {
+            Array.Reverse(value);
+            return value;
+        }
+
+        [Fact]
+        public void PonyMessageReadsBackASerializedContract()
+        {
+            var sent = new TexasGameActionS2A { Action = TexasActionKind.TexasActionCheck, ActionChips = 1500, SeatId = 3 };
+            var frame = Frame(TexasGameActionS2A.SERIALIZE_NAME, SerializationHelper.Serialize(sent));
+
+            Assert.True(PonyMessage.TryParseWhole(frame, out var message));
+            Assert.Equal("pony.TexasGameActionS2A", message.Name);
+            Assert.Equal(7, message.Sequence);
+            TexasGameActionS2A read = null;
+            message.ReadAs<TexasGameActionS2A>(x => read = x);
+            Assert.Equal(TexasActionKind.TexasActionCheck, read.Action);
+            Assert.Equal(1500, read.ActionChips);
+            Assert.Equal(3, read.SeatId);
+        }
+
+        [Fact]
+        public void MalformedPayloadIsRefused()
+        {
+            // Field 1 claims five bytes and only one follows: the frame parses, the content does not.
+            var message = PonyMessage.TryParseWhole(Frame("pony.TexasGameActionS2A", new byte[] { 0x0A, 0x05, 0x01 }), out var m) ? m : null;
+            Assert.NotNull(message);
+            Assert.Null(message.GetContent());
+            Assert.Throws<InvalidCastException>(() => message.ReadAs<TexasGameActionS2A>(x => { }));
+
+            // A frame whose name lacks the "pony." prefix is not a PonyMessage at all.
+            Assert.False(PonyMessage.TryParseWhole(Frame("poker.TexasGameActionS2A", new byte[0]), out _));
+        }
+    }
+}
+#endif
