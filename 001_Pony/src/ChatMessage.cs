@@ -1,4 +1,5 @@
 using ProtoBuf;
+using ChatKinds;
 
 /// <summary>
 /// A single chat message; every member is written even when it holds a default value.

@@ -1,4 +1,5 @@
 using ProtoBuf;
+using ChatKinds;
 
 [ProtoContract]
 internal class ClubNotice : IExtensible

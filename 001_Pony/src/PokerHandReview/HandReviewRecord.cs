@@ -1,4 +1,3 @@
-using nSI5S0UpKcwpOr46mPh;
 using System.Collections.Generic;
 using ProtoBuf;
 

@@ -39,7 +39,7 @@ internal class PlayerProfile
 	/// An empty array is not written, so it reads back as null rather than empty.
 	/// </summary>
 	[ProtoMember(10)]
-	public Records.Session.SessionRecord[] Achievements { get; set; }
+	public global::Contracts.Session.SessionRecord[] Achievements { get; set; }
 
 	[ProtoMember(11)]
 	public App.Telemetry.CounterRecord[] Inventory { get; set; }

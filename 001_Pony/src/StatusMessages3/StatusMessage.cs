@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using ProtoBuf;
+using Match;
 
 
 

@@ -12,5 +12,5 @@ internal class ItemBundle
 	public int Quantity { get; set; }
 
 	[ProtoMember(2)]
-	public Records.Session.SessionRecord[] Items { get; set; }
+	public global::Contracts.Session.SessionRecord[] Items { get; set; }
 }

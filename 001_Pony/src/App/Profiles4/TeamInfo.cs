@@ -15,5 +15,5 @@ internal class TeamInfo
 	/// Each badge is a length-prefixed nested message repeated under field 3.
 	/// </summary>
 	[ProtoMember(3)]
-	public Records.Session.SessionRecord[] Badges { get; set; }
+	public global::Contracts.Session.SessionRecord[] Badges { get; set; }
 }

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System;
-using Records.Block;
 
 namespace App.Shipping {
 	/// <summary>

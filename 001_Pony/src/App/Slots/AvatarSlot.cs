@@ -12,5 +12,5 @@ internal class AvatarSlot
 	/// Single nested message; an absent Badge reads back as null.
 	/// </summary>
 	[ProtoMember(2)]
-	public Records.Session.SessionRecord Badge { get; set; }
+	public global::Contracts.Session.SessionRecord Badge { get; set; }
 }

@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+using YUpLe5VRQl7C7LiwLKp;
 
 namespace Corpus.Lookup
 {

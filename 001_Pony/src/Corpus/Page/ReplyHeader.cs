@@ -1,4 +1,5 @@
 using ProtoBuf;
+using YUpLe5VRQl7C7LiwLKp;
 
 namespace Corpus.Page
 {

@@ -326,7 +326,7 @@ namespace Game.PlayerData
 		private uint playerId;
 
 		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name="action")]
-		public global::ActionKind Action
+		public global::JZdAPHjt9pXmfjrnXEN.ActionKind Action
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -343,7 +343,7 @@ namespace Game.PlayerData
 		/// Starts as ActionKind.Default, so an instance built in code has a defined action before
 		/// the field is set.
 		/// </summary>
-		private global::ActionKind action = global::ActionKind.Default;
+		private global::JZdAPHjt9pXmfjrnXEN.ActionKind action = global::JZdAPHjt9pXmfjrnXEN.ActionKind.Default;
 
 		/// <summary>
 		/// Unsigned, so an action amount can never be negative here.
@@ -401,7 +401,7 @@ namespace Game.PlayerData
 		private ulong timestamp;
 
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name="stage")]
-		public global::GameStage2 Stage
+		public global::n8s26g38e5Tt8YSVgLo.GameStage2 Stage
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -417,7 +417,7 @@ namespace Game.PlayerData
 		/// <summary>
 		/// Starts as GameStage2.Default until the stage field is read or assigned.
 		/// </summary>
-		private global::GameStage2 stage = global::GameStage2.Default;
+		private global::n8s26g38e5Tt8YSVgLo.GameStage2 stage = global::n8s26g38e5Tt8YSVgLo.GameStage2.Default;
 
 		/// <summary>
 		/// Cards dealt at this stage. The array is null when none were sent, for example on stage

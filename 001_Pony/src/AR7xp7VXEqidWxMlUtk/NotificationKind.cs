@@ -1,0 +1,10 @@
+namespace AR7xp7VXEqidWxMlUtk
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum NotificationKind
+    {
+        General
+    }
+}

@@ -1,0 +1,10 @@
+namespace ChatKinds
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum MessageKind
+    {
+        ALL
+    }
+}

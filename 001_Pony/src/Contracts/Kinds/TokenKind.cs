@@ -1,0 +1,10 @@
+namespace Contracts.Kinds
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum TokenKind
+    {
+        Primary
+    }
+}

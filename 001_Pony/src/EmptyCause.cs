@@ -1,0 +1,7 @@
+/// <summary>
+/// Written from its callers: only the members they name.
+/// </summary>
+internal enum EmptyCause
+{
+    SeatInUse
+}

@@ -1,0 +1,10 @@
+namespace Messages.Envelopes
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum RoomCategory
+    {
+        JOIN
+    }
+}

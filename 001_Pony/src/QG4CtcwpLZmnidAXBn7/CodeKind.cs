@@ -1,0 +1,10 @@
+namespace QG4CtcwpLZmnidAXBn7
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum CodeKind
+    {
+        Sng
+    }
+}

@@ -1,0 +1,10 @@
+namespace WxSLmSVOvwcUEltIWHj
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum RecordState
+    {
+        Unknown
+    }
+}

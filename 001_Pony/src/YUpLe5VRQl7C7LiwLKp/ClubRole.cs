@@ -1,0 +1,10 @@
+namespace YUpLe5VRQl7C7LiwLKp
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum ClubRole
+    {
+        President
+    }
+}

@@ -1,0 +1,10 @@
+namespace exy0ZCVVZs4sZT419nb
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum ActionOption
+    {
+        Fold
+    }
+}
