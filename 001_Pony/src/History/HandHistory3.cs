@@ -11,7 +11,7 @@ namespace History
   internal class HandHistory3
   {
     private Actions2.ActionRecord2[] actions;
-    private Results2.PlaceholderMessage[] results;
+    private global::PlaceholderMessages.PlaceholderMessage[] results;
 
     [ProtoMember(3)]
     public Actions2.ActionRecord2[] Actions
@@ -28,7 +28,7 @@ namespace History
     /// As with Actions, an empty array deserializes as null, not as a zero-length array.
     /// </summary>
     [ProtoMember(5)]
-    public Results2.PlaceholderMessage[] Results
+    public global::PlaceholderMessages.PlaceholderMessage[] Results
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get

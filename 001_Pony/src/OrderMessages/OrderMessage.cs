@@ -110,12 +110,12 @@ namespace OrderMessages
     }
 
     [ProtoMember(12)]
-    public Packages2.PackageInfo2 WechatOrder
+    public global::App.Packages.PackageInfo2 WechatOrder
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return this.orderDetails.Is(12) ? ((Packages2.PackageInfo2)this.orderDetails.Object) : null;
+        return this.orderDetails.Is(12) ? ((global::App.Packages.PackageInfo2)this.orderDetails.Object) : null;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set

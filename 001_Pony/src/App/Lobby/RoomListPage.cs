@@ -20,7 +20,7 @@ namespace App.Lobby
 
         private int totalCount;
 
-        private App.Models.PackageEntries.PackageEntry[] tags;
+        private global::PackageInfo.PackageEntry[] tags;
 
         private int pageIndex;
 
@@ -42,7 +42,7 @@ namespace App.Lobby
 
         [ProtoMember(3)]
 
-        public App.Models.PackageEntries.PackageEntry[] Tags { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.tags; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.tags = value; } }
+        public global::PackageInfo.PackageEntry[] Tags { [MethodImpl(MethodImplOptions.NoInlining)] get { return this.tags; } [MethodImpl(MethodImplOptions.NoInlining)] set { this.tags = value; } }
 
         [ProtoMember(4)]
 

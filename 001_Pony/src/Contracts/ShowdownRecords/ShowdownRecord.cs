@@ -24,7 +24,7 @@ namespace Contracts.ShowdownRecords
 		/// <summary>
 		/// Stays null until assigned; tag 5 is required, so this needs a value before writing.
 		/// </summary>
-		private Betting2.BetRequest betAction;
+		private global::PokerProtocol.Actions.BetRequest betAction;
 
 		private long winnings;
 
@@ -96,7 +96,7 @@ namespace Contracts.ShowdownRecords
 		/// Required nested message.
 		/// </summary>
 		[ProtoMember(5, IsRequired = true)]
-		public Betting2.BetRequest BetAction
+		public global::PokerProtocol.Actions.BetRequest BetAction
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
