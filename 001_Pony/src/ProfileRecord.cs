@@ -16,7 +16,7 @@ internal class ProfileRecord
     /// Each reference-typed member below is written as a nested message under its tag. A null
     /// member is skipped, and it stays null after reading.
     /// </summary>
-    private Models.Profiles.ProfileData avatar;
+    private global::Messages.Profile.ProfileData avatar;
 
     private PageBatch theme;
 
@@ -75,7 +75,7 @@ internal class ProfileRecord
     }
 
     [ProtoMember(3)]
-    public Models.Profiles.ProfileData Avatar
+    public global::Messages.Profile.ProfileData Avatar
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
