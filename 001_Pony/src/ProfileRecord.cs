@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System.Runtime.CompilerServices;
+using NfLmOexLJxpagEfpdIv;
 
 /// <summary>
 /// Tags 1 to 13 all fit in a one-byte field key. A member added with a tag of 16 or higher needs a

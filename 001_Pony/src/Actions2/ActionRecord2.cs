@@ -10,7 +10,7 @@ namespace Actions2
   [ProtoContract]
   internal class ActionRecord2
   {
-    private Records.SessionRecord kind;
+    private global::Contracts.Session.SessionRecord kind;
     private uint amount;
     private uint sequenceNumber;
     private string note;
@@ -20,7 +20,7 @@ namespace Actions2
     /// null.
     /// </summary>
     [ProtoMember(1)]
-    public Records.SessionRecord Kind
+    public global::Contracts.Session.SessionRecord Kind
     {
       [MethodImpl(MethodImplOptions.NoInlining)] get => this.kind;
       [MethodImpl(MethodImplOptions.NoInlining)] set => this.kind = value;

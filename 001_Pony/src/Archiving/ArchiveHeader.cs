@@ -15,12 +15,12 @@ namespace Archiving
         /// extends these arrays rather than replacing them.
         /// </summary>
         [ProtoMember(1)]
-        public Records.Session.SessionRecord[] Chunks
+        public global::Contracts.Session.SessionRecord[] Chunks
         {
             get { return _mChunks; }
             set { _mChunks = value; }
         }
-        Records.Session.SessionRecord[] _mChunks;
+        global::Contracts.Session.SessionRecord[] _mChunks;
 
         [ProtoMember(2)]
         public App.Telemetry.CounterRecord[] Frames

@@ -3,8 +3,8 @@ using ProtoBuf;
 namespace GeometryModels
 {
     /// <summary>
-    /// Written from its callers, which use it only as a field type and read none of its fields;
-    /// the fields it carries are kept as extension data.
+    /// Written from its callers: a pair of ints, X at 1 and Y at 2 (the PokerKing importer reads a
+    /// card as rank X and suit Y); other fields are kept as extension data.
     /// </summary>
     [ProtoContract]
     internal class Point2D : IExtensible
@@ -15,5 +15,11 @@ namespace GeometryModels
         {
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
+
+        [ProtoMember(1)]
+        public int X { get; set; }
+
+        [ProtoMember(2)]
+        public int Y { get; set; }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
+using NfLmOexLJxpagEfpdIv;
+using ePkIvn5BhFnEFKgqkgO;
 
 namespace RoomProtocol2
 {

@@ -5,5 +5,7 @@ namespace htfRYf0jtvuMwqAredD
     /// </summary>
     internal enum PacketDirection
     {
+        Incoming,
+        Outcoming
     }
 }

@@ -1,5 +1,3 @@
-using LrpMilx7pFbuHoS3HS1;
-using XPD4yUekexfs2D3FvjP;
 using App.Flags;
 namespace Contracts.Snapshots
 {

@@ -1,4 +1,6 @@
 using ProtoBuf;
+using NfLmOexLJxpagEfpdIv;
+using ePkIvn5BhFnEFKgqkgO;
 
 namespace Game.Lobby
 {

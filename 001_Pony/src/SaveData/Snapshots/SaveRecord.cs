@@ -169,7 +169,7 @@ namespace SaveData.Snapshots
         /// StartTicks becomes EndTicks, and EndTicks becomes ElapsedTicks. Saved data depends on
         /// this exact mapping, so the order must be kept.
         /// </summary>
-        public Telemetry.Snapshots.SnapshotRecord ToMessage()
+        public global::Contracts.Snapshots.SnapshotRecord ToMessage()
         {
             // Header is null-checked, so a missing header gives a null Origin. Bounds is read
             // without a check, and the four toggles are renamed to sound, vibration, hints and
@@ -179,7 +179,7 @@ namespace SaveData.Snapshots
             // negative Revision wraps to a large Generation, for example -1 becomes 4294967295.
             // Slot and Index map to ShardIndex and ShardCount, and Tally and Offset map to Retries
             // and Attempts.
-            return new Telemetry.Snapshots.SnapshotRecord
+            return new global::Contracts.Snapshots.SnapshotRecord
             {
                 Id = Id, Version = Flags, Origin = Header?.ToMessage(),
                 StartTicks = Timestamp, EndTicks = StartTicks, ElapsedTicks = EndTicks,

@@ -1,13 +1,13 @@
 using ProtoBuf;
 
-namespace Models.Stamps
+namespace KeyedNameData
 {
     /// <summary>
     /// Written from its callers, which use it only as a field type and read none of its fields;
     /// the fields it carries are kept as extension data.
     /// </summary>
     [ProtoContract]
-    internal class StampedRecord : IExtensible
+    internal class KeyedName : IExtensible
     {
         private IExtension extensionObject;
 

@@ -1,13 +1,13 @@
 using ProtoBuf;
 
-namespace sLmjl8xhWlW5JuHTYxA
+namespace Data.Records
 {
     /// <summary>
     /// Written from its callers, which use it only as a field type and read none of its fields;
     /// the fields it carries are kept as extension data.
     /// </summary>
     [ProtoContract]
-    internal class Frame : IExtensible
+    internal class RecordEntry : IExtensible
     {
         private IExtension extensionObject;
 

@@ -1,13 +1,13 @@
 using ProtoBuf;
 
-namespace Protocol.TrackBundles
+namespace App.Models.ImportedPackages
 {
     /// <summary>
     /// Written from its callers, which use it only as a field type and read none of its fields;
     /// the fields it carries are kept as extension data.
     /// </summary>
     [ProtoContract]
-    internal class TrackBundle : IExtensible
+    internal class ImportedPackage : IExtensible
     {
         private IExtension extensionObject;
 
