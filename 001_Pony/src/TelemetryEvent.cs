@@ -230,9 +230,9 @@ internal class TelemetryEvent
         [MethodImpl(MethodImplOptions.NoInlining)]
         set { this.category = value; }
     }
-    private App.Flags.OptionFlags device;
+    private App.Options.OptionFlags device;
     [global::ProtoBuf.ProtoMemberAttribute(21)]
-    public App.Flags.OptionFlags Device
+    public App.Options.OptionFlags Device
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         get { return this.device; }

@@ -64,7 +64,7 @@ namespace RoomProtocol2
 		private ArticleData.Article[] articles;
 		private bool isOfficial;
 		private ConfigData config;
-		private App.Flags.OptionFlags options;
+		private App.Options.OptionFlags options;
 		private GeoPoint location;
 		/// <summary>
 		/// Every string in the array is written as its own entry. A null entry cannot be written.
@@ -694,7 +694,7 @@ namespace RoomProtocol2
 		/// combined flags value must still be accepted by the enum's contract when decoded.
 		/// </summary>
 		[ProtoBuf.ProtoMember(40)]
-		public App.Flags.OptionFlags Options
+		public App.Options.OptionFlags Options
 		{
 			[method: MethodImpl(MethodImplOptions.NoInlining)]
 			get

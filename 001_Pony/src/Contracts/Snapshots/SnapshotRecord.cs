@@ -1,4 +1,4 @@
-using App.Flags;
+using App.Options;
 namespace Contracts.Snapshots
 {
     /// <summary>
