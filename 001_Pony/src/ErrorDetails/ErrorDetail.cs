@@ -14,7 +14,7 @@ namespace ErrorDetails
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)
 		{
-			return Extensible.GetExtensionObject<ErrorDetail>(ref this.extensionData, a);
+			return Extensible.GetExtensionObject(ref this.extensionData, a);
 		}
 
 		[ProtoMember(1, Name = "code", IsRequired = true)]

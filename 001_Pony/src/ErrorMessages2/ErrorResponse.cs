@@ -14,7 +14,7 @@ namespace ErrorMessages2
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)
 		{
-			return Extensible.GetExtensionObject<ErrorResponse>(ref this.extensionData, a);
+			return Extensible.GetExtensionObject(ref this.extensionData, a);
 		}
 
 		/// <summary>

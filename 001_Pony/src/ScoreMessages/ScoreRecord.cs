@@ -13,7 +13,7 @@ namespace ScoreMessages
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)
 		{
-			return Extensible.GetExtensionObject<ScoreRecord>(ref this.extensionData, a);
+			return Extensible.GetExtensionObject(ref this.extensionData, a);
 		}
 
 		[ProtoMember(1, IsRequired = true)]

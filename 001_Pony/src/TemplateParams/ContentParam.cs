@@ -13,7 +13,7 @@ namespace TemplateParams
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)
 		{
-			return Extensible.GetExtensionObject<ContentParam>(ref this.extensionData, a);
+			return Extensible.GetExtensionObject(ref this.extensionData, a);
 		}
 
 		[ProtoMember(1, Name = "contentParam", IsRequired = true)]

@@ -16,7 +16,7 @@ namespace Templates
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)
 		{
-			return Extensible.GetExtensionObject<TemplateMessage>(ref this.extensionData, a);
+			return Extensible.GetExtensionObject(ref this.extensionData, a);
 		}
 
 		[ProtoMember(1)]
