@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System.Runtime.CompilerServices;
+using NfLmOexLJxpagEfpdIv;
 
 /// <summary>
 /// Tags 1 to 13 all fit in a one-byte field key. A member added with a tag of 16 or higher needs a
@@ -16,7 +17,7 @@ internal class ProfileRecord
     /// Each reference-typed member below is written as a nested message under its tag. A null
     /// member is skipped, and it stays null after reading.
     /// </summary>
-    private Models.Profiles.ProfileData avatar;
+    private global::Messages.Profile.ProfileData avatar;
 
     private PageBatch theme;
 
@@ -75,7 +76,7 @@ internal class ProfileRecord
     }
 
     [ProtoMember(3)]
-    public Models.Profiles.ProfileData Avatar
+    public global::Messages.Profile.ProfileData Avatar
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         get

@@ -1,6 +1,4 @@
-using LrpMilx7pFbuHoS3HS1;
-using XPD4yUekexfs2D3FvjP;
-using App.Flags;
+using App.Options;
 namespace Contracts.Snapshots
 {
     /// <summary>
