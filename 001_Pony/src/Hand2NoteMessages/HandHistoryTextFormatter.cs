@@ -19,6 +19,8 @@ using HandHistories.Objects.Players;
 
 namespace Hand2NoteMessages
 {
+    using Player = HandHistories.Objects.Players.Player;
+
     /// <summary>
     /// A hand history serializer for PokerStars files
     /// </summary>

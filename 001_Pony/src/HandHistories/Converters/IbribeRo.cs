@@ -18,12 +18,14 @@ using CardsType = HandHistories.Converters.Ipoker.CardsType;
 using Cards = HandHistories.Converters.Ipoker.Cards;
 using General = HandHistories.Converters.Ipoker.General;
 using HandHistory = HandHistories.Objects.Hand.HandHistory;
-using Player = HandHistories.Converters.Ipoker.Player;
 using Round = HandHistories.Converters.Ipoker.Round;
 using Street = HandHistories.Objects.Cards.Street;
 
 namespace HandHistories.Converters
 {
+    using Game = HandHistories.Converters.Ipoker.Game;
+    using Player = HandHistories.Converters.Ipoker.Player;
+
     public class IbribeRo
     {
         /// <summary>

@@ -17,6 +17,8 @@ using HandHistories.Objects.Players;
 
 namespace HandHistories.Parser.Utils
 {
+	using Player = HandHistories.Objects.Players.Player;
+
 	/// <summary>
 	/// Static steps that fill in derived actions and amounts of a HandHistory in place.
 	/// </summary>
