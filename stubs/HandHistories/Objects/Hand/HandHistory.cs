@@ -43,6 +43,10 @@ namespace HandHistories.Objects.Hand
 
         public BoardCards CommunityCards { get; set; }
 
+        /// <summary>
+        /// Not written to XML: Mono's XmlSerializer cannot build an array of card groups.
+        /// </summary>
+        [XmlIgnore]
         public BoardCards[] CommunityCardsMultipleRun { get; set; }
 
         /// <summary>
