@@ -21,7 +21,7 @@ namespace HandHistories.Objects.Players
 
         public string PlayerNick { get; set; }
 
-        public string PlayerId { get; set; }
+        public int PlayerId { get; set; }
 
         public int SeatNumber { get; set; }
 
