@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using PonyMessages;
+using PonyStreamParsing;
 using Xunit;
 using ZalviLix.Common.Extensions;
 
@@ -38,7 +39,8 @@ namespace Pony.Tests
             var sent = new TexasGameActionS2A { Action = TexasActionKind.TexasActionCheck, ActionChips = 1500, SeatId = 3 };
             var frame = Frame(TexasGameActionS2A.SERIALIZE_NAME, SerializationHelper.Serialize(sent));
 
-            Assert.True(PonyMessage.TryParseWhole(frame, out var message));
+            Assert.True(PonyStreamParser.TryReadMessages(frame, out var messages));
+            var message = Assert.Single(messages);
             Assert.Equal("pony.TexasGameActionS2A", message.Name);
             Assert.Equal(7, message.Sequence);
             TexasGameActionS2A read = null;
@@ -52,13 +54,13 @@ namespace Pony.Tests
         public void MalformedPayloadIsRefused()
         {
             // Field 1 claims five bytes and only one follows: the frame parses, the content does not.
-            var message = PonyMessage.TryParseWhole(Frame("pony.TexasGameActionS2A", new byte[] { 0x0A, 0x05, 0x01 }), out var m) ? m : null;
-            Assert.NotNull(message);
+            Assert.True(PonyStreamParser.TryReadMessages(Frame("pony.TexasGameActionS2A", new byte[] { 0x0A, 0x05, 0x01 }), out var messages));
+            var message = Assert.Single(messages);
             Assert.Null(message.GetContent());
             Assert.Throws<InvalidCastException>(() => message.ReadAs<TexasGameActionS2A>(x => { }));
 
-            // A frame whose name lacks the "pony." prefix is not a PonyMessage at all.
-            Assert.False(PonyMessage.TryParseWhole(Frame("poker.TexasGameActionS2A", new byte[0]), out _));
+            // Bytes that hold no "pony." frame at all are refused as a whole.
+            Assert.False(PonyStreamParser.TryReadMessages(Frame("poker.TexasGameActionS2A", new byte[0]), out _));
         }
     }
 }
