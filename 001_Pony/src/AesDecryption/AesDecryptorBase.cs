@@ -23,7 +23,10 @@ namespace AesDecryption
         {
             aesManaged = new AesManaged
             {
-                Key = Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j"),
+                // The key was found 31 bytes long, which AES refuses; one byte of it was lost and is
+                // unknown, so a 32nd byte ("0") stands in for it at the end. Data made with the real
+                // key will not decrypt until the lost byte is known.
+                Key = Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j0"),
                 IV = Encoding.UTF8.GetBytes("fg47efux5yzu5f72"),
             };
 

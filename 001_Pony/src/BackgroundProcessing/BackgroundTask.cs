@@ -58,7 +58,7 @@ namespace BackgroundProcessing
         protected bool IsAdvancedLoggingOn()
         {
             // A missing current configuration counts as logging off rather than throwing.
-            return Configuration.CurrentConfig?.IsAdvancedLoggingEnabled ?? false;
+            return Configuration.GetSettings()?.IsAdvancedLoggingEnabled ?? false;
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace BackgroundProcessing
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected bool IsExtraLoggingOn()
         {
-            return Configuration.CurrentConfig?.IsExtraLoggingEnabled ?? false;
+            return Configuration.GetSettings()?.IsExtraLoggingEnabled ?? false;
         }
 
         /// <summary>

@@ -80,7 +80,7 @@ namespace HandCapture
                     }
                     else
                     {
-                        byte[] array = compressor.Decompress(message.Data);
+                        byte[] array = compressor.Decode(message.Data);
                         if (this.ShouldDumpRawData())
                         {
                             this.DumpRawData(message, array);

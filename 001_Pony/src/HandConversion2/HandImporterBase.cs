@@ -50,7 +50,7 @@ namespace HandConversion2
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void ConfigureWriter()
 		{
-			SettingsModel a = GetSettingsProvider().GetSettings();
+			SettingsModel a = GetSettingsService().GetSettings();
 			// The writer is resolved by a name built from the database and output format, so each
 			// combination needs a registered ITableClient.
 			HandWriter = ServiceLocator.Current.GetInstance<ITableClient>(OutputFileNamer.FormatFileName(a.Database, a.OutputFormat));
@@ -60,7 +60,7 @@ namespace HandConversion2
 		protected virtual PlayerList NormalizePlayers(HandHistory a)
 		{
 			// Only the first prefix/suffix entry for this hand's site applies.
-			var prefixSuffix = GetSettingsProvider().GetSettings().PrefixSuffixSettings?.FirstOrDefault(x => x.PokerSite == a.GameDescription.Site);
+			var prefixSuffix = GetSettingsService().GetSettings().PrefixSuffixSettings?.FirstOrDefault(x => x.PokerSite == a.GameDescription.Site);
 			if (prefixSuffix != null && (!string.IsNullOrEmpty(prefixSuffix.Prefix) || !string.IsNullOrEmpty(prefixSuffix.Suffix)))
 			{
 				var prefix = prefixSuffix.Prefix?.Trim();
@@ -197,7 +197,7 @@ namespace HandConversion2
 			// The flag is set before the DisableWarnings check, so a suppressed warning also
 			// counts as already reported.
 			IsNotified = true;
-			SettingsModel settings = GetSettingsProvider().GetSettings();
+			SettingsModel settings = GetSettingsService().GetSettings();
 			if (settings != null && settings.DisableWarnings)
 			{
 				return;

@@ -260,7 +260,7 @@ namespace NetworkCapture
                     return;
                 }
                 var handler = handlers.FirstOrDefault(x => x.IsRunning &&
-                 x.MatchesPacket(tcpPacket, ipPacket));
+                 x.HandlePacket(tcpPacket, ipPacket));
                 if (handler == null)
                 {
                     return;
@@ -280,7 +280,7 @@ namespace NetworkCapture
                 // Capture time, not processing time.
                 packetInfo.SetTimestamp(rawCapture.Timeval.Date);
                 packetInfo.SetLength(tcpPacket.SequenceNumber);
-                handler.HandlePacket(packetInfo);
+                handler.ProcessMessage(packetInfo);
             }
             catch (Exception ex)
             {

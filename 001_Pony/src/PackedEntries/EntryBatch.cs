@@ -98,7 +98,7 @@ namespace PackedEntries
               groupMap.TryGetValue(Resources4.StringTable.Decode(91208), out MessagePackObject roomName);
               groupMap.TryGetValue(pair.Key, out MessagePackObject entryValue);
               var message = new RoomMessage();
-              message.D0KOb3PTFOP(app);
+              message.SetSender(app);
               message.Key = pair.Key.AsString();
               message.Value = entryValue;
               message.Data = RoomMessage.DataKind.GroupData;
@@ -124,7 +124,7 @@ namespace PackedEntries
 
               personalMap.TryGetValue(pair.Key, out MessagePackObject entryValue);
               var message = new RoomMessage();
-              message.D0KOb3PTFOP(app);
+              message.SetSender(app);
               message.Key = pair.Key.AsString();
               message.Value = entryValue;
               message.Data = RoomMessage.DataKind.PersonalData;

@@ -4,18 +4,18 @@ namespace PipeMessages
 {
     internal class PipeMessage
     {
-        private YvjXjTsbDufFqxi14yU.PokerRoom _kind;
+        private Game.Poker.PokerRoomKind _kind;
         private IntPtr _handle;
 
         /// <summary>
         /// Type of messages.
         /// </summary>
-        public YvjXjTsbDufFqxi14yU.PokerRoom GetKind()
+        public Game.Poker.PokerRoomKind GetKind()
         {
             return _kind;
         }
 
-        public void SetKind(YvjXjTsbDufFqxi14yU.PokerRoom kind)
+        public void SetKind(Game.Poker.PokerRoomKind kind)
         {
             _kind = kind;
         }

@@ -87,13 +87,13 @@ namespace PipeServer
                     }
 
                     var message = new PipeMessage();
-                    message.SetKind((YvjXjTsbDufFqxi14yU.PokerRoom)data[0]);
+                    message.SetKind((Game.Poker.PokerRoomKind)data[0]);
                     message.ProcessId = BitConverter.ToInt32(data.Skip(1).Take(4).ToArray(), 0);
                     message.Data = data.Skip(5).ToArray();
 
                     _senderProcessId = message.ProcessId;
                     var receiver = ServiceLocator.Current.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(message.GetKind().ToString());
-                    receiver.UKKa5ZvObVJ(message);
+                    receiver.Enqueue(message);
                 }
                 catch (Exception ex)
                 {

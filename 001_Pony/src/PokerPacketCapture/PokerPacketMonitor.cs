@@ -42,7 +42,7 @@ namespace PokerPacketCapture
         /// <summary>
         /// Read on each access, so changing the HUD setting takes effect without a restart.
         /// </summary>
-        protected override bool IsEnabled => GetGlobalSetting().GetHudSetting().IsPPPEnabled;
+        protected override bool IsEnabled => GetSettingsService().GetSettings().IsPPPEnabled;
 
         /// <summary>
         /// 构造方法
@@ -85,7 +85,7 @@ namespace PokerPacketCapture
             var listIntPtr = new HashSet<IntPtr>();
             var emptyDic = new ConcurrentDictionary<long, List<HandHistoryData>>();
 
-            while (!CancellationTokenSource.IsCancellationRequested)
+            while (!cancellationSource.IsCancellationRequested)
             {
                 try
                 {

@@ -65,7 +65,7 @@ namespace PpPokerPacketParsing
                     Number = number,
                     Payload = buf.Skip(offset + 4).ToArray(),
                     CreatedAt = now,
-                    CreatedTicks = now.Ticks,
+                    Sequence = now.Ticks,
                     Label = name
                 };
                 return true;

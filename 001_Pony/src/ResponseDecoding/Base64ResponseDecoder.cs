@@ -7,7 +7,7 @@ namespace ResponseDecoding;
 
 internal sealed class Base64ResponseDecoder : AesDecryption.AesDecryptorBase, IFMZAgsFrbpcj6kwDdG.PacketCodec, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
 {
-	public byte[] DecodePayload(byte[] a) {
+	public byte[] ConvertPacket(byte[] a) {
 		if (a == null || a.Length == 0) {
 			return null;
 		}

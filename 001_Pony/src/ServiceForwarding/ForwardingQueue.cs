@@ -1,12 +1,14 @@
 using PipeMessages;
-using AesDecryption;
+using ComposedServices;
+using EventRegistry;
+using GCgV6vs7ytvwb3j05lu;
 
 namespace ServiceForwarding
 {
     /// <summary>
     /// Forwards each message to the current session of type TSession if one is loaded.
     /// </summary>
-    internal class ForwardingQueue<TSession> : AesDecryptorBase, IMessageHandler where TSession : ISession
+    internal class ForwardingQueue<TSession> : IMessageHandler where TSession : ISession
     {
         private readonly IEventSource eventSource;
 

@@ -6,7 +6,7 @@ using CommonServiceLocator;
 
 namespace TaskTracking
 {
-    internal class TaskMonitor : s97S1dyhjCm0oDxB4br.IEventSource
+    internal class TaskMonitor : EventRegistry.IEventSource
     {
         private List<IService> _services;
         private readonly object _syncRoot;
@@ -21,7 +21,7 @@ namespace TaskTracking
 
         public bool IsRunning { get; private set; }
 
-        public s97S1dyhjCm0oDxB4br.IEventSource Bind<TService>() where TService : IService
+        public EventRegistry.IEventSource Bind<TService>() where TService : IService
         {
             TService service = ServiceLocator.Current.GetInstance<TService>();
             service.StatusChanged += OnServiceStatusChanged;

@@ -6,7 +6,7 @@ namespace TextDecoders
 {
 	internal class Utf8TextDecoder : AesDecryption.AesDecryptorBase, HmRsRfc3unKaUxaHhNa.ITextDecoder, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
 	{
-		public byte[] DecodeUtf8Text(byte[] data)
+		public byte[] Decode(byte[] data)
 		{
 			// Null or empty input gives null with no log entry.
 			if (data == null || data.Length == 0)

@@ -91,7 +91,7 @@ namespace App.HandHistoryCapture
                     // on the handle allocated here.
                     message.SetHandle(connections.AllocateHandle(message.ProcessId));
 
-                    var output = decryptor.Decrypt(message.Data);
+                    var output = decryptor.Decode(message.Data);
                     var sss = Encoding.UTF8.GetString(output);
 
                     if (ShouldDumpRaw())

@@ -8,7 +8,7 @@ using App.Flags;
 using System;
 namespace App.Validation
 {
-    internal interface IKeyValidator : IKeyedItem.IEnvironmentCheck
+    internal interface IKeyValidator : Transfers.IEnvironmentCheck
     {
         bool IsValidKey(int key);
     }

@@ -16,6 +16,7 @@ namespace Game.Poker
         Suprema,
         Pokerrrr2,
         ClugGG,
-        WPT
+        WPT,
+        PPPoker
     }
 }

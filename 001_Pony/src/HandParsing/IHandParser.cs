@@ -1,0 +1,9 @@
+namespace HandParsing
+{
+    /// <summary>
+    /// Marks a decoder of captured hands.
+    /// </summary>
+    internal interface IHandParser
+    {
+    }
+}

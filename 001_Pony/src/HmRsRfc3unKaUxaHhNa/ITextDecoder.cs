@@ -1,0 +1,10 @@
+namespace HmRsRfc3unKaUxaHhNa
+{
+    /// <summary>
+    /// Decrypts a base64 payload to bytes (ClubGG).
+    /// </summary>
+    internal interface ITextDecoder
+    {
+        byte[] Decode(byte[] data);
+    }
+}

@@ -1,0 +1,9 @@
+namespace RecordReaders
+{
+    /// <summary>
+    /// Marks a decoder of captured records.
+    /// </summary>
+    internal interface IRecordReader
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace kWZGqL0x04yrGyWWebY
+{
+    /// <summary>
+    /// Decrypts a base64 payload to bytes (PPPoker through the pipe).
+    /// </summary>
+    internal interface IPayloadDecoder
+    {
+        byte[] DecodePayload(byte[] binaries);
+    }
+}

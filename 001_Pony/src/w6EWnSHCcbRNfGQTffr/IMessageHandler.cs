@@ -1,0 +1,10 @@
+namespace w6EWnSHCcbRNfGQTffr
+{
+    /// <summary>
+    /// Decrypts and inflates a payload (Suprema).
+    /// </summary>
+    internal interface IMessageHandler
+    {
+        byte[] Decode(byte[] compressed);
+    }
+}

@@ -1,0 +1,10 @@
+namespace wuJ9IrHt8ndNkwE7keG
+{
+    /// <summary>
+    /// Decrypts a base64 payload to bytes (Suprema).
+    /// </summary>
+    internal interface IHandDecoder
+    {
+        byte[] Decode(byte[] data);
+    }
+}
