@@ -12,7 +12,7 @@ namespace PacketReassembly
     /// offset its reader starts at (<see cref="ExpectedTag" />). A frame split over segments waits in
     /// a pending segment of its connection until the following segments fill it.
     /// </summary>
-    internal abstract class ReassemblerBase<TPacket> where TPacket : class
+    internal abstract class ReassemblerBase<TPacket> : ListSources.IFilterSource<TPacket> where TPacket : class
     {
         private readonly object syncRoot = new object();
         private readonly Dictionary<string, StreamSegment<TPacket>> pending = new Dictionary<string, StreamSegment<TPacket>>();
