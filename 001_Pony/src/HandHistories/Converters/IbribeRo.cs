@@ -5,6 +5,7 @@ using System.Linq;
 using ZalviLix.Common.Linq;
 using ZalviLix.Entities;
 using CommonServiceLocator;
+using DPhK8orRA0UXaGm4wCB;
 using HandHistories.Converters.Ipoker;
 using HandHistories.Objects.Actions;
 using HandHistories.Objects.Cards;
@@ -166,7 +167,7 @@ namespace HandHistories.Converters
         public IbribeRo()
         {
             var settingsSvc = ServiceLocator.Current.GetInstance<ISettingsService>();
-            usePlayerId = settingsSvc.Settings().UsePlayerId;
+            usePlayerId = settingsSvc.GetSettings().UsePlayerId;
             
         }
 
