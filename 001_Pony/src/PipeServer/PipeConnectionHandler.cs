@@ -106,7 +106,7 @@ namespace PipeServer
 
         private IntPtr CreatePipe(ModulePathResolver flashManager)
         {
-            AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(71932), flashManager.GetInspector().xG9aS2DxnfI(), flashManager.Process.Id));
+            AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(71932), flashManager.GetInspector().GetLabel(), flashManager.Process.Id));
 
             var security_descriptor = default(SecurityDescriptor);
             InitializeSecurityDescriptor(ref security_descriptor, 1);
@@ -134,11 +134,11 @@ namespace PipeServer
 
             if (handle.ToInt32() == -1)//INVALID_HANDLE_VALUE
             {
-                AHCLogExtensions.Error(LogProvider.Log, this, string.Format(StringTable.Decode(72114), StringTable.Decode(72056), ZalviLix.Common.WinApi.WinApi.GetLastError(), flashManager.GetInspector().xG9aS2DxnfI(), flashManager.Process.Id));
+                AHCLogExtensions.Error(LogProvider.Log, this, string.Format(StringTable.Decode(72114), StringTable.Decode(72056), ZalviLix.Common.WinApi.WinApi.GetLastError(), flashManager.GetInspector().GetLabel(), flashManager.Process.Id));
                 return IntPtr.Zero;
             }
 
-            AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(72294), handle, flashManager.GetInspector().xG9aS2DxnfI(), flashManager.Process.Id));
+            AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(72294), handle, flashManager.GetInspector().GetLabel(), flashManager.Process.Id));
             return handle;
         }
 
