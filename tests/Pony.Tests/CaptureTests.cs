@@ -170,6 +170,53 @@ namespace Pony.Tests
             return info;
         }
 
+#if CAPTURE_COMMON_EXTENSIONS // these decoders build once common's ContainsIgnoreCase/TakeBetween/TryGetValueMsgDic are in
+        [Fact]
+        public void RedDragonDecoderSplitsTheKeyFromTheBase64Package()
+        {
+            IFMZAgsFrbpcj6kwDdG.PacketCodec codec = new ResponseDecoding.Base64ResponseDecoder();
+            var key = new string('k', 32);
+            var package = new byte[] { 1, 2, 3, 250 };
+
+            var result = codec.ConvertPacket(Encrypt(Encoding.UTF8.GetBytes(key + Convert.ToBase64String(package))));
+
+            Assert.Equal(Encoding.UTF8.GetBytes(key), result.Take(32));
+            Assert.Equal(package, result.Skip(32));
+            Assert.Null(codec.ConvertPacket(Encrypt(Encoding.UTF8.GetBytes("short"))));
+        }
+
+        [Fact]
+        public void PomeloFrameGivesKindIdRouteAndPayload()
+        {
+            Assert.True(Packets2.Packet2.TryParse(new byte[] { 0x06, 6, (byte)'o', (byte)'n', (byte)'P', (byte)'u', (byte)'s', (byte)'h', 0xAA }, out var push));
+            Assert.Equal(PacketKinds.PacketKind.Extended, push.GetKind());
+            Assert.Equal("onPush", push.GetText());
+            Assert.Equal(new byte[] { 0xAA }, push.GetPayload());
+
+            Assert.True(Packets2.Packet2.TryParse(new byte[] { 0x04, 0x96, 0x01, 0xBB }, out var response));
+            Assert.Equal(PacketKinds.PacketKind.Identified, response.GetKind());
+            Assert.Equal(150, response.GetId());
+
+            Assert.False(Packets2.Packet2.TryParse(new byte[] { 0x04, 0x96 }, out var broken));
+            Assert.Null(broken);
+        }
+
+        [Fact]
+        public void MessagePackEnvelopeGivesItsRecordAndRefusesATruncatedOne()
+        {
+            // Header: numeric id (bit 0), kind Request in bits 1-3; id 300 big-endian; then a MessagePack map.
+            var map = MessagePack.MessagePackSerializer.Serialize(new Dictionary<string, object> { ["handle"] = "room.play", ["gi"] = 9 });
+            var data = new byte[] { (byte)(1 | (int)SC60djEc4PM8A8bmb9D.MessageKind.Request << 1), 0x01, 0x2C }.Concat(map).ToArray();
+
+            Assert.True(Messaging2.MessageEnvelope.TryParseEnvelope(data, out var envelope));
+            Assert.Equal("300", envelope.GetId());
+            Assert.Equal("room.play", envelope.GetRecord().GetHandle());
+            Assert.Equal(9, envelope.GetRecord().GetGameId());
+
+            Assert.False(Messaging2.MessageEnvelope.TryParseEnvelope(data.Take(data.Length - 3).ToArray(), out _));
+        }
+
+#endif
         private static System.Net.NetworkInformation.PhysicalAddress PhysicalAddress(string hex) =>
             System.Net.NetworkInformation.PhysicalAddress.Parse(hex);
 
