@@ -70,7 +70,7 @@ namespace Hand2NoteImport
         protected override HandHistoryTextFormatter CreateFormatter(HandHistoryData handHistoryData)
         {
             var formatter = new HandHistoryTextFormatter("hand2note (plugin)");
-            formatter.kFpsTLsIcX3(5);
+            formatter.FormatVersion = 5;
             return formatter;
         }
 
@@ -136,7 +136,7 @@ namespace Hand2NoteImport
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WriteHandToHud(HandHistory h, IntPtr wndHandle)
         {
-            var setting = ServiceLocator.Current.GetInstance<ISettingsService>().G57ayWXPUa6();
+            var setting = ServiceLocator.Current.GetInstance<ISettingsService>().GetSettings();
             var usePlayerId = setting.UsePlayerId;
             
             var msg = new HandStartMessage
@@ -382,6 +382,7 @@ namespace Hand2NoteImport
                 case EnumPokerSites.PPPoker:
                     return Rooms.NaturalBetMobile;
                 case EnumPokerSites.RedDragon:
+                case EnumPokerSites.RD:
                     return Rooms.BoDa;
                 case EnumPokerSites.UPoker:
                     return Rooms.Red4;
@@ -390,20 +391,28 @@ namespace Hand2NoteImport
                 case EnumPokerSites.PokerBros:
                     return Rooms.SimtekMobile;
                 case EnumPokerSites.RenvoFen:
+                case EnumPokerSites.OnGame:
+                case EnumPokerSites.POKER123:
                     return Rooms.Red4;
                 case EnumPokerSites.SupremaPoker:
+                case EnumPokerSites.ZalviLix:
                     return Rooms.RedPokerMobileET;
                 case EnumPokerSites.Pokerrrr2:
+                case EnumPokerSites.KKPConverted:
                     return Rooms.HM3;
                 case EnumPokerSites.ClubGG:
+                case EnumPokerSites.SeenPoker:
                     return Rooms.ClubGG;
                 case EnumPokerSites.HiTeaPoker:
                     return Rooms.Red4;
                 case EnumPokerSites.WPT:
+                case EnumPokerSites.WPTGold:
                     return Rooms.Red4;
                 default:
                     // Sites without a mapping, including ones that have a table prefix, such as
-                    // CoinPoker and PokerCN, throw here and stop the send.
+                    // CoinPoker and PokerCN, throw here and stop the send. The converters mark
+                    // their hands with the second names above (RD, OnGame, SeenPoker ...), which
+                    // map to the same rooms.
                     throw new NotSupportedException($"Unknown site {site}");
             }
         }

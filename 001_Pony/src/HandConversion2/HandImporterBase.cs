@@ -54,7 +54,7 @@ namespace HandConversion2
 			// The writer is resolved by a name built from the database and output format, so each
 			// combination needs a registered ITableClient.
 			HandWriter = ServiceLocator.Current.GetInstance<ITableClient>(OutputFileNamer.FormatFileName(a.Database, a.OutputFormat));
-			HandWriter.SetAdvancedLogging(a.IsAdvancedLoggingEnabled);
+			HandWriter.IsVisible = a.IsAdvancedLoggingEnabled;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual PlayerList NormalizePlayers(HandHistory a)
@@ -222,12 +222,12 @@ namespace HandConversion2
 		protected virtual FileLoggerSettings CreateLoggerSettings()
 		{
 			FileLoggerSettings a = new FileLoggerSettings();
-			a.SetName(GetDescriptorName());
-			a.SetAuthor(GetDescriptorAuthor());
-			a.SetId(GetDescriptorId());
-			a.SetDescription(CommonResourceManager.Instance.GetResourceString(StringTable.Decode(67626)));
-			a.SetVersion(GetDescriptorVersion());
-			a.SetTimeout(GetDescriptorTimeout());
+			a.SetLogDirectory(GetDescriptorName());
+			a.SetFileNameFormat(GetDescriptorAuthor());
+			a.SetFilePattern(GetDescriptorId());
+			a.SetDateFormat(CommonResourceManager.Instance.GetResourceString(StringTable.Decode(67626)));
+			a.SetLineTimestampFormat(GetDescriptorVersion());
+			a.SetFlushInterval(GetDescriptorTimeout());
 			return a;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -52,7 +52,7 @@ namespace HandHistoryImport
 			document.ElementName = handHistoryData.j5rODLCXwxy().HandId.ToString();
 			document.Label = value_;
 			document.Name = this.BuildLookupKey(handHistoryData.j5rODLCXwxy(), formatter);
-			document.coFOUf9Rryl(StringTable.Decode(30332));
+			document.Tag = StringTable.Decode(30332);
 			return document;
 		}
 

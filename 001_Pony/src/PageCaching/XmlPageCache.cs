@@ -16,7 +16,7 @@ namespace PageCaching
     /// <summary>
     /// XML 문서 캐시 및 파일 출력
     /// </summary>
-    internal partial class XmlPageCache : It9qR349IgtlgTw3fq4.IPageCache, XYU2kF4RFbR7PJf4j4N.IHandWriter
+    internal partial class XmlPageCache : Sessions2.IPageCache, XYU2kF4RFbR7PJf4j4N.IHandWriter
     {
         private readonly object syncRoot;
         /// <summary>
@@ -155,7 +155,7 @@ namespace PageCaching
         private void MakeDirectory(string path)
         {
             /* 폴더가 없을 경우 폴더를 생성해준다 */
-            if (Directory.Exists(path))
+            if (System.IO.Directory.Exists(path))
             {
                 return;
             }
@@ -164,7 +164,7 @@ namespace PageCaching
             // remaining folders.
             try
             {
-                Directory.CreateDirectory(path);
+                System.IO.Directory.CreateDirectory(path);
                 LogProvider.Log.Info(this, "디렉토리를 생성하였습니다. \ud22c\ube14\ub9bc\ubc88\ud638=2,경로:" + path);
             }
             catch (Exception ex)
@@ -183,7 +183,7 @@ namespace PageCaching
             {
                 // One folder is created per site in the snapshot, under the asset directory, not
                 // the work directory.
-                string path = Path.Combine(PokerStarsAssetDirectory, item.Value.FolderName());
+                string path = Path.Combine(PokerStarsAssetDirectory, item.Value.FolderName);
 
                 /* 경로가 없으면 생성한다 */
                 MakeDirectory(path);

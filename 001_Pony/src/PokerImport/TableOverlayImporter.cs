@@ -17,6 +17,9 @@ using PageDocuments;
 using PokerRoomSettings;
 using Prism.Events;
 using Resources4;
+using Sessions2;
+using XYU2kF4RFbR7PJf4j4N;
+using DPhK8orRA0UXaGm4wCB;
 using TableStates;
 
 namespace PokerImport
@@ -200,7 +203,7 @@ namespace PokerImport
 			params Object[] args
 		)
 		{
-			var settings = ServiceLocator.Current.GetInstance<ISettingsService>().Current;
+			var settings = ServiceLocator.Current.GetInstance<ISettingsService>().GetSettings();
 			// A missing settings object does not suppress warnings; only an explicit
 			// DisableWarnings does.
 			if( settings != null && settings.DisableWarnings )
@@ -289,7 +292,7 @@ namespace PokerImport
 				// game window are tracked from the start.
 				SetWindowHook( roomInfo.GetWindowHandle() );
 				runningOverlayWindow = CreateOverlayWindow( roomInfo );
-				Application.Current.Dispatcher.Invoke( () => runningOverlayWindow.Attach( roomInfo.GetWindowHandle(), roomInfo.Title ) );
+				InvokeOnUiThread( () => runningOverlayWindow.Attach( roomInfo.GetWindowHandle(), roomInfo.Title ) );
 
 				// The new overlay starts hidden when another visible overlay already sits on this
 				// game window, or when the last table seen in this window through Notify is a
@@ -313,6 +316,15 @@ namespace PokerImport
 			{
 				LogProvider.Log.Error( this, string.Format( StringTable.Decode( 70940 ), roomInfo.GetWindowHandle(), roomInfo.GetCaption() ), ex );
 			}
+		}
+
+		/// <summary>
+		/// Runs the action on the UI thread. Kept apart so that AttachOverlayWindow, which Import
+		/// calls for every hand, names no WPF type and runs where WPF does not.
+		/// </summary>
+		private static void InvokeOnUiThread( Action action )
+		{
+			Application.Current.Dispatcher.Invoke( action );
 		}
 
 		/// <summary>

@@ -3,10 +3,10 @@ namespace Sessions2
     /// <summary>
     /// Also an IHandWriter, so a page cache can stand wherever a hand writer is expected.
     /// </summary>
-    internal interface IPageCache : CommandHandling.IHandWriter
+    internal interface IPageCache : XYU2kF4RFbR7PJf4j4N.IHandWriter
     {
-        void Open();
+        void Initialize();
 
-        void Close();
+        void Clear();
     }
 }

@@ -5,8 +5,8 @@ using ZalviLix.Common.WinApi;
 using CommonServiceLocator;
 using System;
 using System.Drawing;
-using System.Windows.Interop;
 using Overlay;
+using DPhK8orRA0UXaGm4wCB;
 
 #endregion
 
@@ -43,7 +43,6 @@ namespace TableStates
         readonly string className;
         bool isActive;
         IntPtr overlayHandle;
-		protected WindowInteropHelper interopHelper;
         bool aspectLocked;
         bool ready;
         bool visible;
@@ -150,7 +149,7 @@ namespace TableStates
             }
         }
 
-        public void Destroy()
+        public void Close()
         {
             // The stored handle and ready flag are not cleared, and a later Attach stays blocked
             // by the non-null window.

@@ -467,7 +467,7 @@ namespace HandHistories.Parser.Utils
 			// are captured together.
 			if (playerIndexes.Count == 2) // Handle special case for HU play
 			{
-				var playerIndexesForHeads = GetPlayerNamesIndexes(playersOrder.Reverse());
+				var playerIndexesForHeads = GetPlayerNamesIndexes(playersOrder.AsEnumerable().Reverse());
 
 				// First add all preflop action
 				fixedHandActions.AddRange(Capture(handHistory.HandActions, playerIndexesForHeads, x => x.Street == Street.Preflop));

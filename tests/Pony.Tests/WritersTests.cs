@@ -1,0 +1,187 @@
+// Kept behind WRITERS_COMMON until ZalviLix.Common (Utils, Extensions, WinApi, Resources), ILicenseChecker,
+// IViewPresenter and the notification events are in the build.
+#if WRITERS_COMMON
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Xml;
+using System.Xml.Serialization;
+using HandHistories.Objects.Actions;
+using HandHistories.Objects.Cards;
+using HandHistories.Objects.GameDescription;
+using HandHistories.Objects.Hand;
+using ImportData;
+using tmWmVRyvhhPdiCXB7Ca;
+using Xunit;
+using ZalviLix.Entities;
+using ZalviLix.Settings;
+using HandPlayer = HandHistories.Objects.Players.Player;
+
+namespace Pony.Tests
+{
+    // Hands go through HandImporterBase to the ITableClient that the start registers under the name
+    // made from the settings' database and output format.
+    [Collection("ServiceLocator")]
+    public class WritersTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "writers-" + Guid.NewGuid().ToString("N"));
+        private readonly SettingsModel settings = new SettingsModel { PrefixSuffixSettings = new List<PrefixSuffixSetting>() };
+        private readonly ZalviLix.ServiceContainer container = ZalviLix.Bootstrapper.Run();
+
+        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
+        {
+            public SettingsModel Model;
+
+            public SettingsModel GetSettings() => Model;
+        }
+
+        // A room worker cut down to what HandImporterBase asks of it: at 6-max the hero sits in seat 3.
+        private sealed class Worker : HandConversion2.HandImporterBase
+        {
+            private readonly ConcurrentDictionary<long, List<HandHistoryData>> hands = new ConcurrentDictionary<long, List<HandHistoryData>>();
+
+            public override string Name => "writers";
+
+            protected override bool IsEnabled => false;
+
+            protected override void RunLoop()
+            {
+            }
+
+            protected override Dictionary<int, int> GetSeatOffsets() => new Dictionary<int, int> { { 6, 3 } };
+
+            protected override string GetDescriptorId() => null;
+
+            protected override string GetDescriptorVersion() => null;
+
+            public void Import(params HandHistory[] parts)
+            {
+                ConfigureWriter();
+                Start();
+                foreach (HandHistory part in parts)
+                {
+                    ImportHandData(new HandHistoryData { HandHistory = part, LobbyName = "Lobby" }, hands);
+                }
+            }
+        }
+
+        // Stands for the table window that Windows shows and the overlay attaches to.
+        private sealed class Table : PokerImport.TableOverlayImporter
+        {
+            public static void Open(string lobby) => overlayWindows[new Hand2NoteBridge.WindowInfo { Title = lobby }] = new TableStates.AttachedOverlayHost("table");
+        }
+
+        public WritersTests()
+        {
+            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => new Settings { Model = settings });
+            ((PageCaching.XmlPageCache)container.GetInstance<Sessions2.IPageCache>()).PokerStarsAssetDirectory = folder;
+            container.GetInstance<JTUF6i4hqlPoZwd3sy0.LogTargetBase>().RootDirectory = folder;
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("HAND2NOTE_API_FOLDER", null);
+        }
+
+        // A (seat 1, hero) and B (seat 2) check it down; each part knows only the cards given.
+        private static HandHistory Part(EnumPokerSites site, string aCards, string bCards)
+        {
+            var hand = new HandHistory { HandId = 77, TableName = "T", DealerButtonPosition = 1, DateOfHandUtc = new DateTime(2026, 1, 2, 3, 4, 5), IsROE = true };
+            hand.GameDescription = new GameDescriptor(PokerFormat.CashGame, site, GameType.NoLimitHoldem, Limit.FromSmallBlindBigBlind(1, 2, Currency.USD),
+                TableType.FromTableTypeDescriptions(TableTypeDescription.Regular), SeatType.FromMaxPlayers(6), null) { Identifier = "1001" };
+            hand.Players.Add(new HandPlayer("A", 100, 1) { PlayerNick = "A", Cards = aCards });
+            hand.Players.Add(new HandPlayer("B", 100, 2) { PlayerNick = "B", Cards = bCards });
+            hand.Hero = hand.Players["A"];
+            hand.CommunityCards = BoardCards.FromCards("2c3d4h5s6s");
+            hand.HandActions.Add(new HandAction("B", HandActionType.SMALL_BLIND, 1, Street.Preflop));
+            hand.HandActions.Add(new HandAction("A", HandActionType.BIG_BLIND, 2, Street.Preflop));
+            hand.HandActions.Add(new HandAction("B", HandActionType.CALL, 1, Street.Preflop));
+            hand.HandActions.Add(new HandAction("A", HandActionType.CHECK, 0, Street.Preflop));
+            hand.HandActions.Add(new WinningsAction("A", HandActionType.WINS, 4, 0));
+            return hand;
+        }
+
+        private static T Await<T>(Func<T> read, Func<T, bool> done)
+        {
+            T value = read();
+            for (int i = 0; i < 100 && !done(value); i++)
+            {
+                Thread.Sleep(100);
+                value = read();
+            }
+            return value;
+        }
+
+        private string[] Files(string pattern) => Directory.Exists(folder) ? Directory.GetFiles(folder, pattern, SearchOption.AllDirectories) : new string[0];
+
+        [Fact]
+        public void TwoPartsOfAHandWithinTwoSecondsAreWrittenWithEachOthersCardsAsPokerStarsText()
+        {
+            settings.Database = DatabaseType.HM2;
+            settings.OutputFormat = OutputFormat.PokerStars;
+
+            new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", ""), Part(EnumPokerSites.PPPoker, "", "7c7d"));
+
+            string text = Await(() => Files("*.txt").Select(File.ReadAllText).SingleOrDefault() ?? "", t => t.Split(new[] { "PokerStars Hand #77" }, StringSplitOptions.None).Length == 3);
+            Assert.Equal(2, text.Split(new[] { "Dealt to A [Ah Kd]" }, StringSplitOptions.None).Length - 1);
+            Assert.Equal(2, text.Split(new[] { "B:  shows [7c 7d]" }, StringSplitOptions.None).Length - 1);
+            Assert.DoesNotContain("mucks", text);
+        }
+
+        [Fact]
+        public void IPokerXmlHoldsTheGameWithAffixedNamesTheHeroInItsSeatAndTheActions()
+        {
+            settings.Database = DatabaseType.HM3;
+            settings.OutputFormat = OutputFormat.IPoker;
+            settings.PrefixSuffixSettings.Add(new PrefixSuffixSetting(EnumPokerSites.PPPoker) { Prefix = " p_", Suffix = "_s " });
+
+            new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", "7c7d"));
+
+            string file = Await(() => Files("*.xml").SingleOrDefault(), f => f != null);
+            Assert.Equal(Path.Combine(folder, "iPoker", "T.xml"), file);
+            var xml = new XmlDocument();
+            xml.Load(file);
+            Assert.Equal("77", xml.SelectSingleNode("//game/@gamecode").Value);
+            // Hero seat 1 turns to seat 3 (B to 4), which the iPoker 6-max seat map writes as 5 and 6.
+            Assert.Equal(new[] { "p_A_s:5", "p_B_s:6" }, xml.SelectNodes("//game/general/players/player").Cast<XmlElement>().Select(p => p.GetAttribute("name") + ":" + p.GetAttribute("seat")));
+            Assert.Equal(new[] { "0", "1" }, xml.SelectNodes("//game/round/@no").Cast<XmlNode>().Select(n => n.Value).Take(2));
+            Assert.Equal(new[] { "p_B_s", "p_A_s", "p_B_s", "p_A_s" }, xml.SelectNodes("//game/round/action/@player").Cast<XmlNode>().Select(n => n.Value));
+        }
+
+        [Fact]
+        public void Hand2NoteReceivesTheHandForTheRoomOfItsSite()
+        {
+            string h2n = Path.Combine(folder, "h2n");
+            Environment.SetEnvironmentVariable("HAND2NOTE_API_FOLDER", h2n);
+            settings.Database = DatabaseType.H2N;
+            Table.Open("Lobby");
+
+            new Worker().Import(Part(EnumPokerSites.RD, "AhKd", ""));
+
+            string[] sent = Await(() => Directory.Exists(h2n) ? Directory.GetFiles(h2n).OrderBy(f => f).Select(File.ReadAllText).ToArray() : new string[0], s => s.Length == 2);
+            Assert.Equal(2, sent.Length);
+            Assert.Contains("\"Room\": \"BoDa\"", sent[0]);
+            Assert.Contains("Hand #77", sent[0]);
+            Assert.Contains("Dealt to A [Ah Kd]", sent[0]);
+            Assert.Contains("\"Nickname\": \"A\"", sent[1]);
+        }
+
+        [Fact]
+        public void DhClientSendsTheHandAsXml()
+        {
+            HandHistory hand = Part(EnumPokerSites.PPPoker, "AhKd", "7c7d");
+
+            // HandHistoryClient.Import puts this text into the HandHistoryDto it sends over the pipe.
+            string xml = hand.SerializeObject();
+
+            var sent = (HandHistory)new XmlSerializer(typeof(HandHistory)).Deserialize(new StringReader(xml));
+            Assert.Equal(77, sent.HandId);
+            Assert.Equal(new[] { "A:AhKd", "B:7c7d" }, sent.Players.Select(p => p.PlayerName + ":" + p.Cards));
+            Assert.Equal(hand.HandActions.Select(a => a.PlayerName + a.HandActionType + a.Amount), sent.HandActions.Select(a => a.PlayerName + a.HandActionType + a.Amount));
+        }
+    }
+}
+#endif
