@@ -170,7 +170,6 @@ namespace Pony.Tests
             return info;
         }
 
-#if CAPTURE_COMMON_EXTENSIONS // these decoders build once common's ContainsIgnoreCase/TakeBetween/TryGetValueMsgDic are in
         [Fact]
         public void RedDragonDecoderSplitsTheKeyFromTheBase64Package()
         {
@@ -201,6 +200,7 @@ namespace Pony.Tests
             Assert.Null(broken);
         }
 
+#if CAPTURE_COMMON_EXTENSIONS // MessageEnvelope builds once TryGetValueMsgDic is in
         [Fact]
         public void MessagePackEnvelopeGivesItsRecordAndRefusesATruncatedOne()
         {
