@@ -1,4 +1,3 @@
-#if PONY_MESSAGE_IN_BUILD
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -64,4 +63,3 @@ namespace Pony.Tests
         }
     }
 }
-#endif
