@@ -82,7 +82,7 @@ namespace Hand2NoteImport
             var handText = CreateFormatter(handHistoryData).FormatHand(handHistoryData.HandHistory);
             // The table name is taken from the formatted text between "Table '" and the next
             // quote, then replaced everywhere in the text with the rewritten name.
-            var description = handText.TakeBetween("Table '", "'");
+            var description = handText.TakeBetween("Table '", "'", false, false);
             var validDescription = ProcessTableName(handHistoryData.HandHistory, description);
             // Replace acts on every occurrence, so a description that also appears elsewhere in
             // the hand text is rewritten there too.
