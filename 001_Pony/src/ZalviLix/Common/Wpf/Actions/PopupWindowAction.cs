@@ -1,0 +1,36 @@
+using System;
+using System.Windows;
+using Prism.Interactivity.InteractionRequest;
+using ZalviLix.Common.Wpf.Mvvm;
+
+namespace ZalviLix.Common.Wpf.Actions
+{
+    /// <summary>
+    /// Opens a view in a modal popup window each time an interaction request is raised: the view model is
+    /// configured with the request's notification, the window closes when the view model closes, and the
+    /// request's callback runs after it.
+    /// </summary>
+    public static class PopupWindowAction
+    {
+        public static void Attach<TViewModel>(Window owner, InteractionRequest<INotification> request, Func<TViewModel> createViewModel, Func<TViewModel, FrameworkElement> createView)
+            where TViewModel : PopupWindowViewModel
+        {
+            request.Raised += (sender, e) =>
+            {
+                TViewModel viewModel = createViewModel();
+                Window window = new Window
+                {
+                    Owner = owner,
+                    Title = e.Context?.Title ?? owner.Title,
+                    Content = createView(viewModel),
+                    SizeToContent = SizeToContent.WidthAndHeight,
+                    WindowStartupLocation = WindowStartupLocation.CenterOwner
+                };
+                viewModel.Closed += (s, args) => window.Close();
+                viewModel.Configure(e.Context);
+                window.ShowDialog();
+                e.Callback?.Invoke();
+            };
+        }
+    }
+}
