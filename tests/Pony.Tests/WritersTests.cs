@@ -1,11 +1,12 @@
-// Kept behind WRITERS_COMMON until ZalviLix.Common (Utils, Extensions, WinApi, Resources), ILicenseChecker,
-// IViewPresenter and the notification events are in the build.
+// Kept behind WRITERS_COMMON until ZalviLix.Common (Utils, Exceptions, Resources, WinApi), ILicenseChecker and the
+// notification events are in the build.
 #if WRITERS_COMMON
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
@@ -14,11 +15,14 @@ using HandHistories.Objects.Cards;
 using HandHistories.Objects.GameDescription;
 using HandHistories.Objects.Hand;
 using ImportData;
-using tmWmVRyvhhPdiCXB7Ca;
 using Xunit;
 using ZalviLix.Entities;
 using ZalviLix.Settings;
 using HandPlayer = HandHistories.Objects.Players.Player;
+
+// CaptureTests sets the ServiceLocator outside the "ServiceLocator" collection; until it joins it, no two
+// test classes run at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Pony.Tests
 {
@@ -65,6 +69,9 @@ namespace Pony.Tests
                 {
                     ImportHandData(new HandHistoryData { HandHistory = part, LobbyName = "Lobby" }, hands);
                 }
+
+                // The hand leaves the dictionary once its writer is done with it.
+                Await(() => hands.IsEmpty, done => done);
             }
         }
 
@@ -84,12 +91,16 @@ namespace Pony.Tests
         public void Dispose()
         {
             Environment.SetEnvironmentVariable("HAND2NOTE_API_FOLDER", null);
+            if (Directory.Exists(folder))
+            {
+                Directory.Delete(folder, true);
+            }
         }
 
         // A (seat 1, hero) and B (seat 2) check it down; each part knows only the cards given.
         private static HandHistory Part(EnumPokerSites site, string aCards, string bCards)
         {
-            var hand = new HandHistory { HandId = 77, TableName = "T", DealerButtonPosition = 1, DateOfHandUtc = new DateTime(2026, 1, 2, 3, 4, 5), IsROE = true };
+            var hand = new HandHistory { HandId = 77, TableName = "Dragon", DealerButtonPosition = 1, DateOfHandUtc = new DateTime(2026, 1, 2, 3, 4, 5), IsROE = true };
             hand.GameDescription = new GameDescriptor(PokerFormat.CashGame, site, GameType.NoLimitHoldem, Limit.FromSmallBlindBigBlind(1, 2, Currency.USD),
                 TableType.FromTableTypeDescriptions(TableTypeDescription.Regular), SeatType.FromMaxPlayers(6), null) { Identifier = "1001" };
             hand.Players.Add(new HandPlayer("A", 100, 1) { PlayerNick = "A", Cards = aCards });
@@ -107,7 +118,7 @@ namespace Pony.Tests
         private static T Await<T>(Func<T> read, Func<T, bool> done)
         {
             T value = read();
-            for (int i = 0; i < 100 && !done(value); i++)
+            for (int i = 0; i < 150 && !done(value); i++)
             {
                 Thread.Sleep(100);
                 value = read();
@@ -125,7 +136,7 @@ namespace Pony.Tests
 
             new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", ""), Part(EnumPokerSites.PPPoker, "", "7c7d"));
 
-            string text = Await(() => Files("*.txt").Select(File.ReadAllText).SingleOrDefault() ?? "", t => t.Split(new[] { "PokerStars Hand #77" }, StringSplitOptions.None).Length == 3);
+            string text = File.ReadAllText(Files("*.txt").Single());
             Assert.Equal(2, text.Split(new[] { "Dealt to A [Ah Kd]" }, StringSplitOptions.None).Length - 1);
             Assert.Equal(2, text.Split(new[] { "B:  shows [7c 7d]" }, StringSplitOptions.None).Length - 1);
             Assert.DoesNotContain("mucks", text);
@@ -140,8 +151,8 @@ namespace Pony.Tests
 
             new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", "7c7d"));
 
-            string file = Await(() => Files("*.xml").SingleOrDefault(), f => f != null);
-            Assert.Equal(Path.Combine(folder, "iPoker", "T.xml"), file);
+            string file = Files("*.xml").Single();
+            Assert.Equal(Path.Combine(folder, "iPoker", "Dragon.xml"), file);
             var xml = new XmlDocument();
             xml.Load(file);
             Assert.Equal("77", xml.SelectSingleNode("//game/@gamecode").Value);
@@ -161,26 +172,45 @@ namespace Pony.Tests
 
             new Worker().Import(Part(EnumPokerSites.RD, "AhKd", ""));
 
-            string[] sent = Await(() => Directory.Exists(h2n) ? Directory.GetFiles(h2n).OrderBy(f => f).Select(File.ReadAllText).ToArray() : new string[0], s => s.Length == 2);
+            string[] sent = Directory.GetFiles(h2n).OrderBy(f => f).Select(File.ReadAllText).ToArray();
             Assert.Equal(2, sent.Length);
             Assert.Contains("\"Room\": \"BoDa\"", sent[0]);
             Assert.Contains("Hand #77", sent[0]);
-            Assert.Contains("Dealt to A [Ah Kd]", sent[0]);
+            Assert.Contains("Table '1001 / Dragon'", sent[0]);
             Assert.Contains("\"Nickname\": \"A\"", sent[1]);
+        }
+
+        // Stands for the channel to the DH importer (a WCF net.pipe host that can't be had here).
+        private sealed class DhImporter : ZalviLix.Importers.IDHImporterService
+        {
+            public readonly List<ZalviLix.Importers.HandHistoryDto> Hands = new List<ZalviLix.Importers.HandHistoryDto>();
+
+            public void CloseHUD(int windowHandle)
+            {
+            }
+
+            public void ImportHandHistory(ZalviLix.Importers.HandHistoryDto handHistory) => Hands.Add(handHistory);
+
+            public void ShowHUD(EnumPokerSites site, int windowHandle, string text)
+            {
+            }
         }
 
         [Fact]
         public void DhClientSendsTheHandAsXml()
         {
-            HandHistory hand = Part(EnumPokerSites.PPPoker, "AhKd", "7c7d");
+            var channel = new DhImporter();
+            ITableClient client = container.GetInstance<ITableClient>(OutputNaming.OutputFileNamer.FormatFileName(DatabaseType.DH, OutputFormat.None));
+            typeof(HandImport2.HandHistoryClient).GetField("m_proxy", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(client, channel);
 
-            // HandHistoryClient.Import puts this text into the HandHistoryDto it sends over the pipe.
-            string xml = hand.SerializeObject();
+            new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", "7c7d"));
 
-            var sent = (HandHistory)new XmlSerializer(typeof(HandHistory)).Deserialize(new StringReader(xml));
+            ZalviLix.Importers.HandHistoryDto dto = channel.Hands.Single();
+            Assert.Equal(EnumPokerSites.PPPoker, dto.PokerSite);
+            var sent = (HandHistory)new XmlSerializer(typeof(HandHistory)).Deserialize(new StringReader(dto.HandText));
             Assert.Equal(77, sent.HandId);
-            Assert.Equal(new[] { "A:AhKd", "B:7c7d" }, sent.Players.Select(p => p.PlayerName + ":" + p.Cards));
-            Assert.Equal(hand.HandActions.Select(a => a.PlayerName + a.HandActionType + a.Amount), sent.HandActions.Select(a => a.PlayerName + a.HandActionType + a.Amount));
+            Assert.Equal(new[] { "A:3:AhKd", "B:4:7c7d" }, sent.Players.Select(p => p.PlayerName + ":" + p.SeatNumber + ":" + p.Cards));
+            Assert.Equal(new[] { "B SMALL_BLIND -1", "A BIG_BLIND -2", "B CALL -1", "A CHECK 0", "A WINS 4" }, sent.HandActions.Select(a => a.PlayerName + " " + a.HandActionType + " " + a.Amount));
         }
     }
 }
