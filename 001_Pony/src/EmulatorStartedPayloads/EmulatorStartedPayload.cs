@@ -1,0 +1,9 @@
+namespace EmulatorStartedPayloads
+{
+    /// <summary>
+    /// The payload of EmulatorStartedEvent: the event itself is the message.
+    /// </summary>
+    internal class EmulatorStartedPayload
+    {
+    }
+}
