@@ -1,6 +1,3 @@
-// Kept behind HANDHISTORIES_COMMON until ZalviLix.Common (AHCInternalException, NonLocalizableString, Linq, ToRoman)
-// is in the build and Pony grants InternalsVisibleTo("Pony.Tests") for HandHistoryTextFormatter.
-#if HANDHISTORIES_COMMON
 using System;
 using System.Linq;
 using HandHistories.Objects.Actions;
@@ -9,10 +6,10 @@ using HandHistories.Objects.GameDescription;
 using HandHistories.Objects.Hand;
 using HandHistories.Parser.Utils;
 using Xunit;
-using Player = HandHistories.Objects.Players.Player;
-
 namespace Pony.Tests
 {
+    using Player = HandHistories.Objects.Players.Player;
+
     public class HandHistoriesTests
     {
         // A (seat 1, 100) bets 10 on the flop, B (seat 2, 4) calls all-in for 4, A wins.
@@ -106,4 +103,3 @@ namespace Pony.Tests
         }
     }
 }
-#endif

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 
-namespace ZalviLix.Common.Extensions
+namespace ZalviLix.Common.Utils
 {
     public static class NumberExtensions
     {
