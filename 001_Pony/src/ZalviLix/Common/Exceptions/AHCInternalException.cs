@@ -4,18 +4,22 @@ using ZalviLix.Common.Resources;
 namespace ZalviLix.Common.Exceptions
 {
     /// <summary>
-    /// An error inside the program: data it received or holds is not as the code expects.
+    /// An error inside the program (bad data from a room, a state that should not happen).
     /// </summary>
+    [Serializable]
     public class AHCInternalException : Exception
     {
         public AHCInternalException(ILocalizableString message)
-            : base(message.ToString())
+            : this(message, null)
         {
         }
 
         public AHCInternalException(ILocalizableString message, Exception innerException)
-            : base(message.ToString(), innerException)
+            : base(message?.ToString(), innerException)
         {
+            LocalizableMessage = message;
         }
+
+        public ILocalizableString LocalizableMessage { get; }
     }
 }

@@ -1,17 +1,33 @@
 using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Resources;
 
 namespace ZalviLix.Common.Resources
 {
     /// <summary>
-    /// The program's texts, read from the resource file that ships with it (CommonResourceManager.resx).
-    /// A key the file does not hold gives the key itself.
+    /// Looks texts up by key in the program's CommonResources file. A key it does not hold comes back as is.
     /// </summary>
     public class CommonResourceManager
     {
-        private readonly ResourceManager resources = new ResourceManager(typeof(CommonResourceManager));
+        private const string ResourceFileName = "CommonResources.resources";
 
-        public static CommonResourceManager Instance { get; } = new CommonResourceManager();
+        private static readonly Lazy<CommonResourceManager> instance = new Lazy<CommonResourceManager>(() => new CommonResourceManager());
+
+        private readonly ResourceManager resourceManager;
+
+        private CommonResourceManager()
+        {
+            Assembly assembly = typeof(CommonResourceManager).Assembly;
+            string name = assembly.GetManifestResourceNames().FirstOrDefault(x => x.EndsWith(ResourceFileName, StringComparison.Ordinal));
+            if (name != null)
+            {
+                resourceManager = new ResourceManager(name.Substring(0, name.Length - ".resources".Length), assembly);
+            }
+        }
+
+        public static CommonResourceManager Instance => instance.Value;
 
         public string GetResourceString(string key)
         {
@@ -20,15 +36,31 @@ namespace ZalviLix.Common.Resources
                 return key;
             }
 
-            return resources.GetString(key) ?? key;
+            string text = null;
+            try
+            {
+                text = resourceManager?.GetString(key, CultureInfo.CurrentUICulture);
+            }
+            catch (MissingManifestResourceException)
+            {
+            }
+
+            return text ?? key;
         }
 
         /// <summary>
-        /// The text of an enum value, under the key "Enum_{type}_{value}".
+        /// The text for an enum value, kept under the key "EnumType_Value"; the value's name when there is none.
         /// </summary>
         public string GetEnumResource(Enum value)
         {
-            return GetResourceString($"Enum_{value.GetType().Name}_{value}");
+            if (value == null)
+            {
+                return string.Empty;
+            }
+
+            string key = value.GetType().Name + "_" + value;
+            string text = GetResourceString(key);
+            return text == key ? value.ToString() : text;
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace ZalviLix.Common.Resources
 {
     /// <summary>
-    /// A text for the user: ToString() gives it in the program's language.
+    /// A text shown to the user; ToString() gives it in the program's language.
     /// </summary>
     public interface ILocalizableString
     {

@@ -3,23 +3,24 @@ using System.Globalization;
 namespace ZalviLix.Common.Resources
 {
     /// <summary>
-    /// A text looked up by its resource key, formatted with its arguments.
+    /// A text looked up by resource key and formatted with the given arguments.
     /// </summary>
     public class LocalizableString : ILocalizableString
     {
-        private readonly string key;
-        private readonly object[] args;
-
         public LocalizableString(string key, params object[] args)
         {
-            this.key = key;
-            this.args = args;
+            Key = key;
+            Args = args;
         }
+
+        public string Key { get; }
+
+        public object[] Args { get; }
 
         public override string ToString()
         {
-            string text = CommonResourceManager.Instance.GetResourceString(key);
-            return args == null || args.Length == 0 ? text : string.Format(CultureInfo.CurrentCulture, text, args);
+            string text = CommonResourceManager.Instance.GetResourceString(Key);
+            return Args == null || Args.Length == 0 ? text : string.Format(CultureInfo.CurrentCulture, text, Args);
         }
     }
 }

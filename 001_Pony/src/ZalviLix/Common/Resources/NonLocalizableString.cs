@@ -3,22 +3,23 @@ using System.Globalization;
 namespace ZalviLix.Common.Resources
 {
     /// <summary>
-    /// A text that is not translated (log and error details), formatted with its arguments.
+    /// A text given as is (no resource lookup), formatted with the given arguments.
     /// </summary>
     public class NonLocalizableString : ILocalizableString
     {
-        private readonly string format;
-        private readonly object[] args;
-
-        public NonLocalizableString(string format, params object[] args)
+        public NonLocalizableString(string text, params object[] args)
         {
-            this.format = format;
-            this.args = args;
+            Text = text;
+            Args = args;
         }
+
+        public string Text { get; }
+
+        public object[] Args { get; }
 
         public override string ToString()
         {
-            return args == null || args.Length == 0 ? format : string.Format(CultureInfo.InvariantCulture, format, args);
+            return Args == null || Args.Length == 0 ? Text : string.Format(CultureInfo.InvariantCulture, Text, Args);
         }
     }
 }
