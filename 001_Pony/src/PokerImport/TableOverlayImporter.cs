@@ -20,6 +20,7 @@ using Resources4;
 using Sessions2;
 using XYU2kF4RFbR7PJf4j4N;
 using DPhK8orRA0UXaGm4wCB;
+using Notifications;
 using TableStates;
 
 namespace PokerImport
@@ -212,7 +213,7 @@ namespace PokerImport
 			}
 
 			eventAggregator
-				.GetEvent<PopupMessageEvent>()
+				.GetEvent<NotificationEvent>()
 				.Publish( new NotificationMessage( new LocalizableString(anonymizationReason, args).ToString(), gameWindowHandle ) );
 		}
 
