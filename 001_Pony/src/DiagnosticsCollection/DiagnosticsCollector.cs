@@ -50,9 +50,9 @@ namespace DiagnosticsCollection {
             }
             catch (Exception ex) {
                 LogProvider.Log.Error(this, Decode(42190), ex);
-                if (Directory.Exists(tmpFileName))
+                if (System.IO.Directory.Exists(tmpFileName))
                     try {
-                        Directory.Delete(tmpFileName, true);
+                        System.IO.Directory.Delete(tmpFileName, true);
                     }
                     catch (Exception e2) {
                         LogProvider.Log.Error(this, Decode(36600) + tmpFileName + Decode(42266), e2);
@@ -186,7 +186,7 @@ namespace DiagnosticsCollection {
                 if (!path.Exists) continue;
 
                 var tmpPath = split.Length > 1 ? Path.Combine(d.FullName, relativePath) : d.FullName;
-                if (!Directory.Exists(tmpPath)) Directory.CreateDirectory(tmpPath);
+                if (!System.IO.Directory.Exists(tmpPath)) System.IO.Directory.CreateDirectory(tmpPath);
                 foreach (var file in path.GetFiles(name)) {
                     var filePath = Path.Combine(tmpPath, Path.GetFileName(file.FullName));
                     // CopyTo is called without overwrite. This is safe here only because the

@@ -40,7 +40,7 @@ namespace EncryptedLogging
 			}
 
 			try {
-				foreach (string item in Directory.GetFiles(_settings.GetLogDirectory(), _settings.GetFilePattern(),
+				foreach (string item in System.IO.Directory.GetFiles(_settings.GetLogDirectory(), _settings.GetFilePattern(),
 					         SearchOption.TopDirectoryOnly).OrderByDescending((string x) => x)
 					         .Skip(5)) {
 					Path.GetFileName(item);
@@ -57,8 +57,8 @@ namespace EncryptedLogging
 
 			_settings = a;
 			try {
-				if (!Directory.Exists(a.GetLogDirectory())) {
-					Directory.CreateDirectory(a.GetLogDirectory());
+				if (!System.IO.Directory.Exists(a.GetLogDirectory())) {
+					System.IO.Directory.CreateDirectory(a.GetLogDirectory());
 				}
 
 				using (AesManaged aesManaged = new AesManaged()) {

@@ -81,13 +81,13 @@ namespace FileCleanup
                     Resources4.StringTable.Decode(71500),
                     Resources4.StringTable.Decode(71522),
                     Resources4.StringTable.Decode(71536)
-                }.Select((string folder) => new FolderPair<string, string>(folder, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), folder))).Where(pair => Directory.Exists(pair.ldFolder)).Select(pair => pair.ldFolder).ToList();
+                }.Select((string folder) => new FolderPair<string, string>(folder, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), folder))).Where(pair => System.IO.Directory.Exists(pair.ldFolder)).Select(pair => pair.ldFolder).ToList();
                 ServiceLocator.Current.GetInstance<IShellController>();
                 // Each shell's data directory is added only when its environment and data path are
                 // set and the folder exists.
                 AddDataDirIfExists<IShellController>(folders);
                 AddDataDirIfExists<EmulatorVariant>(folders);
-                if (Directory.Exists(userProfileFolder))
+                if (System.IO.Directory.Exists(userProfileFolder))
                 {
                     string[] noxShareDataFolders = new string[]
                     {
@@ -97,7 +97,7 @@ namespace FileCleanup
                     // Shared folders under the user profile are checked separately and likewise
                     // only added if present.
                     folders.AddRange((from noxShareDataFolder in noxShareDataFolders.Select(noxShareDataFolder => Path.Combine(userProfileFolder, noxShareDataFolder))
-                                      where Directory.Exists(noxShareDataFolder)
+                                      where System.IO.Directory.Exists(noxShareDataFolder)
                                       select noxShareDataFolder));
                 }
 
@@ -138,7 +138,7 @@ namespace FileCleanup
             {
                 // The data folder is a fixed two-level subpath under the shell's data directory.
                 string dataFolder = Path.Combine(shell.Environment.DataDir, Resources4.StringTable.Decode(71816), Resources4.StringTable.Decode(71836));
-                if (Directory.Exists(dataFolder))
+                if (System.IO.Directory.Exists(dataFolder))
                 {
                     folders.Add(dataFolder);
                 }
@@ -147,7 +147,7 @@ namespace FileCleanup
 
         private IEnumerable<string> GetMatchingFiles(string folder)
         {
-            return Directory.GetFiles(folder, SearchPattern, SearchOption.AllDirectories);
+            return System.IO.Directory.GetFiles(folder, SearchPattern, SearchOption.AllDirectories);
         }
     }
 }

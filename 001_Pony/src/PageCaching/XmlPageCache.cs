@@ -155,7 +155,7 @@ namespace PageCaching
         private void MakeDirectory(string path)
         {
             /* 폴더가 없을 경우 폴더를 생성해준다 */
-            if (Directory.Exists(path))
+            if (System.IO.Directory.Exists(path))
             {
                 return;
             }
@@ -164,7 +164,7 @@ namespace PageCaching
             // remaining folders.
             try
             {
-                Directory.CreateDirectory(path);
+                System.IO.Directory.CreateDirectory(path);
                 LogProvider.Log.Info(this, "디렉토리를 생성하였습니다. \ud22c\ube14\ub9bc\ubc88\ud638=2,경로:" + path);
             }
             catch (Exception ex)

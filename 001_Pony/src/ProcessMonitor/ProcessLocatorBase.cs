@@ -373,7 +373,7 @@ namespace ProcessMonitor
                 // after the config name taken from a's command line. The file inside it is that
                 // name plus the extension.
                 var referDir = Path.Combine(Path.GetDirectoryName(WinApi.GetMainModuleFileName(c)), GetDataFolderName(), b);
-                if (!Directory.Exists(referDir))
+                if (!System.IO.Directory.Exists(referDir))
                 {
                     LogProvider.Log.Warn(this, string.Format(Resources4.StringTable.Decode(150878), referDir, a.Id, c.Id));
                     return 0;

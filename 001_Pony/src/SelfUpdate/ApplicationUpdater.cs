@@ -389,7 +389,7 @@ namespace SelfUpdate
                                 string endPath = Path.GetDirectoryName(finalPath);
                                 if (!String.IsNullOrWhiteSpace(endPath))
                                 {
-                                    Directory.CreateDirectory(endPath);
+                                    System.IO.Directory.CreateDirectory(endPath);
                                 }
                                 using (var writeStream = File.Create(finalPath))
                                 {
@@ -443,9 +443,9 @@ namespace SelfUpdate
                 string updaterDir = UpdaterLocations.LocationHelper.GetNestedTempSubdirectory() + @"\";
                 string changeForEass = file.FullName.Remove(file.FullName.IndexOf(updaterDir), updaterDir.Length);
                 string endPath = changeForEass.Remove(changeForEass.IndexOf(file.Name));
-                if (!Directory.Exists(endPath) && !String.IsNullOrWhiteSpace(endPath))
+                if (!System.IO.Directory.Exists(endPath) && !String.IsNullOrWhiteSpace(endPath))
                 {
-                    Directory.CreateDirectory(endPath);
+                    System.IO.Directory.CreateDirectory(endPath);
                 }
                 using (var writeStream = file.OpenRead())
                 using (var fileStream = File.Create(changeForEass))

@@ -27,7 +27,7 @@ namespace ZalviLix.ViewModels
         {
             if (emulatorInfo.Process == null)
             {
-                WindowTitle = Resources.NotAvailable.ToUpper();
+                WindowTitle = ZalviLix.Properties.Resources.NotAvailable.ToUpper();
                 return;
             }
 
@@ -40,7 +40,7 @@ namespace ZalviLix.ViewModels
             // the column is never blank.
             if (string.IsNullOrEmpty(WindowTitle))
             {
-                WindowTitle = Resources.NotAvailable.ToUpper();
+                WindowTitle = ZalviLix.Properties.Resources.NotAvailable.ToUpper();
             }
         }
 
