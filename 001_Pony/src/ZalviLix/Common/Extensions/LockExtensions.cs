@@ -3,17 +3,20 @@ using System.Threading;
 
 namespace ZalviLix.Common.Extensions
 {
-    /// <summary>
-    /// using (theLock.Read()) { ... } / using (theLock.Write()) { ... }
-    /// </summary>
     public static class LockExtensions
     {
+        /// <summary>
+        /// Takes the read lock until the returned object is disposed.
+        /// </summary>
         public static IDisposable Read(this ReaderWriterLockSlim readerWriterLock)
         {
             readerWriterLock.EnterReadLock();
             return new Releaser(readerWriterLock.ExitReadLock);
         }
 
+        /// <summary>
+        /// Takes the write lock until the returned object is disposed.
+        /// </summary>
         public static IDisposable Write(this ReaderWriterLockSlim readerWriterLock)
         {
             readerWriterLock.EnterWriteLock();

@@ -7,16 +7,14 @@ namespace ZalviLix.Common.Extensions
     public static class ProcessExtensions
     {
         /// <summary>
-        /// The command line the process was started with (WMI Win32_Process), or an empty string
-        /// when it cannot be read.
+        /// The process's command line (through WMI); empty when it cannot be read.
         /// </summary>
         public static string GetCommandLine(this Process process)
         {
-            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(
-                       "SELECT CommandLine FROM Win32_Process WHERE ProcessId = " + process.Id))
-            using (ManagementObjectCollection results = searcher.Get())
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("SELECT CommandLine FROM Win32_Process WHERE ProcessId = " + process.Id))
+            using (ManagementObjectCollection objects = searcher.Get())
             {
-                return results.Cast<ManagementBaseObject>().Select(x => x["CommandLine"]?.ToString()).FirstOrDefault() ?? string.Empty;
+                return objects.Cast<ManagementBaseObject>().Select(x => x["CommandLine"]?.ToString()).FirstOrDefault() ?? string.Empty;
             }
         }
     }

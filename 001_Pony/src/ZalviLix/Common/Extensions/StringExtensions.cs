@@ -7,41 +7,39 @@ namespace ZalviLix.Common.Extensions
     public static class StringExtensions
     {
         /// <summary>
-        /// The text between the first <paramref name="start"/> and the next <paramref name="end"/>
-        /// after it, optionally with the markers. An empty start takes from the beginning, an empty
-        /// end runs to the end of the text. A marker that is not found gives an empty string.
+        /// The part of the text between start and end (end empty: to the end of the text); empty when start
+        /// or end is not found.
         /// </summary>
-        public static string TakeBetween(this string text, string start, string end, bool includeStart, bool includeEnd,
-            StringComparison comparison = StringComparison.OrdinalIgnoreCase)
+        public static string TakeBetween(this string text, string start, string end, bool includeStart = false, bool includeEnd = false, StringComparison comparison = StringComparison.Ordinal)
         {
-            if (string.IsNullOrEmpty(text))
+            if (string.IsNullOrEmpty(text) || start == null)
             {
                 return string.Empty;
             }
 
-            int startIndex = 0;
-            if (!string.IsNullOrEmpty(start))
+            int startIndex = text.IndexOf(start, comparison);
+            if (startIndex < 0)
             {
-                startIndex = text.IndexOf(start, comparison);
-                if (startIndex < 0)
+                return string.Empty;
+            }
+
+            int from = includeStart ? startIndex : startIndex + start.Length;
+            int to;
+            if (string.IsNullOrEmpty(end))
+            {
+                to = text.Length;
+            }
+            else
+            {
+                int endIndex = text.IndexOf(end, startIndex + start.Length, comparison);
+                if (endIndex < 0)
                 {
                     return string.Empty;
                 }
+
+                to = includeEnd ? endIndex + end.Length : endIndex;
             }
 
-            int from = includeStart ? startIndex : startIndex + (start?.Length ?? 0);
-            if (string.IsNullOrEmpty(end))
-            {
-                return text.Substring(from);
-            }
-
-            int endIndex = text.IndexOf(end, startIndex + (start?.Length ?? 0), comparison);
-            if (endIndex < 0)
-            {
-                return string.Empty;
-            }
-
-            int to = includeEnd ? endIndex + end.Length : endIndex;
             return text.Substring(from, to - from);
         }
 
@@ -55,13 +53,40 @@ namespace ZalviLix.Common.Extensions
             return text != null && value != null && text.StartsWith(value, StringComparison.OrdinalIgnoreCase);
         }
 
-        /// <summary>
-        /// The text without the characters a file name may not hold.
-        /// </summary>
-        public static string RemoveInvalidFileNameChars(this string text)
+        public static string RemoveInvalidFileNameChars(this string fileName)
         {
+            if (fileName == null)
+            {
+                return null;
+            }
+
             char[] invalid = Path.GetInvalidFileNameChars();
-            return new string(text.Where(c => !invalid.Contains(c)).ToArray());
+            return new string(fileName.Where(x => !invalid.Contains(x)).ToArray());
+        }
+
+        /// <summary>
+        /// The number in Roman numerals (1..3999); the plain number otherwise.
+        /// </summary>
+        public static string ToRoman(this int number)
+        {
+            if (number < 1 || number > 3999)
+            {
+                return number.ToString();
+            }
+
+            int[] values = { 1000, 900, 500, 400, 100, 90, 50, 40, 10, 9, 5, 4, 1 };
+            string[] numerals = { "M", "CM", "D", "CD", "C", "XC", "L", "XL", "X", "IX", "V", "IV", "I" };
+            System.Text.StringBuilder result = new System.Text.StringBuilder();
+            for (int i = 0; i < values.Length; i++)
+            {
+                while (number >= values[i])
+                {
+                    result.Append(numerals[i]);
+                    number -= values[i];
+                }
+            }
+
+            return result.ToString();
         }
     }
 }

@@ -2,92 +2,105 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Mail;
 using System.Security.Cryptography;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace ZalviLix.Common.Utils
 {
-    /// <summary>
-    /// Helpers the converters and view models share: Unix times, seat rotation, player names, e-mail check,
-    /// error codes and file hashes.
-    /// </summary>
     public static class Utils
     {
         private static readonly DateTime UnixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-        private static readonly Random Random = new Random();
+
+        private static readonly Random random = new Random();
+
+        private static readonly Regex EmailRegex = new Regex(@"^[^@\s]+@[^@\s]+\.[^@\s]+$", RegexOptions.Compiled);
+
+        private static readonly Regex ErrorCodeRegex = new Regex(@"\b\d+\b", RegexOptions.Compiled);
 
         public static DateTime UnixTimeInMilisecondsToDateTime(long milliseconds)
         {
             return UnixEpoch.AddMilliseconds(milliseconds);
         }
 
-        public static DateTime UnixTimeInSecondsToDateTime(long seconds)
+        public static DateTime UnixTimeInSecondsToDateTime(this long seconds)
         {
             return UnixEpoch.AddSeconds(seconds);
         }
 
-        public static long ToUnixTimeInMilliseconds(this DateTime dateTime)
+        public static long ToUnixTimeInMilliseconds(this DateTime time)
         {
-            return (long)(dateTime.ToUniversalTime() - UnixEpoch).TotalMilliseconds;
+            return (long)(time.ToUniversalTime() - UnixEpoch).TotalMilliseconds;
         }
 
         /// <summary>
-        /// Moves a 1-based seat by shift places round a table of maxPlayers seats.
+        /// Moves a 1-based seat by a signed shift around a table of maxPlayers seats.
         /// </summary>
         public static int ShiftPlayerSeat(this int seat, int shift, int maxPlayers)
         {
-            return (((seat - 1 + shift) % maxPlayers) + maxPlayers) % maxPlayers + 1;
+            if (maxPlayers <= 0)
+            {
+                return seat;
+            }
+
+            int zeroBased = (seat - 1 + shift) % maxPlayers;
+            if (zeroBased < 0)
+            {
+                zeroBased += maxPlayers;
+            }
+
+            return zeroBased + 1;
         }
 
         /// <summary>
-        /// A name for a player whose name is not known: the seat and a random suffix.
+        /// A made-up name for a player whose name the room does not send.
         /// </summary>
         public static string GenerateRandomPlayerName(int seat)
         {
-            lock (Random)
+            int suffix;
+            lock (random)
             {
-                return $"Player{seat}_{Random.Next(0x10000):x4}";
-            }
-        }
-
-        public static bool IsValidEmail(string email)
-        {
-            if (string.IsNullOrWhiteSpace(email))
-            {
-                return false;
+                suffix = random.Next(0x10000);
             }
 
-            try
-            {
-                return new MailAddress(email).Address == email.Trim();
-            }
-            catch (FormatException)
-            {
-                return false;
-            }
+            return "Player" + seat + "_" + suffix.ToString("X4");
         }
 
         /// <summary>
-        /// The numeric codes in the messages of an exception and its inner exceptions.
+        /// The error numbers named in the messages of the exception and its inner exceptions.
         /// </summary>
         public static IEnumerable<string> GetErrorCodes(Exception exception)
         {
             List<string> codes = new List<string>();
             for (Exception current = exception; current != null; current = current.InnerException)
             {
-                codes.AddRange(Regex.Matches(current.Message ?? string.Empty, @"\d+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value));
+                if (current.Message != null)
+                {
+                    codes.AddRange(ErrorCodeRegex.Matches(current.Message).Cast<System.Text.RegularExpressions.Match>().Select(x => x.Value));
+                }
             }
 
             return codes;
         }
 
-        public static string GetMD5HashFromFile(string path)
+        public static bool IsValidEmail(string email)
+        {
+            return !string.IsNullOrWhiteSpace(email) && EmailRegex.IsMatch(email.Trim());
+        }
+
+        public static string GetMD5HashFromFile(string fileName)
         {
             using (MD5 md5 = MD5.Create())
-            using (FileStream stream = File.OpenRead(path))
+            using (FileStream stream = File.OpenRead(fileName))
             {
-                return string.Concat(md5.ComputeHash(stream).Select(b => b.ToString("x2")));
+                byte[] hash = md5.ComputeHash(stream);
+                StringBuilder text = new StringBuilder(hash.Length * 2);
+                foreach (byte b in hash)
+                {
+                    text.Append(b.ToString("x2"));
+                }
+
+                return text.ToString();
             }
         }
     }
