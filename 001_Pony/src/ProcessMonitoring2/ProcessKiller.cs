@@ -30,7 +30,7 @@ namespace ProcessMonitoring2
 			// Throws if CurrentConfig is null, since there is no null check here unlike the
 			// logging helpers.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.Configuration.CurrentConfig.Database == DatabaseType.H2N; }
+			get { return this.Configuration.GetSettings().Database == DatabaseType.H2N; }
 		}
 
 		#endregion

@@ -32,11 +32,13 @@ namespace ZalviLix
             container.Register<phMEE0cv9NDabvyG3w1.IHandWriter, EmptyImplementations.PlaceholderHandler>();
             container.Register<global::App.Buffers.IBufferReader<Packets.PackageRecord>, PpPokerPacketParsing.PacketReader>();
             container.Register<ListSources.IFilterSource<Packets.PackageRecord>, PpPokerStreamParsing.PpPokerStreamParser>();
+            container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
         }
 
         private static void BindWorkers(EventRegistry.IEventSource eventSource)
         {
             eventSource.Bind<NetworkCapture.CaptureService>();
+            eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
         }
     }
 }

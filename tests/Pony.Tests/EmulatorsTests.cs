@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using CommonServiceLocator;
+using Xunit;
+
+namespace Pony.Tests
+{
+    [Collection("ServiceLocator")]
+    public class EmulatorsTests
+    {
+        private sealed class Locator : ServiceLocatorImplBase
+        {
+            public readonly Dictionary<Type, Func<object>> Made = new Dictionary<Type, Func<object>>();
+            protected override object DoGetInstance(Type serviceType, string key) => Made[serviceType]();
+            protected override IEnumerable<object> DoGetAllInstances(Type serviceType) { yield break; }
+        }
+
+        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
+        {
+            public ZalviLix.Entities.DatabaseType Database;
+            public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { Database = Database };
+        }
+
+        [Fact]
+        public void ProcessKillerEndsHand2NoteWhenTheDatabaseIsH2N()
+        {
+            var locator = new Locator();
+            locator.Made[typeof(DPhK8orRA0UXaGm4wCB.ISettingsService)] = () => new Settings { Database = ZalviLix.Entities.DatabaseType.H2N };
+            ServiceLocator.SetLocatorProvider(() => locator);
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string exe = Path.Combine(dir, "Hand2Note");
+            File.Copy("/bin/sleep", exe);
+            Process.Start("chmod", "+x " + exe).WaitForExit();
+            var process = Process.Start(new ProcessStartInfo(exe, "30") { UseShellExecute = false });
+            var killer = new ProcessMonitoring2.ProcessKiller();
+            try
+            {
+                killer.Start();
+                Assert.True(process.WaitForExit(3000));
+            }
+            finally
+            {
+                killer.Stop();
+                if (!process.HasExited) process.Kill();
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
