@@ -23,19 +23,22 @@ namespace Pony.Tests
             public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { Database = Database };
         }
 
+        // Settings handed in directly, so a locator set by another test class cannot answer.
+        private sealed class Killer : ProcessMonitoring2.ProcessKiller
+        {
+            public Killer(Settings settings) { lazySettings = new Lazy<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => settings); }
+        }
+
         [Fact]
         public void ProcessKillerEndsHand2NoteWhenTheDatabaseIsH2N()
         {
-            var locator = new Locator();
-            locator.Made[typeof(DPhK8orRA0UXaGm4wCB.ISettingsService)] = () => new Settings { Database = ZalviLix.Entities.DatabaseType.H2N };
-            ServiceLocator.SetLocatorProvider(() => locator);
             string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string exe = Path.Combine(dir, "Hand2Note");
             File.Copy("/bin/sleep", exe);
             Process.Start("chmod", "+x " + exe).WaitForExit();
             var process = Process.Start(new ProcessStartInfo(exe, "30") { UseShellExecute = false });
-            var killer = new ProcessMonitoring2.ProcessKiller();
+            var killer = new Killer(new Settings { Database = ZalviLix.Entities.DatabaseType.H2N });
             try
             {
                 killer.Start();
