@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Diagnostics;
+using Scanning;
+using StatusCodes;
 
 namespace Utilities
 {
