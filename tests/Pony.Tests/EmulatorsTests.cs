@@ -1,22 +1,12 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using CommonServiceLocator;
 using Xunit;
 
 namespace Pony.Tests
 {
-    [Collection("ServiceLocator")]
     public class EmulatorsTests
     {
-        private sealed class Locator : ServiceLocatorImplBase
-        {
-            public readonly Dictionary<Type, Func<object>> Made = new Dictionary<Type, Func<object>>();
-            protected override object DoGetInstance(Type serviceType, string key) => Made[serviceType]();
-            protected override IEnumerable<object> DoGetAllInstances(Type serviceType) { yield break; }
-        }
-
         private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
         {
             public ZalviLix.Entities.DatabaseType Database;
