@@ -37,6 +37,7 @@ namespace Pony.Tests
         {
             public static bool PPPoker = true;
             public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { IsPPPEnabled = PPPoker };
+            public void SaveSettings(ZalviLix.Settings.SettingsModel model) { }
         }
 
         // A bound worker that takes pipe messages and captured packets, as the room workers do.

@@ -8,5 +8,7 @@ namespace DPhK8orRA0UXaGm4wCB
     internal interface ISettingsService
     {
         SettingsModel GetSettings();
+
+        void SaveSettings(SettingsModel model);
     }
 }

@@ -136,7 +136,7 @@ namespace Hand2NoteImport
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WriteHandToHud(HandHistory h, IntPtr wndHandle)
         {
-            var setting = ServiceLocator.Current.GetInstance<ISettingsService>().G57ayWXPUa6();
+            var setting = ServiceLocator.Current.GetInstance<ISettingsService>().GetSettings();
             var usePlayerId = setting.UsePlayerId;
             
             var msg = new HandStartMessage

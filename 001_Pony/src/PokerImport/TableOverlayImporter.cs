@@ -200,7 +200,7 @@ namespace PokerImport
 			params Object[] args
 		)
 		{
-			var settings = ServiceLocator.Current.GetInstance<ISettingsService>().Current;
+			var settings = ServiceLocator.Current.GetInstance<ISettingsService>().GetSettings();
 			// A missing settings object does not suppress warnings; only an explicit
 			// DisableWarnings does.
 			if( settings != null && settings.DisableWarnings )

@@ -25,7 +25,7 @@ namespace RegistryWriting
                         PathEntries.PathEntry progInfoExposure = tuple.Item2;
                         // The value name is the site's folder name. Two sites with the same folder
                         // name share one value, and the later entry overwrites the earlier.
-                        registryKey2.SetValue(siteInfo.FolderName(), progInfoExposure.Path, Microsoft.Win32.RegistryValueKind.String);
+                        registryKey2.SetValue(siteInfo.FolderName, progInfoExposure.Path, Microsoft.Win32.RegistryValueKind.String);
                     }
                 }
             }

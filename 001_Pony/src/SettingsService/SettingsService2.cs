@@ -1,6 +1,7 @@
 using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using ZalviLix.Settings;
+using DPhK8orRA0UXaGm4wCB;
 using System;
 using System.IO;
 using System.Runtime.Serialization;
@@ -50,7 +51,7 @@ namespace SettingsService
                 }
                 catch (Exception ape)
                 {
-                    LogProvider.Log.Error(this, ape);
+                    LogProvider.Log.Error(this, ape.Message, ape);
                 }
             }
         }

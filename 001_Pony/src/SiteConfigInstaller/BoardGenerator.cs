@@ -29,7 +29,7 @@ namespace SiteConfigInstaller
         /// <summary>
         /// This prerequisite places no conditions on installing.
         /// </summary>
-        public bool CanInstall(Dialogs.MessageDialog dialog)
+        public override bool CanInstallSilently(Dialogs.MessageDialog dialog)
         {
             return true;
         }
@@ -38,7 +38,7 @@ namespace SiteConfigInstaller
         /// Returns false when any fixed value differs or any required path is absent from its key,
         /// logging each case found.
         /// </summary>
-        public bool Verify()
+        public override bool IsInstalled()
         {
             ZalviLix.Common.Log.AHCLogExtensions.Info(ZalviLix.Common.Log.LogProvider.Log, this, Resources4.StringTable.Decode(31394) + GetDisplayName() + Resources4.StringTable.Decode(29558));
             bool isValid = true;
@@ -89,7 +89,7 @@ namespace SiteConfigInstaller
             return true;
         }
 
-        public Dialogs.MessageDialog Install()
+        public override Dialogs.MessageDialog Install()
         {
             ZalviLix.Common.Log.AHCLogExtensions.Info(ZalviLix.Common.Log.LogProvider.Log, this, Resources4.StringTable.Decode(29536) + GetDisplayName() + Resources4.StringTable.Decode(29558));
 
@@ -153,7 +153,7 @@ namespace SiteConfigInstaller
             Tuple<KeyValuePair<ZalviLix.Entities.EnumPokerSites, ZalviLix.PokerSites.PokerSiteInfo>, PathEntries.PathEntry>[] siteFiles = ZalviLix.PokerSites.PokerSiteInfo.BuildSiteFiles();
             // Yields the fixed path keys first, each paired with that folder, then one key per
             // supported site built from its file name and paired with that site's path.
-            return pathKeys.Select(x => Tuple.Create<string, string>(x, bin)).Concat(siteFiles.Select(x => Tuple.Create<string, string>(Resources4.StringTable.Decode(156108) + x.Item1.Value.FileName() + Resources4.StringTable.Decode(156122), x.Item2.Path)));
+            return pathKeys.Select(x => Tuple.Create<string, string>(x, bin)).Concat(siteFiles.Select(x => Tuple.Create<string, string>(Resources4.StringTable.Decode(156108) + x.Item1.Value.FileName + Resources4.StringTable.Decode(156122), x.Item2.Path)));
         }
 
         static RedirectInstaller()

@@ -129,7 +129,7 @@ namespace yPMG7nfVEAMergEUSwt {
         /// </summary>
         public virtual bool IsProcessAlive(Process process)
         {
-            var settings = ServiceLocator.Current.GetInstance<ISettingsService>().CurrentSettings();
+            var settings = ServiceLocator.Current.GetInstance<ISettingsService>().GetSettings();
             return this.IsEnabled(settings) && this.IsTargetProcess(process);
         }
 

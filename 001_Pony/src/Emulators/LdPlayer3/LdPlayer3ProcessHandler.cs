@@ -62,7 +62,7 @@ namespace Emulators.LdPlayer3
 		{
 			// The settings flag is checked first, so a disabled emulator never reaches the base
 			// liveness check.
-			return SettingsStore.G57ayWXPUa6().IsLDPlayer3Enabled && base.IsProcessAlive(a);
+			return SettingsStore.GetSettings().IsLDPlayer3Enabled && base.IsProcessAlive(a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

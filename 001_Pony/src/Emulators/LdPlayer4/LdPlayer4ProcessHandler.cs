@@ -80,7 +80,7 @@ namespace Emulators.LdPlayer4
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override bool IsProcessAlive(Process a)
 		{
-			return SettingsStore.G57ayWXPUa6().IsLDPlayer4Enabled && base.IsProcessAlive(a);
+			return SettingsStore.GetSettings().IsLDPlayer4Enabled && base.IsProcessAlive(a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -83,7 +83,7 @@ namespace Emulators.Nox
 		public override bool IsProcessAlive(Process a)
 		{
 			// The settings flag gates the base check; a disabled Nox is never treated as alive.
-			return SettingsStore.G57ayWXPUa6().IsNoxEnabled && base.IsProcessAlive(a);
+			return SettingsStore.GetSettings().IsNoxEnabled && base.IsProcessAlive(a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,19 +10,19 @@ namespace Prerequisites.NullCheck
 	internal class NullPrerequisite : Prerequisites2.DatabaseInstaller
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-        public bool ValidateVersion(MessageDialog dialog)
+        public override bool CanInstallSilently(MessageDialog dialog)
         {
             return true;
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-        public bool IsApplicable()
+        public override bool IsInstalled()
         {
             return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public MessageDialog Install()
+        public override MessageDialog Install()
         {
             // Callers get no dialog here and must handle null.
             return null;

@@ -40,7 +40,7 @@ namespace ZalviLix.ViewModels
             // The request, settings snapshot and command are created here, not in the constructor.
             // A view bound before Configure sees null for them.
             NotificationRequest = new InteractionRequest<INotification>();
-            _settingsModel = _presentationService.GetSettingsModel();
+            _settingsModel = _presentationService.GetSettings();
             SelectCommand = ReactiveCommand.Create<Entities.DatabaseType>(Select);
             OnInitialized();
         }
@@ -67,7 +67,7 @@ namespace ZalviLix.ViewModels
 
                 // When the dependency is already downloaded, Install runs at once without asking.
                 // A non-null result is shown as a confirmation.
-                if (validatorService.IsDependencyDownloaded(notification))
+                if (validatorService.CanInstallSilently(notification))
                 {
                     var confirmation = validatorService.Install();
                     if (confirmation != null)
@@ -119,7 +119,7 @@ namespace ZalviLix.ViewModels
             }
             // Settings are saved before the optional setup prompts, so declining them does not
             // undo the choice.
-            _presentationService.SetSettingsModel(_settingsModel);
+            _presentationService.SaveSettings(_settingsModel);
 
             if (selectedDataBaseType == Entities.DatabaseType.PT4)
             {

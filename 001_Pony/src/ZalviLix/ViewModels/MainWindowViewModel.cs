@@ -381,7 +381,7 @@ namespace ZalviLix.ViewModels
         public void OnClosing( object sender, CancelEventArgs e )
         {
             var settingsStore = ServiceLocator.Current.GetInstance<ISettingsService>();
-            SettingsModel settings = settingsStore.GetModel();
+            SettingsModel settings = settingsStore.GetSettings();
             if ( settings.PostCloseMessageShown )
             {
                 return;
@@ -417,7 +417,7 @@ namespace ZalviLix.ViewModels
             // The flag is saved whatever the user answered, so declining also suppresses the
             // question from then on.
             settings.PostCloseMessageShown = true;
-            settingsStore.SetModel( settings );
+            settingsStore.SaveSettings( settings );
         }
 
         [SuppressMessage( "ReSharper", "ExplicitCallerInfoArgument" )]
@@ -426,7 +426,7 @@ namespace ZalviLix.ViewModels
         public void CheckAndShowDBSelection()
         {
             var settingsStore = ServiceLocator.Current.GetInstance<ISettingsService>();
-            SettingsModel settings = settingsStore.GetModel();
+            SettingsModel settings = settingsStore.GetSettings();
             /**
              * Logic to display the notification on first launch
              */
@@ -440,12 +440,12 @@ namespace ZalviLix.ViewModels
 
             // Reloads the model after the dialog, because the dialog may have saved its own
             // changes. Writing back the copy read before Raise would overwrite them.
-            settings = settingsStore.GetModel();
+            settings = settingsStore.GetSettings();
             settings.IsFirstLaunch = false;
             // The output format is set after the dialog whatever it chose, so the dialog's choice
             // never sticks for this field.
             settings.SupremaOutputFormat = EnumPokerSites.SupremaPoker;
-            settingsStore.SetModel( settings );
+            settingsStore.SaveSettings( settings );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -453,7 +453,7 @@ namespace ZalviLix.ViewModels
         {
             //Check setting is enabled.
             var settingsStore = ServiceLocator.Current.GetInstance<ISettingsService>();
-            SettingsModel settings = settingsStore.GetModel();
+            SettingsModel settings = settingsStore.GetSettings();
             if ( !settings.IsBlueStacksEnabled )
             {
                 return;
@@ -527,7 +527,7 @@ namespace ZalviLix.ViewModels
         [MethodImpl( MethodImplOptions.NoInlining )]
         public void CheckDBConfiguration()
         {
-            SettingsModel settings = ServiceLocator.Current.GetInstance<ISettingsService>().GetModel();
+            SettingsModel settings = ServiceLocator.Current.GetInstance<ISettingsService>().GetSettings();
             // Skipped entirely when the setting is off. The installer is then never resolved, so
             // an unregistered database name causes no error.
             if ( !settings.CheckDBConfigurationOnLaunch )
@@ -828,7 +828,7 @@ namespace ZalviLix.ViewModels
         private void Event_PermissionRequested( PermissionPayload e )
         {
             var settingsStore = ServiceLocator.Current.GetInstance<ISettingsService>();
-            SettingsModel settings = settingsStore.GetModel();
+            SettingsModel settings = settingsStore.GetSettings();
             Action<PermissionsRequest> updateWarning;
             InteractionRequest<INotification> request;
 
@@ -869,7 +869,7 @@ namespace ZalviLix.ViewModels
             if ( permissionsRequest.GetDoNotShowMessage() )
             {
                 updateWarning( permissionsRequest );
-                settingsStore.SetModel( settings );
+                settingsStore.SaveSettings( settings );
             }
         }
 
@@ -1081,7 +1081,7 @@ namespace ZalviLix.ViewModels
             else
             {
                 var settingsStore = ServiceLocator.Current.GetInstance<ISettingsService>();
-                SettingsModel settings = settingsStore.GetModel();
+                SettingsModel settings = settingsStore.GetSettings();
                 LogProvider.Log.Info( $"Database: {settings.Database}" );
                 LogProvider.Log.Info( $"Output Format: {settings.OutputFormat}" );
                 LogProvider.Log.Info( $"Is Advanced Logging Enabled: {settings.IsAdvancedLoggingEnabled}" );

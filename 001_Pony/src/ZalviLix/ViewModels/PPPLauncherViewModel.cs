@@ -197,15 +197,15 @@ namespace ZalviLix.ViewModels
         {
             var settingsMonitor = ServiceLocator.Current.GetInstance<ISettingsService>();
 
-            var settings = settingsMonitor.Read();
+            var settings = settingsMonitor.GetSettings();
             // The warning shows only once: the flag is cleared and saved before the dialog is
             // raised, so closing the tool mid-dialog still counts as shown.
             if (settings.PPPMultipleInstancesFirstLaunch)
             {
                 // Settings are read again before writing, so the stored copy is the one modified.
-                settings = settingsMonitor.Read();
+                settings = settingsMonitor.GetSettings();
                 settings.PPPMultipleInstancesFirstLaunch = false;
-                settingsMonitor.Write(settings);
+                settingsMonitor.SaveSettings(settings);
 
                 MessageDialog notification = new MessageDialog()
                 {
