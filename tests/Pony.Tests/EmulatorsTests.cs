@@ -11,6 +11,7 @@ namespace Pony.Tests
         {
             public ZalviLix.Entities.DatabaseType Database;
             public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { Database = Database };
+            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) => Database = settings.Database;
         }
 
         // Settings handed in directly, so a locator set by another test class cannot answer.
