@@ -32,6 +32,21 @@ namespace ZalviLix
             container.Register<phMEE0cv9NDabvyG3w1.IHandWriter, EmptyImplementations.PlaceholderHandler>();
             container.Register<global::App.Buffers.IBufferReader<Packets.PackageRecord>, PpPokerPacketParsing.PacketReader>();
             container.Register<ListSources.IFilterSource<Packets.PackageRecord>, PpPokerStreamParsing.PpPokerStreamParser>();
+            container.Register<Sessions2.IPageCache, PageCaching.XmlPageCache>();
+            container.Register<JTUF6i4hqlPoZwd3sy0.LogTargetBase, JTUF6i4hqlPoZwd3sy0.LogTargetBase>();
+            // The hand writers, by the name HandImporterBase builds from the database and output format:
+            // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
+            // PokerStars text files.
+            foreach (Entities.OutputFormat format in new[] { Entities.OutputFormat.IPoker, Entities.OutputFormat.PokerStars, Entities.OutputFormat.AsianPokerClubs, Entities.OutputFormat.None })
+            {
+                container.Register<ImportData.ITableClient, HandImport2.HandHistoryClient>(OutputNaming.OutputFileNamer.FormatFileName(Entities.DatabaseType.DH, format));
+                container.Register<ImportData.ITableClient, Hand2NoteImport.Hand2NoteImporter>(OutputNaming.OutputFileNamer.FormatFileName(Entities.DatabaseType.H2N, format));
+            }
+            foreach (Entities.DatabaseType database in new[] { Entities.DatabaseType.HM2, Entities.DatabaseType.HM3, Entities.DatabaseType.PT4 })
+            {
+                container.Register<ImportData.ITableClient, PokerImport.TableOverlayImporter>(OutputNaming.OutputFileNamer.FormatFileName(database, Entities.OutputFormat.IPoker));
+                container.Register<ImportData.ITableClient, HandHistoryImport.HandHistoryImporter>(OutputNaming.OutputFileNamer.FormatFileName(database, Entities.OutputFormat.PokerStars));
+            }
         }
 
         private static void BindWorkers(EventRegistry.IEventSource eventSource)
