@@ -1,5 +1,5 @@
-// Kept behind WRITERS_COMMON until ZalviLix.Common (Utils, Exceptions, Resources, WinApi), ILicenseChecker and the
-// notification events are in the build.
+// Kept behind WRITERS_COMMON until LicenseSources.ILicenseChecker (licensing) lets HandConversion2/HandImporterBase
+// into the build; with it, all five pass.
 #if WRITERS_COMMON
 using System;
 using System.Collections.Concurrent;
