@@ -20,6 +20,7 @@ using Xunit;
 
 namespace Pony.Tests
 {
+    [Collection("ServiceLocator")]
     public class CaptureTests
     {
         // The AES key as mended in AesDecryptorBase (31 bytes found, a 32nd byte stands in for the lost one).
@@ -201,7 +202,6 @@ namespace Pony.Tests
             Assert.Null(broken);
         }
 
-#if CAPTURE_COMMON_EXTENSIONS // MessageEnvelope builds once TryGetValueMsgDic is in
         [Fact]
         public void MessagePackEnvelopeGivesItsRecordAndRefusesATruncatedOne()
         {
@@ -217,7 +217,6 @@ namespace Pony.Tests
             Assert.False(Messaging2.MessageEnvelope.TryParseEnvelope(data.Take(data.Length - 3).ToArray(), out _));
         }
 
-#endif
         private static System.Net.NetworkInformation.PhysicalAddress PhysicalAddress(string hex) =>
             System.Net.NetworkInformation.PhysicalAddress.Parse(hex);
 

@@ -1,6 +1,5 @@
 // Kept behind WRITERS_COMMON until LicenseSources.ILicenseChecker (licensing) lets HandConversion2/HandImporterBase
 // into the build; with it, all five pass.
-#if WRITERS_COMMON
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -40,6 +39,8 @@ namespace Pony.Tests
             public SettingsModel Model;
 
             public SettingsModel GetSettings() => Model;
+
+            public void SaveSettings(SettingsModel settings) => Model = settings;
         }
 
         // A room worker cut down to what HandImporterBase asks of it: at 6-max the hero sits in seat 3.
@@ -214,4 +215,3 @@ namespace Pony.Tests
         }
     }
 }
-#endif

@@ -221,7 +221,7 @@ namespace PokerPacketCapture
                 // False means this hand was already added, so the window is only refreshed.
                 // Returning here also skips the leave and game-over handling below for this
                 // packet.
-                if (!GetContext().TryAddHand(handHistory))
+                if (!GetContext().IsHandAllowed(handHistory))
                 {
                     LogProvider.Log.Info(this,
                         $"HandId {handHistory.HandId} bb {handHistory.GameDescription.Limit.BigBlind} 已经发送 {handle} {packetModel.Length}");

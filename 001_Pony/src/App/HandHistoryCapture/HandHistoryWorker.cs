@@ -140,7 +140,7 @@ namespace App.HandHistoryCapture
 
                             // This continue moves to the next entry, so the HandResult and Session
                             // checks below are skipped for a hand that is rejected.
-                            if (!GetValidator().HandCouldBeImported(handHistory))
+                            if (!GetValidator().IsHandAllowed(handHistory))
                             {
                                 AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(76070), handHistory.HandId, handHistory.GameDescription.Limit.BigBlind, message.GetHandle()));
                                 DiagnosticLog.Warning(StringTable.Decode(76178), message.GetHandle());
