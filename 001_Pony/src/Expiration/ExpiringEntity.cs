@@ -1,7 +1,6 @@
 using ProtoBuf;
 using System;
 using System.Runtime.CompilerServices;
-using SerializedRecords;
 using TableModels2;
 
 namespace Expiration
@@ -11,7 +10,7 @@ namespace Expiration
     /// </summary>
     [ProtoContract]
     [ProtoInclude(100, typeof(TableDetails))]
-    [ProtoInclude(101, typeof(RecordEnvelope))]
+    [ProtoInclude(101, "SerializedRecords.RecordEnvelope")]
     internal abstract class ExpiringEntity
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

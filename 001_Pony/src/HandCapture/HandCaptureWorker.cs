@@ -1,6 +1,12 @@
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
 using ZalviLix.Settings;
+using Conversion;
+using EJgv7vE4LMJu8oKZ4aG;
+using HandSinks;
+using Notifications;
+using PokerStatusEvents;
+using ProcessCompletedPayloads;
 using App.Services;
 using ArchiveParsing;
 using BackgroundTasks;
@@ -24,10 +30,10 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using StringTable = Resources4.StringTable;
-using MessageEnvelope = Messaging2.MessageEnvelope;
 using HandleKey = Interop2.HandleKey;
 using PayloadRecord = Records7.PayloadRecord;
-using SeatState = Contracts2.SeatState;
+using SeatState = Contracts2.CommandPacket;
+using RecordKind = Contracts2.CommandType;
 using ILogSource = Scheduling2.ILogSource;
 
 namespace HandCapture
@@ -35,10 +41,10 @@ namespace HandCapture
     internal class HandCaptureWorker : TempFileCleanupService, IRecordProcessor, ISession, ILogSource, IService, IDisposable
     {
         private bool firstDetectionHandled;
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override string GetName()
+        public override string Name
         {
-            return StringTable.Decode(108328);
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get { return StringTable.Decode(108328); }
         }
 
         protected override bool IsEnabled
@@ -67,7 +73,7 @@ namespace HandCapture
             // The table most recently marked active. It stays null until an activation action or a
             // same-tournament switch sets it.
             HandleKey activeHand = null;
-            while (!Cancellation.IsCancellationRequested)
+            while (!cancellationSource.IsCancellationRequested)
             {
                 try
                 {
@@ -81,7 +87,7 @@ namespace HandCapture
                     else
                     {
                         byte[] array = compressor.Decode(message.Data);
-                        if (this.ShouldDumpRawData())
+                        if (this.IsDebugFileEnabled())
                         {
                             this.DumpRawData(message, array);
                         }
@@ -97,46 +103,46 @@ namespace HandCapture
                         message.SetHandle(connectionSource.AllocateHandle(message.ProcessId));
                         foreach (SeatState state in recordBlock.GetRecords().Where(x => x.Kind == RecordKind.Payload || x.Kind == RecordKind.TextPayload))
                         {
-                            MessageEnvelope envelope = null;
+                            Messaging2.MessageEnvelope envelope = null;
                             // A text payload whose text envelope fails to parse is skipped
                             // entirely. A text payload that parses is not parsed again as binary,
                             // because envelope is then non-null.
-                            if (state.Kind != RecordKind.TextPayload || MessageEnvelope.TryParseTextEnvelope(state.Data, out envelope))
+                            if (state.Kind != RecordKind.TextPayload || Messaging2.MessageEnvelope.TryParseTextEnvelope(state.Data, out envelope))
                             {
-                                if (envelope != null || MessageEnvelope.TryParseEnvelope(state.Data, out envelope))
+                                if (envelope != null || Messaging2.MessageEnvelope.TryParseEnvelope(state.Data, out envelope))
                                 {
-                                    if (IsRelevantAction(envelope.GetPayload()))
+                                    if (IsRelevantAction(envelope.GetRecord()))
                                     {
                                         // Forwarding happens before any validity, support or
                                         // filter check, so every relevant action is forwarded,
                                         // including ones dropped below.
-                                        if (ShouldForwardRecords())
+                                        if (IsDebugSendEnabled())
                                         {
                                             this.ForwardRecord(state, message.GetHandle());
                                         }
                                         // This action is only logged with the window title. No
                                         // table is registered and no hand is parsed.
-                                        if (envelope.GetPayload().GetActionName() == StringTable.Decode(108352))
+                                        if (envelope.GetRecord().GetHandle() == StringTable.Decode(108352))
                                         {
                                             string text = ZalviLix.Common.WinApi.WinApi.GetWindowText(message.GetHandle());
-                                            DiagnosticLog.LogTableWarning(StringTable.Decode(108414), message.GetHandle(), new object[]
+                                            HandWriter.LogWarning(StringTable.Decode(108414), message.GetHandle(), new object[]
                                             {
                                                 text
                                             });
                                             continue;
                                         }
-                                        Tuple<string, string> tuple = handSink.GetHandLabels(envelope.GetPayload());
+                                        Tuple<string, string> tuple = handSink.GetHandLabels(envelope.GetRecord());
                                         HandleKey hand = new HandleKey();
-                                        hand.SetHandle(message.GetHandle());
-                                        hand.SetTitle(tuple?.Item1);
-                                        hand.SetTableId(tuple?.Item2);
+                                        hand.Address = message.GetHandle();
+                                        hand.ModuleName = tuple?.Item1;
+                                        hand.ProcessName = tuple?.Item2;
                                         // Without a valid key only the 106288 action reaches the
                                         // sink. Every other action is dropped.
                                         if (!hand.IsValid())
                                         {
-                                            if (envelope.GetPayload().GetActionName() == StringTable.Decode(106288))
+                                            if (envelope.GetRecord().GetHandle() == StringTable.Decode(106288))
                                             {
-                                                handSink.Submit(envelope.GetPayload());
+                                                handSink.Submit(envelope.GetRecord());
                                                 continue;
                                             }
                                             continue;
@@ -150,9 +156,9 @@ namespace HandCapture
                                             Action removeHand = () =>
                                             {
                                                 AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(125126), hand));
-                                                this.ReleaseTable(hand.GetHandle(), hand.GetTableId());
+                                                this.ScheduleWriteWithMessage(hand.Address, hand.ProcessName);
                                                 seenHands.TryRemove(hand);
-                                                if (!seenHands.Any(x => x.GetHandle() == hand.GetHandle()))
+                                                if (!seenHands.Any(x => x.Address == hand.Address))
                                                 {
                                                     eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, null));
                                                 }
@@ -160,22 +166,22 @@ namespace HandCapture
                                             // Final actions never register a table. For an unseen
                                             // table, runner stays null below and the removal calls
                                             // do nothing.
-                                            if (!IsFinalAction(envelope.GetPayload()) && !seenHands.Contains(hand))
+                                            if (!IsFinalAction(envelope.GetRecord()) && !seenHands.Contains(hand))
                                             {
                                                 seenHands.Add(hand);
                                                 concurrentDictionary2.TryAdd(hand, new BackgroundRunner());
                                                 // The support check is skipped for the 88000 action;
                                                 // that action is always logged as supported.
-                                                if (envelope.GetPayload().GetActionName() == StringTable.Decode(88000) || handSink.IsSupported(hand))
+                                                if (envelope.GetRecord().GetHandle() == StringTable.Decode(88000) || handSink.IsSupported(hand))
                                                 {
-                                                    DiagnosticLog.LogTableInfo(StringTable.Decode(75732), message.GetHandle(), Array.Empty<object>());
+                                                    HandWriter.Log(StringTable.Decode(75732), message.GetHandle(), Array.Empty<object>());
                                                     AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(108538), hand));
                                                 }
                                                 else
                                                 {
                                                     AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(75822), hand));
                                                     string text2 = ZalviLix.Common.WinApi.WinApi.GetWindowText(message.GetHandle());
-                                                    DiagnosticLog.LogTableWarning(StringTable.Decode(75948), message.GetHandle(), new object[]
+                                                    HandWriter.LogWarning(StringTable.Decode(75948), message.GetHandle(), new object[]
                                                     {
                                                         text2
                                                     });
@@ -183,11 +189,11 @@ namespace HandCapture
                                             }
                                             // An activation action only marks the table active. It
                                             // skips runner cancellation, hand parsing and removal.
-                                            if (envelope.GetPayload().GetActionName() == StringTable.Decode(90436))
+                                            if (envelope.GetRecord().GetHandle() == StringTable.Decode(90436))
                                             {
-                                                DiagnosticLog.RegisterTable(hand.GetHandle(), hand.GetTableId());
+                                                HandWriter.Notify(hand.Address, hand.ProcessName);
                                                 AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(90452), hand));
-                                                eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, hand.GetTableId()));
+                                                eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, hand.ProcessName));
                                                 activeHand = hand;
                                                 continue;
                                             }
@@ -201,9 +207,9 @@ namespace HandCapture
                                                 runner.CancelCurrent();
                                             }
                                             HandHistory handHistory;
-                                            if (handSink.TryParseHand(envelope.GetPayload(), hand, out handHistory))
+                                            if (handSink.TryParseHand(envelope.GetRecord(), hand, out handHistory))
                                             {
-                                                ApplyWindowInfo(handHistory, message.GetHandle());
+                                                LogHandInfo(handHistory, message.GetHandle());
                                                 HandHistoryData item = new HandHistoryData();
                                                 // The window handle truncated to 32 bits serves as
                                                 // the table number.
@@ -214,26 +220,26 @@ namespace HandCapture
                                                 // A filtered hand also skips the tournament-switch
                                                 // and removal checks below for this record, because
                                                 // of the continue.
-                                                if (!GetHandFilter().IsAllowed(handHistory))
+                                                if (!GetContext().IsHandAllowed(handHistory))
                                                 {
                                                     AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(76070), handHistory.HandId, handHistory.GameDescription.Limit.BigBlind, message.GetHandle()));
-                                                    DiagnosticLog.LogTableWarning(StringTable.Decode(76178), message.GetHandle(), Array.Empty<object>());
+                                                    HandWriter.LogWarning(StringTable.Decode(76178), message.GetHandle(), Array.Empty<object>());
                                                     continue;
                                                 }
-                                                this.EnqueueHand(item, concurrentDictionary);
+                                                this.ImportHandData(item, concurrentDictionary);
                                             }
                                             // Moves the active table when the new table has stats
                                             // in the same tournament as the current one, for
                                             // example after a table move.
-                                            if (envelope.GetPayload().GetActionName() == StringTable.Decode(88000) && !object.ReferenceEquals(activeHand, hand))
+                                            if (envelope.GetRecord().GetHandle() == StringTable.Decode(88000) && !object.ReferenceEquals(activeHand, hand))
                                             {
                                                 TableDetails previousDetails;
                                                 TableDetails obj;
                                                 if (handSink.TryGetStats(activeHand, out previousDetails) && handSink.TryGetStats(hand, out obj) && previousDetails.HasTournament() && obj.HasTournament() && previousDetails.Tournament.TournamentId == obj.Tournament.TournamentId)
                                                 {
                                                     AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(108590), activeHand, hand));
-                                                    DiagnosticLog.RegisterTable(hand.GetHandle(), hand.GetTableId());
-                                                    eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, hand.GetTableId()));
+                                                    HandWriter.Notify(hand.Address, hand.ProcessName);
+                                                    eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, hand.ProcessName));
                                                     activeHand = hand;
                                                 }
                                             }
@@ -241,18 +247,18 @@ namespace HandCapture
                                             // true. The 90514 result below passes false when
                                             // Completed and true when Closed, and leaves the table
                                             // registered for any other result.
-                                            if (envelope.GetPayload().GetActionName() == StringTable.Decode(90500))
+                                            if (envelope.GetRecord().GetHandle() == StringTable.Decode(90500))
                                             {
                                                 runner?.RunAction(removeHand, true);
                                             }
-                                            if (envelope.GetPayload().GetActionName() == StringTable.Decode(90514))
+                                            if (envelope.GetRecord().GetHandle() == StringTable.Decode(90514))
                                             {
-                                                ConvertResult convertResult = handSink.ConvertHand(envelope.GetPayload(), hand);
-                                                if (convertResult == ConvertResult.Completed)
+                                                ConvertResult convertResult = handSink.ConvertHand(envelope.GetRecord(), hand);
+                                                if (convertResult == ConvertResult.Ignore)
                                                 {
                                                     runner?.RunAction(removeHand, false);
                                                 }
-                                                else if (convertResult == ConvertResult.Closed)
+                                                else if (convertResult == ConvertResult.Default)
                                                 {
                                                     runner?.RunAction(removeHand, true);
                                                 }
@@ -277,22 +283,22 @@ namespace HandCapture
             }
             // Runs only after cancellation. Each window handle is released once, however many
             // tables it hosted.
-            HostChannel?.Close();
-            DiagnosticLog.ReleaseTables(seenHands.Select<HandleKey, IntPtr>(x => x.GetHandle()).Distinct<IntPtr>().ToArray<IntPtr>());
-            DiagnosticLog.Reset();
+            CurrentSession?.Close();
+            HandWriter.SendMessage(seenHands.Select<HandleKey, IntPtr>(x => x.Address).Distinct<IntPtr>().ToArray<IntPtr>());
+            HandWriter.Flush();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected static bool IsRelevantAction(PayloadRecord a)
         {
-            string text = a.GetActionName();
+            string text = a.GetHandle();
             return text == StringTable.Decode(88020) || text == StringTable.Decode(88000) || text == StringTable.Decode(90500) || text == StringTable.Decode(88518) || text == StringTable.Decode(90436) || text == StringTable.Decode(106288) || text == StringTable.Decode(90514) || text == StringTable.Decode(88040) || text == StringTable.Decode(88062) || text == StringTable.Decode(88082) || text == StringTable.Decode(108352);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected static bool IsFinalAction(PayloadRecord a)
         {
-            string text = a.GetActionName();
+            string text = a.GetHandle();
             return text == StringTable.Decode(90514) || text == StringTable.Decode(88082) || text == StringTable.Decode(90500) || text == StringTable.Decode(90436) || text == StringTable.Decode(106288) || text == StringTable.Decode(108352);
         }
 
@@ -359,7 +365,7 @@ namespace HandCapture
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        protected override string GetClientProcessName()
+        protected override string GetDescriptorVersion()
         {
             return StringTable.Decode(109034);
         }
@@ -377,7 +383,7 @@ namespace HandCapture
                     Serializer.Serialize(memoryStream, a);
                     // The channel carries strings, hence Base64 of the protobuf bytes.
                     string value = Convert.ToBase64String(memoryStream.ToArray());
-                    HostChannel.Send(value);
+                    CurrentSession.NavigateTo(value);
                 }
             }
             catch (Exception arg)

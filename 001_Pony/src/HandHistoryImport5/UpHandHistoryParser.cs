@@ -3,6 +3,7 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Linq;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
+using ZalviLix.Common.Utils;
 using ZalviLix.Entities;
 using ZalviLix.Importers.UPImporters.Model;
 using CommonServiceLocator;
@@ -76,7 +77,7 @@ namespace HandHistoryImport5
 
             if (!value)
             {
-                return storage.TryGet2<TableDetails>(messageCode.ToStorageKey(), out context) && context.HasHandNumber();
+                return storage.TryGet2<TableDetails>(messageCode.ToString(), out context) && context.HasHandNumber();
             }
             return value;
         }
@@ -86,7 +87,7 @@ namespace HandHistoryImport5
             return contextDictionary.TryGetValue(messageCode, out context);
         }
 
-        public ConvertResult Classify(PayloadRecord message, HandleKey messageCode)
+        public ConvertResult ConvertHand(PayloadRecord message, HandleKey messageCode)
         {
             TableDetails context;
             MessagePackObject mData;
@@ -138,13 +139,13 @@ namespace HandHistoryImport5
         public void Submit(PayloadRecord message)
         {
             // Only room-info messages carry player nicknames for the shared nickname map.
-            if (message.GetMessageType() != StringTable.Decode(106288))
+            if (message.GetHandle() != StringTable.Decode(106288))
             {
                 return;
             }
 
             MessagePackObject embedded;
-            if (!MessagePackReader.TryRead(message.GetBody(), StringTable.Decode(106304), out embedded)
+            if (!MessagePackReader.TryRead(message.GetVps(), StringTable.Decode(106304), out embedded)
                 || !embedded.IsDictionary)
             {
                 return;
@@ -172,20 +173,20 @@ namespace HandHistoryImport5
             // as a last resort. It is cached either way.
             if (!contextDictionary.TryGetValue(messageCode, out context))
             {
-                if (!storage.TryGet2<TableDetails>(messageCode.ToStorageKey(), out context))
+                if (!storage.TryGet2<TableDetails>(messageCode.ToString(), out context))
                 {
                     context = new TableDetails();
-                    context.SetSeatCount(messageCode.GetSeatCount());
+                    context.SetSeatCount(messageCode.Address);
                 }
                 contextDictionary[messageCode] = context;
             }
 
-            var messageType = message.GetMessageType();
+            var messageType = message.GetHandle();
             if (messageType == StringTable.Decode(88000))
             {
                 ProcessTableInfo(message, context, messageCode);
                 // Table info is saved so IsSupported and later sessions can find the table.
-                storage.Save<TableDetails>(messageCode.ToStorageKey(), context);
+                storage.Save<TableDetails>(messageCode.ToString(), context);
                 return false;
             }
 
@@ -205,7 +206,7 @@ namespace HandHistoryImport5
             {
                 // A second deal record before a result means the earlier hand never finished; its
                 // records are dropped with a warning.
-                if (context.GetRecords().Any(m => m.GetMessageType() == StringTable.Decode(88040)))
+                if (context.GetRecords().Any(m => m.GetHandle() == StringTable.Decode(88040)))
                 {
                     LogProvider.Log.Warn(this, string.Format(StringTable.Decode(106328), context.HandNumber, context.GetSeatCount()));
                     context.GetRecords().Clear();
@@ -213,7 +214,7 @@ namespace HandHistoryImport5
                 context.GetRecords().Add(message);
                 // Stored state is removed once a hand starts, so only the live state is used from
                 // here on.
-                storage.Remove<TableDetails>(messageCode.ToStorageKey());
+                storage.Remove<TableDetails>(messageCode.ToString());
             }
             else
             {
@@ -221,7 +222,7 @@ namespace HandHistoryImport5
             }
 
             // The result record ends the hand and triggers conversion of everything buffered.
-            if (message.GetMessageType() == StringTable.Decode(88020))
+            if (message.GetHandle() == StringTable.Decode(88020))
             {
                 hand = CreateParsedHand(context, messageCode, message);
             }
@@ -242,9 +243,9 @@ namespace HandHistoryImport5
             }
 
             MessagePackObject messageObject;
-            if (message.GetMessageType() == StringTable.Decode(106288)
-                && message.GetBody() != null
-                && MessagePackReader.TryRead(message.GetBody(), StringTable.Decode(106488), out messageObject)
+            if (message.GetHandle() == StringTable.Decode(106288)
+                && message.GetVps() != null
+                && MessagePackReader.TryRead(message.GetVps(), StringTable.Decode(106488), out messageObject)
                 && messageObject.IsDictionary)
             {
                 // For room info the room key replaces the data label.
@@ -288,7 +289,7 @@ namespace HandHistoryImport5
                 return false;
             }
 
-            var env = context.GetRecords().FirstOrDefault(m => m.GetMessageType() == StringTable.Decode(88040));
+            var env = context.GetRecords().FirstOrDefault(m => m.GetHandle() == StringTable.Decode(88040));
             if (env == null)
             {
                 LogProvider.Log.Warn(this, string.Format(StringTable.Decode(79344), context.HandNumber, messageCode));
@@ -328,11 +329,11 @@ namespace HandHistoryImport5
                 // SetStructure again on the same hand.
                 foreach (var record in context.GetRecords())
                 {
-                    if (record.GetMessageType() == StringTable.Decode(88040))
+                    if (record.GetHandle() == StringTable.Decode(88040))
                     {
                         if (eHS == null)
                         {
-                            var date = record.GetReadTimeUtc();
+                            var date = record.GetReceivedAt();
                             eHS = new UPExtendedHandHistory
                             {
                                 DateOfHandUtc = date,
@@ -349,7 +350,7 @@ namespace HandHistoryImport5
                         continue;
                     }
 
-                    var recordType = record.GetMessageType();
+                    var recordType = record.GetHandle();
                     if (recordType == StringTable.Decode(88062))
                     {
                         SetActions(record, eHS, context);
@@ -452,7 +453,7 @@ namespace HandHistoryImport5
             HandHistoryUtils.CalculateRake(handHistory);
         }
 
-        private static void MapPlayerName(Player player, TableDetails context)
+        private static void MapPlayerName(HandHistories.Objects.Players.Player player, TableDetails context)
         {
             string mappedName;
             // A player with no tag gets a random name based on the seat, stored back in Tags so
@@ -477,7 +478,7 @@ namespace HandHistoryImport5
             action.PlayerName = mappedName;
         }
 
-        private void ApplyPlayerNick(Player player, TableDetails context)
+        private void ApplyPlayerNick(HandHistories.Objects.Players.Player player, TableDetails context)
         {
             string nick;
             // On unrated tables the hero's nick comes from the stored currency value, or else from
@@ -629,13 +630,13 @@ namespace HandHistoryImport5
 
         private void ReadRoomInfo(PayloadRecord message, TableDetails context)
         {
-            if (message.GetBody() == null)
+            if (message.GetVps() == null)
             {
                 return;
             }
 
             MessagePackObject roomInfo;
-            if (!MessagePackReader.TryRead(message.GetBody(), StringTable.Decode(106488), out roomInfo) || !roomInfo.IsDictionary)
+            if (!MessagePackReader.TryRead(message.GetVps(), StringTable.Decode(106488), out roomInfo) || !roomInfo.IsDictionary)
             {
                 return;
             }
@@ -689,7 +690,7 @@ namespace HandHistoryImport5
             // A new table-info message while a hand is buffered drops that hand only if the room
             // rule changed; otherwise the buffer is kept and only logged. With no hand buffered,
             // the buffer is cleared anyway.
-            var env = context.GetRecords().FirstOrDefault(m => m.GetMessageType() == StringTable.Decode(88040));
+            var env = context.GetRecords().FirstOrDefault(m => m.GetHandle() == StringTable.Decode(88040));
             MessagePackObject messageObject;
             if (env != null)
             {
@@ -727,13 +728,13 @@ namespace HandHistoryImport5
 
             // Hero info is read from the first of two body keys that holds a dictionary; the
             // second is tried only if the first is absent.
-            if (MessagePackReader.TryRead(message.GetBody(), StringTable.Decode(88486), out messageObject) && messageObject.IsDictionary)
+            if (MessagePackReader.TryRead(message.GetVps(), StringTable.Decode(88486), out messageObject) && messageObject.IsDictionary)
             {
                 ReadHeroInfo(messageObject.AsDictionary(), message.Data, context);
                 return;
             }
 
-            if (MessagePackReader.TryRead(message.GetBody(), StringTable.Decode(107198), out messageObject) && messageObject.IsDictionary)
+            if (MessagePackReader.TryRead(message.GetVps(), StringTable.Decode(107198), out messageObject) && messageObject.IsDictionary)
             {
                 ReadHeroInfo(messageObject.AsDictionary(), message.Data, context);
             }
@@ -1330,7 +1331,7 @@ namespace HandHistoryImport5
                 {
                     // Starting stack is the current stack plus everything already bet this hand,
                     // so it reflects the stack before the first post.
-                    player = new Player(playerName, stack + totalBet, seatNumber);
+                    player = new HandHistories.Objects.Players.Player(playerName, stack + totalBet, seatNumber);
                     string nickname;
                     if (censoredDic.TryGetValue(playerName, out nickname))
                     {

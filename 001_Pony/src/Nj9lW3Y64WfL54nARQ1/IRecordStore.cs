@@ -1,19 +1,19 @@
-namespace Nj9lW3Y64WfL54nARQ1
+namespace Storage
 {
 	/// <summary>
-	/// A keyed store whose operations are all constrained to IRecord types.
+	/// A keyed store whose operations are all constrained to ExpiringEntity types.
 	/// </summary>
-	internal interface IRecordStore
+	internal interface IEntityRepository
 	{
 		/// <summary>
 		/// Follows the Try pattern: when it returns false, record should not be used.
 		/// </summary>
-		bool TryGet<TRecord>(string key, out TRecord record) where TRecord : yRZNCA2bcW0q9g7RgY9.IRecord;
-		void Put<TRecord>(string key, TRecord record) where TRecord : yRZNCA2bcW0q9g7RgY9.IRecord;
+		bool TryGet2<TRecord>(string key, out TRecord record) where TRecord : Expiration.ExpiringEntity;
+		void Save<TRecord>(string key, TRecord record) where TRecord : Expiration.ExpiringEntity;
 		/// <summary>
 		/// The record type is given only as a type argument, so an implementation can use it to
 		/// pick where the key lives.
 		/// </summary>
-		void Delete<TRecord>(string key) where TRecord : yRZNCA2bcW0q9g7RgY9.IRecord;
+		void Remove<TRecord>(string key) where TRecord : Expiration.ExpiringEntity;
 	}
 }

@@ -61,7 +61,7 @@ namespace TableModels2
         public Decimal Ante { get { return ante;  } set { ante = value; } }
         private Decimal ante;    // 前注
 
-        public List<PayloadRecord> GetActions() { return actions; }
+        public List<PayloadRecord> GetRecords() { return actions; }
         public void SetActions(List<PayloadRecord> value) { actions = value; }
         private List<PayloadRecord> actions;
 

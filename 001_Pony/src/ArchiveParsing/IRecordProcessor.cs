@@ -1,0 +1,9 @@
+namespace ArchiveParsing
+{
+    /// <summary>
+    /// Marks the PokerBros worker; nothing is called through it.
+    /// </summary>
+    internal interface IRecordProcessor
+    {
+    }
+}
