@@ -32,7 +32,7 @@ namespace Workers
       {
         // Any exception from session start, writer setup or the loop is logged, not rethrown, so
         // the shutdown below always runs.
-        LogProvider.Log.Error((object) this, (object) ("客户端：" + this.GetServiceName() + " 游戏客户端开辟线程 RunHandle 的时候发生异常"), ex);
+        LogProvider.Log.Error((object) this, "客户端：" + this.GetServiceName() + " 游戏客户端开辟线程 RunHandle 的时候发生异常", ex);
       }
       // Reached after success or failure alike: marked stopped, queue emptied, then OnStopped.
       this.running = false;
