@@ -1,6 +1,7 @@
 using ProtoBuf;
 using System.Runtime.CompilerServices;
 using NfLmOexLJxpagEfpdIv;
+using sLmjl8xhWlW5JuHTYxA;
 
 /// <summary>
 /// Tags 1 to 13 all fit in a one-byte field key. A member added with a tag of 16 or higher needs a
@@ -17,9 +18,9 @@ internal class ProfileRecord
     /// Each reference-typed member below is written as a nested message under its tag. A null
     /// member is skipped, and it stays null after reading.
     /// </summary>
-    private global::Messages.Profile.ProfileData avatar;
+    private Models.Profiles.ProfileData avatar;
 
-    private PageBatch theme;
+    private Models.People.PersonGroup theme;
 
     private Messages3.ProtocolMessage region;
 
@@ -76,7 +77,7 @@ internal class ProfileRecord
     }
 
     [ProtoMember(3)]
-    public global::Messages.Profile.ProfileData Avatar
+    public Models.Profiles.ProfileData Avatar
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         get
@@ -91,7 +92,7 @@ internal class ProfileRecord
     }
 
     [ProtoMember(4)]
-    public PageBatch Theme
+    public Models.People.PersonGroup Theme
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         get

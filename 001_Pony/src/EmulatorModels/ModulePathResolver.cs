@@ -8,5 +8,16 @@ namespace EmulatorModels
     internal class ModulePathResolver
     {
         public Process Process { get; set; }
+
+        public int ProcessId => Process.Id;
+
+        private bool inspectable;
+
+        /// <summary>
+        /// True for a process whose tables the sniffer leaves alone.
+        /// </summary>
+        public bool IsInspectable() => inspectable;
+
+        public void SetInspectable(bool value) => inspectable = value;
     }
 }

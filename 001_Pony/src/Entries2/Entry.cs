@@ -58,11 +58,11 @@ namespace Entries2
         }
 
         /// <summary>
-        /// Index is carried as given. Nothing here checks that it is unique or within range across
+        /// Seat is carried as given. Nothing here checks that it is unique or within range across
         /// entries.
         /// </summary>
         [ProtoMember(3)]
-        public int Index
+        public int Seat
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get

@@ -10,7 +10,7 @@ using ZalviLix.Entities;
 using ZalviLix.Importers.PPPoker.Model;
 using Batches2;
 using DPhK8orRA0UXaGm4wCB;
-using E1pxaj2Pb8gFsEBioNp;
+using FileParsing;
 using Entries2;
 using ePkIvn5BhFnEFKgqkgO;
 using Events2;
@@ -31,7 +31,6 @@ using Models.Links;
 using Models.People;
 using Models.Profiles;
 using Models.Stamps;
-using OxXoKExDcBmKYpfbfd8;
 using PacketHeaders;
 using Packets;
 using Profiles3;
@@ -53,10 +52,9 @@ using System.Globalization;
 using System.Linq;
 using TimedRecords;
 using TimestampData;
-using TQK8NA5eq8FrR1aOHN8;
-using w9CemC0Xd09KKu1q848;
-using YY99Sk5EIINoWDENOMs;
 namespace PPPokerHandImporter {
+    using Player = HandHistories.Objects.Players.Player;
+    using TimedRecord = TimedRecords.TimedRecord;
     /// <summary>
     /// Turns captured table messages into hand histories. One RoomState2 is kept per PackageKey,
     /// packages are buffered in its spectator list, and a hand is built when a flush condition is

@@ -8,6 +8,12 @@ using System.Threading.Tasks;
 using App.Launching;
 using App.Records;
 using App.Services;
+using Dr0v9XsO4RnYNjnOxtZ;
+using EmulatorModels;
+using htfRYf0jtvuMwqAredD;
+using PacketEndpoints;
+using PacketObservers;
+using Scheduling2;
 using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.WinApi;
@@ -22,7 +28,10 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using PacketDotNet;
 using Packets;
+using PokerStatusEvents;
 using PortReservations;
+using PpPokerStreamParsing;
+using ProcessCompletedPayloads;
 using Prism.Events;
 using ProtoBuf;
 using Resources2;
@@ -148,8 +157,8 @@ namespace PokerPacketCapture
             // here, because leave or game-over never removed them.
             CurrentSession?.Close();
 
-            HandWriter.ReleaseHandles(listIntPtr.ToArray());
-            HandWriter.Clear();
+            HandWriter.SendMessage(listIntPtr.ToArray());
+            HandWriter.Flush();
         }
 
 
@@ -191,7 +200,7 @@ namespace PokerPacketCapture
                 {
                     LogProvider.Log.Info(this,
                         $"{packetModel.Number},发现26141版本以上的牌桌 " + $"{handle} {packetModel.Length} ");
-                    HandWriter.Connect("ws://127.0.0.1:8083/hand_stream", handle, Array.Empty<object>());
+                    HandWriter.Log("ws://127.0.0.1:8083/hand_stream", handle, Array.Empty<object>());
                     eventAggregator.GetEvent<PokerStatusEvent>()
                         .Publish(new ProcessCompletedPayload(packetModel.ProcessId,
                             packetModel.Number.ToString()));
@@ -200,7 +209,7 @@ namespace PokerPacketCapture
                 {
                     var windowText = WinApi.GetWindowText(handle);
                     LogProvider.Log.Info(this, $"{packetModel.Number},老版本游戏界面  {handle} {packetModel.Length} ");
-                    HandWriter.Send("80,80", handle, new object[] { windowText });
+                    HandWriter.LogWarning("80,80", handle, new object[] { windowText });
                 }
             }
 
@@ -225,11 +234,11 @@ namespace PokerPacketCapture
                 {
                     LogProvider.Log.Info(this,
                         $"HandId {handHistory.HandId} bb {handHistory.GameDescription.Limit.BigBlind} 已经发送 {handle} {packetModel.Length}");
-                    HandWriter.Send("定时刷新窗口2", handle, Array.Empty<object>());
+                    HandWriter.LogWarning("定时刷新窗口2", handle, Array.Empty<object>());
                     return;
                 }
 
-                ShowHand(pppokerHand1, emptyDic);
+                ImportHandData(pppokerHand1, emptyDic);
             }
 
             // Closing a table writes the record, schedules the write, and forgets the handle. A
@@ -313,6 +322,15 @@ namespace PokerPacketCapture
 
         protected override string DisplayName => "PPPoker HUD";
 
+        /// <summary>
+        /// The session log's line time format (HandImporterBase declares it; no worker in the tree
+        /// gave one).
+        /// </summary>
+        protected override string GetDescriptorVersion()
+        {
+            return "yyyy-MM-dd HH:mm:ss.fff";
+        }
+
 
         protected virtual void SendJsonPacket(PackageRecord packetModel)
         {
@@ -326,7 +344,7 @@ namespace PokerPacketCapture
 
                     var send = Convert.ToBase64String(stream.ToArray());
 
-                    CurrentSession.Send(send);
+                    CurrentSession.NavigateTo(send);
                 }
             }
             catch (Exception e)
@@ -369,7 +387,7 @@ namespace PokerPacketCapture
                 // StringEnumConverter writes PackageType and Direction as names rather than
                 // numbers.
                 var str = JsonConvert.SerializeObject(pppPacket, Formatting.Indented, new StringEnumConverter());
-                CurrentSession.Send(str);
+                CurrentSession.NavigateTo(str);
             }
             catch (Exception e)
             {

@@ -11,7 +11,7 @@ namespace Profiles3
 	{
 		private int version;
 
-		private global::Messages.Profile.ProfileData key;
+		private Models.Profiles.ProfileData key;
 
 		private PageBatch settings;
 
@@ -35,7 +35,7 @@ namespace Profiles3
 		/// A null key is simply omitted and deserializes as null.
 		/// </summary>
 		[ProtoMemberAttribute(2)]
-		public global::Messages.Profile.ProfileData Key {
+		public Models.Profiles.ProfileData Key {
 			get {
 				return this.key;
 			}

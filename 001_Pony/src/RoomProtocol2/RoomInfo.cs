@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using NfLmOexLJxpagEfpdIv;
+using sLmjl8xhWlW5JuHTYxA;
 using ePkIvn5BhFnEFKgqkgO;
 
 namespace RoomProtocol2
@@ -472,7 +473,7 @@ namespace RoomProtocol2
 		}
 
 		[ProtoBuf.ProtoMember(26)]
-		public long MinBuyIn
+		public long BuyIn
 		{
 			[method: MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -562,7 +563,7 @@ namespace RoomProtocol2
 		}
 
 		[ProtoBuf.ProtoMember(32)]
-		public bool IsLocked
+		public bool NoFee
 		{
 			[method: MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -756,5 +757,16 @@ namespace RoomProtocol2
 				kind = value;
 			}
 		}
+
+		// LobbyMessageBase, as the PPPoker importer reads a sit-and-go room.
+		public int GetRoomId() => Id;
+
+		public string GetRoomCode() => OwnerName;
+
+		public long GetBlind() => SmallBlind;
+
+		public int GetMaxSeats() => SeatCount;
+
+		public RoomKind GetGameMode() => Kind;
 	}
 }

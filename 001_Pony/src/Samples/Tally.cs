@@ -154,5 +154,13 @@ namespace Samples
                 drops = value;
             }
         }
+
+        // MeasurementBase: the seat is at tag 1, the cards at tags 2 to 7.
+        public override int GetCard1() => Misses;
+        public override int GetCard2() => Errors;
+        public override int GetCard3() => Retries;
+        public override int GetCard4() => Timeouts;
+        public override int GetCard5() => Skips;
+        public override int GetCard6() => Drops;
     }
 }

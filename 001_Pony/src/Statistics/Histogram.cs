@@ -150,5 +150,13 @@ namespace Statistics
                 variance = value;
             }
         }
+
+        // MeasurementBase: the seat is at tag 1, the cards at tags 2 to 7.
+        public override int GetCard1() => Maximum;
+        public override int GetCard2() => Median;
+        public override int GetCard3() => Mean;
+        public override int GetCard4() => Mode;
+        public override int GetCard5() => Spread;
+        public override int GetCard6() => Variance;
     }
 }

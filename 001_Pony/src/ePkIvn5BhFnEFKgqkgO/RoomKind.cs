@@ -1,10 +1,18 @@
 namespace ePkIvn5BhFnEFKgqkgO
 {
     /// <summary>
-    /// Written from its callers: only the members they name.
+    /// Written from its callers: the PPPoker game variant. Numbers are not in the tree: member
+    /// order, with Holdem (a plain table) as the default. The Omaha variants are the ones that
+    /// StatusCodeExtensions tells apart (5 or 6 cards, Hi-Lo).
     /// </summary>
     internal enum RoomKind
     {
-        ShortDeck
+        Holdem,
+        ShortDeck,
+        HiLo,
+        FiveCard,
+        FiveCardHiLo,
+        SixCard,
+        SixCardHiLo
     }
 }

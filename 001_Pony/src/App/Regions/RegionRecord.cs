@@ -49,7 +49,7 @@ namespace App.Regions
         public long Offset { get; set; }
 
         [ProtoBuf.ProtoMember(8)]
-        public long StartTicks { get; set; }
+        public long StartTime { get; set; }
 
         [ProtoBuf.ProtoMember(9)]
         public long EndTicks { get; set; }
@@ -61,7 +61,7 @@ namespace App.Regions
         public int Priority { get; set; }
 
         [ProtoBuf.ProtoMember(12)]
-        public long Size { get; set; }
+        public long Rebuy { get; set; }
 
         [ProtoBuf.ProtoMember(13)]
         public int Level { get; set; }
@@ -79,7 +79,7 @@ namespace App.Regions
         public long Timestamp { get; set; }
 
         [ProtoBuf.ProtoMember(20)]
-        public long Duration { get; set; }
+        public long Addon { get; set; }
 
         /// <summary>
         /// Quota and Retries keep tags 16 and 17 even though declared after 18 to 20.
@@ -125,6 +125,6 @@ namespace App.Regions
         public long Weight { get; set; }
 
         [ProtoBuf.ProtoMember(34)]
-        public long Limit { get; set; }
+        public long Bounty { get; set; }
     }
 }

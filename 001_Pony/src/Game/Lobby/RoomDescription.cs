@@ -1,5 +1,6 @@
 using ProtoBuf;
 using NfLmOexLJxpagEfpdIv;
+using sLmjl8xhWlW5JuHTYxA;
 using ePkIvn5BhFnEFKgqkgO;
 
 namespace Game.Lobby
@@ -165,7 +166,7 @@ namespace Game.Lobby
 		}
 
 		[ProtoMember(20)]
-		public int GameMode
+		public int BoardMode
 		{
 			get;
 			set;
@@ -401,7 +402,7 @@ namespace Game.Lobby
 		}
 
 		[ProtoMember(52)]
-		public bool AutoStart
+		public bool AllowAutoStart
 		{
 			get;
 			set;
@@ -513,7 +514,7 @@ namespace Game.Lobby
 		}
 
 		[ProtoMember(68)]
-		public int Stake
+		public int Multiplier
 		{
 			get;
 			set;
@@ -609,5 +610,17 @@ namespace Game.Lobby
 			get;
 			set;
 		}
+
+		// LobbyMessageBase, as the PPPoker importer reads a cash room: the room id at tag 1, its
+		// code at 3, the small blind at 4, the seats at 7 and the game variant at 38.
+		public int GetRoomId() => MaxPlayers;
+
+		public string GetRoomCode() => LobbyName;
+
+		public long GetBlind() => CreatedAt;
+
+		public int GetMaxSeats() => PlayerCount;
+
+		public RoomKind GetGameMode() => Server;
 	}
 }

@@ -6,6 +6,8 @@ namespace ZalviLix.Entities
         /// STT is 0, so a default or unset value reads as STT.
         /// </summary>
         STT,
-        MTT
+        MTT,
+        Rebuy,
+        BountyBuyIn
     }
 }

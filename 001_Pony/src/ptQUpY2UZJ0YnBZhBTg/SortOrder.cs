@@ -1,0 +1,9 @@
+namespace ptQUpY2UZJ0YnBZhBTg
+{
+    /// <summary>
+    /// Written from its caller (Archive.Entries.FileEntry.Kind); no caller names a member.
+    /// </summary>
+    internal enum SortOrder
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace xrD57I0pUXffi1R9bpY
+{
+    /// <summary>
+    /// Marks the worker that takes PPPoker packages from the hook's pipe (PackageQueueProcessor);
+    /// no caller names a member.
+    /// </summary>
+    internal interface IPackageQueue
+    {
+    }
+}
