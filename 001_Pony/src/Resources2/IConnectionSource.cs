@@ -1,5 +1,4 @@
 using Microsoft.Win32.SafeHandles;
-using Scheduling2;
 using App.Services;
 
 namespace Resources2
