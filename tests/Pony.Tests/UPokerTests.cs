@@ -98,8 +98,70 @@ namespace Pony.Tests
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
         }
 
+        // A Suprema record (kind 4, 3-byte length, the skipped byte) holding a Pomelo frame (kind
+        // Identified, id 1) whose payload is the MessagePack batch: app name and the group map, whose
+        // text names the table.
+        private static PackedEntries.EntryBatch Suprema(string name, params object[] entries)
+        {
+            var group = M(91192, "T1");
+            for (int i = 0; i < entries.Length; i += 2)
+                group[(string)entries[i]] = entries[i + 1];
+            var pomelo = new byte[] { 0x04, 0x01 }.Concat(MessagePack.MessagePackSerializer.Serialize<object>(M(91148, name, 91162, group))).ToArray();
+            var frame = new byte[] { 4, 0, (byte)(pomelo.Length >> 8), (byte)pomelo.Length, 0 }.Concat(pomelo).ToArray();
+            Assert.True(RecordParsing2.RecordReader.TryParseRecords(frame, out var items));
+            var item = items.Single(x => x.Tag == J5DwddHWqjEnRuWB8Nr.FieldKind.Message);
+            Assert.True(Packets2.Packet2.TryParse(item.Payload, out var packet));
+            Assert.True(PackedEntries.EntryBatch.TryDeserialize(packet.GetPayload(), out var batch));
+            return batch;
+        }
+
+        // One Suprema player state as the converter reads it: pid, "win", "bet", zero-based seat, last action.
+        private static Dictionary<string, object> SP(int pid, int win, int bet, int seat, int action, int[] cards = null)
+        {
+            var p = M("pid", pid, "win", win, "bet", bet, "curRound", seat, "lastAction", action);
+            if (cards != null) p["cards"] = cards;
+            return p;
+        }
+
+        private static readonly int[] SupremaBoard = { 0x22, 0x33, 0x44, 0x15, 0x26 };
+
         [Fact]
-        public void PokerBrosLeaveMessageIsReadOnlyForAKnownTable()
+        public void SupremaHandBecomesAHandHistory()
+        {
+            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var batches = new[]
+            {
+                Suprema("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
+                Suprema("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
+                Suprema("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x17, 0x47 }))),
+                Suprema("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),
+                Suprema("mychips", "preInfo", Players(SP(101, 2, 1, 0, 31), SP(202, 2, 2, 1, 11))),
+                Suprema("mychips", "beginhand", M("cards", SupremaBoard.Take(3).ToArray()), "preInfo", Players(SP(202, 6, 2, 1, 71))),
+                Suprema("mychips", "beginhand", M("cards", SupremaBoard.Take(3).ToArray()), "preInfo", Players(SP(101, 6, 2, 0, 31))),
+                Suprema("mychips", "beginhand", M("cards", SupremaBoard), "preInfo", Players(SP(202, 6, 6, 1, 11), SP(101, 6, 6, 0, 11))),
+                Suprema("endhand", "handcards", M("base", M("a", M("pid", 202, "win", 6, "scoreList", new[] { 12.0 }, "cards", new[] { 0x18, 0x48 }), "b", M("pid", 101, "win", 6, "scoreList", new[] { 0.0 })))),
+            };
+            var window = new App.Windowing.WindowReference();
+            window.SetHandle(new IntPtr(77));
+            window.SetName(evaluator.GetHandSummary(batches[0]));
+
+            HandHistory hand = null;
+            var done = batches.Select(b => evaluator.TryParseHand(b, window, out hand)).ToList();
+
+            Assert.Equal(new[] { false, false, false, false, false, false, false, false, true }, done);
+            // Stacks print as $0: the converter reads a player's chips from the same "win" key as the bet.
+            var expected = new[]
+            {
+                "Table 'Room+6001' 6-max Seat #1 is the button", "101: posts small blind $1", "202: posts big blind $2", "Dealt to 101 [7c 7s]",
+                "101: calls $1", "202: checks", "*** FLOP *** [2d 3h 4s]", "202: bets $4", "101: calls $4", "*** RIVER *** [2d 3h 4s] [5c] [6d]",
+                "202: checks", "202:  shows [8c 8s]", "202 collected $12 from pot", "Total pot $12 | Rake $0",
+            };
+            var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
+            Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
+        }
+
+        [Fact]
+        public void LeaveMessageIsReadOnlyForAKnownTable()
         {
             var sink = container.GetInstance<HandSinks.IHandSink>();
             var tableInfo = PokerBros(88000, M(88474, M(88618, "5002", 88626, M(88684, 1))), M(88486, M(88542, 101)));
@@ -112,6 +174,20 @@ namespace Pony.Tests
             Assert.Equal(Conversion.ConvertResult.None, sink.ConvertHand(heroLeft, unknown));
             Assert.Equal(Conversion.ConvertResult.Ignore, sink.ConvertHand(heroLeft, key));
             Assert.Equal(Conversion.ConvertResult.Default, sink.ConvertHand(otherLeft, key));
+
+            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var window = new App.Windowing.WindowReference();
+            window.SetHandle(new IntPtr(77));
+            window.SetName("T1");
+            Assert.False(evaluator.TryParseHand(Suprema("delbook", "tableInfo", M("difangweizhi", 101)), window, out _));
+            var heroWon = Suprema(S(90514), "handinfo", M("a", M("pid", 101, "winStatus", 2)));
+            var otherWon = Suprema(S(90514), "handinfo", M("a", M("pid", 202, "winStatus", 2)));
+            var unknownWindow = new App.Windowing.WindowReference();
+            unknownWindow.SetHandle(new IntPtr(78));
+            unknownWindow.SetName("T1");
+            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.UNKNOWN, evaluator.ConvertHand(heroWon, unknownWindow));
+            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS, evaluator.ConvertHand(heroWon, window));
+            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS, evaluator.ConvertHand(otherWon, window));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 
 namespace EmulatorModels
@@ -19,5 +20,14 @@ namespace EmulatorModels
         public bool IsInspectable() => inspectable;
 
         public void SetInspectable(bool value) => inspectable = value;
+
+        private IntPtr windowHandle;
+
+        /// <summary>
+        /// The emulator window the process draws its tables in.
+        /// </summary>
+        public IntPtr GetWindowHandle() => windowHandle;
+
+        public void SetWindowHandle(IntPtr value) => windowHandle = value;
     }
 }

@@ -27,16 +27,15 @@ using ImportData;
 using BackgroundTasks;
 using Native;
 using PipeMessages;
-using PayloadParsing;
+using RecordParsing2;
 using ProtoRecords;
 using PackedEntries;
 using Packets2;
-using p8YoZsH5DLKluWV95FL;
+using PokerStatusEvents;
 using w6EWnSHCcbRNfGQTffr;
 using wuJ9IrHt8ndNkwE7keG;
 using J5DwddHWqjEnRuWB8Nr;
-using kQyYWp1nvWCZRegIpNi;
-using xl96dk1IEcRB5LCLcMj;
+using ProcessCompletedPayloads;
 using vfXofQsH6dfSXFT5JF1;
 
 namespace HandHistoryImport2
@@ -47,13 +46,16 @@ namespace HandHistoryImport2
 		{
 			get
 			{
-				return GetSettings().GetCurrentPreferences().IsSPEnabled;
+				return GetSettingsService().GetSettings().IsSPEnabled;
 			}
 		}
 
-		public override string GetDisplayName()
+		public override string Name
 		{
-			return Resources4.StringTable.Decode(92506);
+			get
+			{
+				return Resources4.StringTable.Decode(92506);
+			}
 		}
 
 		protected override void OnBeforeCleanup()
@@ -70,14 +72,14 @@ namespace HandHistoryImport2
 			HookServiceBase handStore = ServiceLocator.Current.GetInstance<HookServiceBase>();
 			Dictionary<IntPtr, string[]> previousLinesByProcess = new Dictionary<IntPtr, string[]>();
 
-			while (!Cancellation.IsCancellationRequested)
+			while (!cancellationSource.IsCancellationRequested)
 			{
 				try
 				{
 					PipeMessage message;
 					bool useAlternateDecoder;
 
-					if (!MessageQueue.TryTake(out message))
+					if (!pendingItems.TryTake(out message))
 					{
 						Task.Delay(200).Wait();
 					}
@@ -94,7 +96,7 @@ namespace HandHistoryImport2
 
 							List<RecordItem> list;
 
-							if (PayloadParser.TryParseSections(useAlternateDecoder ? handDecoder.Decode(message.Data) : messageHandler.Decode(message.Data), out list))
+							if (RecordReader.TryParseRecords(useAlternateDecoder ? handDecoder.Decode(message.Data) : messageHandler.Decode(message.Data), out list))
 							{
 								message.SetHandle(resolver.GetWindowHandle());
 
@@ -107,7 +109,7 @@ namespace HandHistoryImport2
 									{
 										LogProvider.Log.Info(owner, string.Format(Resources4.StringTable.Decode(125126), handKey));
 										IntPtr completedTable = owner.ResolveTableHandle(handKey, handLines, useAlternateDecoder, handStore);
-										owner.ReleaseTable(completedTable, handKey.GetName());
+										owner.ScheduleWriteWithMessage(completedTable, handKey.GetName());
 										processedHandKeys.TryRemove(handKey);
 										if (useAlternateDecoder)
 										{
@@ -127,7 +129,7 @@ namespace HandHistoryImport2
 										Packet2 packet;
 										if (batch != null || Packet2.TryParse(record.Payload, out packet) && EntryBatch.TryDeserialize(packet.GetPayload(), out batch))
 										{
-											if (IsLoggingEnabled())
+											if (IsDebugSendEnabled())
 											{
 												LogRecord(record, message.GetHandle());
 											}
@@ -174,17 +176,17 @@ namespace HandHistoryImport2
 															if (batch.GetName() == Resources4.StringTable.Decode(88000) || evaluator.IsSupported(handKey))
 															{
 																LogProvider.Log.Info(this, string.Format(Resources4.StringTable.Decode(90384), handKey));
-																DiagnosticLog.Debug(Resources4.StringTable.Decode(75732), tableHandle, Array.Empty<object>());
+																HandWriter.Log(Resources4.StringTable.Decode(75732), tableHandle, Array.Empty<object>());
 															}
 															else
 															{
 																LogProvider.Log.Info(this, string.Format(Resources4.StringTable.Decode(75822), handKey));
-																DiagnosticLog.Warn(Resources4.StringTable.Decode(75948), tableHandle, Array.Empty<object>());
+																HandWriter.LogWarning(Resources4.StringTable.Decode(75948), tableHandle, Array.Empty<object>());
 															}
 														}
 														if (batch.GetName() == Resources4.StringTable.Decode(90436))
 														{
-															DiagnosticLog.RegisterTable(handKey.GetHandle(), handKey.GetName());
+															HandWriter.Notify(handKey.GetHandle(), handKey.GetName());
 															LogProvider.Log.Info(this, string.Format(Resources4.StringTable.Decode(90452), handKey));
 															eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, handKey.GetName()));
 														}
@@ -197,22 +199,22 @@ namespace HandHistoryImport2
 
 															if (evaluator.TryParseHand(batch, handKey, out handHistory))
 															{
-																handHistory.GameDescription.Site = GetSettings().GetCurrentPreferences().SupremaOutputFormat;
+																handHistory.GameDescription.Site = GetSettingsService().GetSettings().SupremaOutputFormat;
 																IntPtr tableHandle = ResolveTableHandle(handKey, handLines, useAlternateDecoder, handStore);
-																AssignTable(handHistory, tableHandle);
+																LogHandInfo(handHistory, tableHandle);
 																HandHistoryData data = new HandHistoryData();
 																data.SetWindowId(message.GetHandle().ToInt32());
 																data.SetHandHistory(handHistory);
 																data.SetTableHandle(tableHandle);
 																data.SetIdentifier(handHistory.GameDescription.Identifier.ToString());
-																if (!GetHandFilter().IsAccepted(handHistory))
+																if (!GetContext().IsHandAllowed(handHistory))
 																{
 																	LogProvider.Log.Info(this, string.Format(Resources4.StringTable.Decode(76070), handHistory.HandId, handHistory.GameDescription.Limit.BigBlind, message.GetHandle()));
-																	DiagnosticLog.Warn(Resources4.StringTable.Decode(76178), message.GetHandle(), Array.Empty<object>());
+																	HandWriter.LogWarning(Resources4.StringTable.Decode(76178), message.GetHandle(), Array.Empty<object>());
 																	continue;
 																}
 
-																EnqueueHand(data, handsByProcess);
+																ImportHandData(data, handsByProcess);
 															}
 
 															if (batch.GetName() == Resources4.StringTable.Decode(90500))
@@ -223,11 +225,11 @@ namespace HandHistoryImport2
 															if (batch.GetName() == Resources4.StringTable.Decode(90514))
 															{
 																ConvertResult result = evaluator.ConvertHand(batch, handKey);
-																if (result == ConvertResult.NotRelayed)
+																if (result == ConvertResult.HERO_WINS)
 																{
 																	runner?.RunAction(new Action(HandleCompletion), false);
 																}
-																else if (result == ConvertResult.Relayed)
+																else if (result == ConvertResult.VILLAIN_WINS)
 																{
 																	runner?.RunAction(new Action(HandleCompletion), true);
 																}
@@ -249,9 +251,9 @@ namespace HandHistoryImport2
 				}
 			}
 
-			HostChannel?.Cleanup();
-			DiagnosticLog.ReleaseTables(processedHandKeys.Select(key => key.GetHandle()).Distinct().ToArray());
-			DiagnosticLog.Close();
+			CurrentSession?.Close();
+			HandWriter.SendMessage(processedHandKeys.Select(key => key.GetHandle()).Distinct().ToArray());
+			HandWriter.Flush();
 			handStore.Dispose();
 		}
 
@@ -260,7 +262,7 @@ namespace HandHistoryImport2
 			return Resources4.StringTable.Decode(92704);
 		}
 
-		protected override string GetProcessName()
+		protected override string GetDescriptorVersion()
 		{
 			return Resources4.StringTable.Decode(92744);
 		}

@@ -9,7 +9,6 @@ using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
 using ZalviLix.Common.Utils;
 using ZalviLix.Entities;
-using ZalviLix.Interfaces;
 using ZalviLix.Importers.UPImporters.Model;
 using HandHistories.Objects.Actions;
 using HandHistories.Objects.Cards;
@@ -42,7 +41,7 @@ namespace HandHistoryImport3
             return handRecords.TryGetValue(window, out var record) && record.HasHandId();
         }
 
-        public ConvertResult GetWinResult(EntryBatch batch, WindowReference window)
+        public ConvertResult ConvertHand(EntryBatch batch, WindowReference window)
         {
             if (!handRecords.TryGetValue(window, out var record))
             {
@@ -546,7 +545,7 @@ namespace HandHistoryImport3
                 return;
             }
 
-            record.fpoOAtbrfO6(field.AsInt32());
+            record.SetTableNumber(field.AsInt32());
             var message = messages.FirstOrDefault(x => x.Key == "handinfo");
             if (message == null || !message.Value.IsDictionary)
             {
@@ -988,7 +987,7 @@ namespace HandHistoryImport3
                 {
                     // The starting stack is the chips value plus the bet value, which are read
                     // from the same "win" field.
-                    player = new Player(playerName, chips + bet, seatNumber);
+                    player = new HandHistories.Objects.Players.Player(playerName, chips + bet, seatNumber);
                     if (playerNicks.TryGetValue(playerName, out var nick))
                     {
                         player.PlayerNick = nick;

@@ -31,7 +31,7 @@ namespace RecordParsing2
 
           // A Ping record takes the whole buffer and pushes offset past the end, so it is always
           // the last record.
-          if (kind == J5DwddHWqjEnRuWB8Nr.FieldKind.Ping)
+          if (kind == J5DwddHWqjEnRuWB8Nr.FieldKind.PackedMessage)
           {
             payload = data;
             offset += data.Length;

@@ -39,6 +39,10 @@ namespace ZalviLix
             container.Register<HandSinks.IHandSink, HandHistoryImport5.UpHandHistoryParser>();
             container.Register<HandCapture.HandCaptureWorker, HandCapture.HandCaptureWorker>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandCapture.HandCaptureWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.PokerBros.ToString());
+            container.Register<vfXofQsH6dfSXFT5JF1.IHandEvaluator, HandHistoryImport3.UPHandHistoryConverter>();
+            container.Register<Native.HookServiceBase, Native.HookService>();
+            container.Register<HandHistoryImport2.HandImportWorker, HandHistoryImport2.HandImportWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryImport2.HandImportWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Suprema.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -59,6 +63,7 @@ namespace ZalviLix
             eventSource.Bind<NetworkCapture.CaptureService>();
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
             eventSource.Bind<HandCapture.HandCaptureWorker>();
+            eventSource.Bind<HandHistoryImport2.HandImportWorker>();
         }
     }
 }
