@@ -15,6 +15,7 @@ using System.Globalization;
 using App.Licensing;
 using FeatureFlags;
 using LicenseSources;
+using Licensing;
 using Licensing.Faults;
 using Licensing.Holders;
 using Licensing.Rejections;
@@ -244,7 +245,7 @@ namespace LicenseManagement
 
             for (int i = 0; i < tSerials.Length; i++)
             {
-                Tlicenses[i].SetExpirationDate(dates[i]);
+                Tlicenses[i].SetExpiryDate(dates[i]);
             }
         }
 

@@ -3,10 +3,10 @@ using System;
 namespace Licensing
 {
 	/// <summary>
-	/// Extends ILicenseBase with accessors for the DeployLX SecureLicense and the state derived
+	/// Extends ILicenseRecord with accessors for the DeployLX SecureLicense and the state derived
 	/// from it.
 	/// </summary>
-	internal interface ILicenseInfo : SF0BLt4SKcRVCe69lXI.ILicenseBase
+	internal interface ILicenseInfo : App.Licensing.Records.ILicenseRecord
 	{
 		DeployLX.Licensing.v5.SecureLicense License { get; }
 		ZalviLix.Licensing.LicenseType GetLicenseType();

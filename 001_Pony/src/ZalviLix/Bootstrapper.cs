@@ -35,6 +35,10 @@ namespace ZalviLix
             container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
             container.Register<Sessions2.IPageCache, PageCaching.XmlPageCache>();
             container.Register<JTUF6i4hqlPoZwd3sy0.LogTargetBase, JTUF6i4hqlPoZwd3sy0.LogTargetBase>();
+            container.Register<LicenseSources.ILicenseChecker, LicenseManagement.LicenseChecker>();
+            container.Register<global::App.Licensing.ILicenseService, TrialLicensing.TrialLicenseProvider>(Licensing.LicenseType.Trial.ToString());
+            container.Register<global::App.Licensing.ILicenseService, SecureLicensing.SecureLicenseProvider>(Licensing.LicenseType.Normal.ToString());
+            container.Register<Coupons2.IVoucherService, Coupons.CouponCatalog>();
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.

@@ -133,6 +133,24 @@ namespace Licensing.Holders
             return flag;
         }
 
+        public bool IsExpired
+        {
+            // A paid licence whose expiry date has passed (Duration clamps a past date to zero).
+            [MethodImpl(MethodImplOptions.NoInlining)] get => this.HasPaidLicense() && (this.Duration() == TimeSpan.Zero);
+        }
+
+        /// <summary>
+        /// A paid licence with a limit below the unlimited marker can be raised by an upgrade.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool QualifiesUpgrade() => this.HasPaidLicense() && ((this.GetPrimaryLimit() < decimal.MaxValue) || (this.GetSecondaryLimit() < decimal.MaxValue));
+
+        /// <summary>
+        /// A licence of one of this program's own types (Trial or Normal), found or not.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool IsPerfectPokerLicense() => Enum.IsDefined(typeof(LicenseType), this.licenseType);
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool IsNotified() => this.notified;
 

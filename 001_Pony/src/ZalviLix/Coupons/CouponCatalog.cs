@@ -55,7 +55,7 @@ namespace ZalviLix.Coupons
                             (string.IsNullOrEmpty(x.SerialPrefix) || license.Serial.StartsWith(x.SerialPrefix)) &&
                             (x.StartDate == null || x.StartDate <= now) &&
                             (x.EndDate == null || x.EndDate >= now) &&
-                            license.TimeSpan().TotalDays <= x.DaysToShowUntilExpirationDate);
+                            license.Duration().TotalDays <= x.DaysToShowUntilExpirationDate);
         }
 
         [NotNull]

@@ -8,5 +8,11 @@ namespace ZalviLix.Properties
 		static Settings defaultInstance = ((Settings)(global::System.Configuration.SettingsBase.Synchronized(new Settings())));
 
 		public static Settings Default => defaultInstance;
+
+		[global::System.Configuration.ApplicationScopedSettingAttribute()]
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+		[global::System.Configuration.DefaultSettingValueAttribute("http://localhost/DeployLXLicensingServer.asmx")]
+		public string ZalviLix_Licensing_DeployLXLicensingServer => (string)this["ZalviLix_Licensing_DeployLXLicensingServer"];
 	}
 }

@@ -33,6 +33,6 @@ namespace ZalviLix.ViewModels
         /// <summary>
         ///     Количество дней лицензии осталось
         /// </summary>
-        public int DaysLeft => info.TimeLeft().Days;
+        public int DaysLeft => info.Duration().Days;
     }
 }
