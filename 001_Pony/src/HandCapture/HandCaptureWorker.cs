@@ -245,7 +245,7 @@ namespace HandCapture
                                             }
                                             // The removal action always queues the removal with
                                             // true. The 90514 result below passes false when
-                                            // Completed and true when Closed, and leaves the table
+                                            // Ignore and true when Default, and leaves the table
                                             // registered for any other result.
                                             if (envelope.GetRecord().GetHandle() == StringTable.Decode(90500))
                                             {
