@@ -31,7 +31,7 @@ namespace Pony.Tests
         // (Request with numeric id 1) around the MessagePack record.
         private static Records7.PayloadRecord PokerBros(int type, Dictionary<string, object> data, Dictionary<string, object> vps = null)
         {
-            data[S(91192)] = "T1";
+            if (!data.ContainsKey(S(91192))) data[S(91192)] = "T1";
             var map = MessagePack.MessagePackSerializer.Serialize<object>(M("handle", S(type), "data", data, "vps", vps ?? M()));
             var envelope = new byte[] { 0x05, 0, 1 }.Concat(map).ToArray();
             var frame = new byte[] { 4, 0, (byte)(envelope.Length >> 8), (byte)envelope.Length, 0 }.Concat(envelope).ToArray();
@@ -158,6 +158,28 @@ namespace Pony.Tests
             };
             var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
+        }
+
+        [Fact]
+        public void PokerBrosTableIsNamedFromItsLabelAndAHandWhoseRoomRuleChangedIsDropped()
+        {
+            var sink = container.GetInstance<HandSinks.IHandSink>();
+            string label = "Club" + S(4296) + "A" + S(71178) + "7";
+            var tableInfo = PokerBros(88000, M(91192, label, 88474, M(88618, "5003", 88626, M(88644, 6, 88684, 1, 88706, 2, 88722, 1))), M(88486, M(88542, 101)));
+
+            var labels = sink.GetHandLabels(tableInfo);
+            Assert.Equal(Tuple.Create("ClubA", label), labels);
+
+            var key = KeyOf(sink, tableInfo);
+            Assert.False(sink.IsSupported(key));
+            sink.TryParseHand(tableInfo, key, out _);
+            Assert.True(sink.IsSupported(key));
+
+            var deal = M(91192, label, 89190, M(89458, 0, 108292, 1), 89248, 1700000000000L, 89226, Players(P(101, 99, 1, 1, 0, 102), P(202, 98, 2, 2, 1, 103)));
+            Assert.False(sink.TryParseHand(PokerBros(88040, deal), key, out _));
+            var result = M(91192, label, 89190, M(108292, 2), 106748, M(88240, M("a", M(87974, 202, 88432, 2, 88446, new[] { 3.0 }))));
+            Assert.False(sink.TryParseHand(PokerBros(88020, result), key, out var hand));
+            Assert.Null(hand);
         }
 
         [Fact]
