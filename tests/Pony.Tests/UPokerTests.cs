@@ -29,12 +29,16 @@ namespace Pony.Tests
 
         // A PokerBros record block: kind 4, 3-byte length, the byte RecordBlock skips, then an envelope
         // (Request with numeric id 1) around the MessagePack record.
-        private static Records7.PayloadRecord PokerBros(int type, Dictionary<string, object> data, Dictionary<string, object> vps = null)
+        private static byte[] PokerBrosFrame(int type, Dictionary<string, object> data, Dictionary<string, object> vps = null)
         {
             if (!data.ContainsKey(S(91192))) data[S(91192)] = "T1";
             var map = MessagePack.MessagePackSerializer.Serialize<object>(M("handle", S(type), "data", data, "vps", vps ?? M()));
             var envelope = new byte[] { 0x05, 0, 1 }.Concat(map).ToArray();
-            var frame = new byte[] { 4, 0, (byte)(envelope.Length >> 8), (byte)envelope.Length, 0 }.Concat(envelope).ToArray();
+            return new byte[] { 4, 0, (byte)(envelope.Length >> 8), (byte)envelope.Length, 0 }.Concat(envelope).ToArray();
+        }
+
+        private static Records7.PayloadRecord PokerBros(byte[] frame)
+        {
             Assert.True(RecordParsing.RecordBlock.TryParse(frame, out var block));
             var packet = block.GetRecords().Single(x => x.Kind == Contracts2.CommandType.Payload);
             Assert.True(Messaging2.MessageEnvelope.TryParseEnvelope(packet.Data, out var parsed));
@@ -62,26 +66,100 @@ namespace Pony.Tests
             return new Interop2.HandleKey { Address = new IntPtr(77), ModuleName = labels.Item1, ProcessName = labels.Item2 };
         }
 
+        // The writer the worker reports tables and hands to: records the message ids of Log and LogWarning.
+        private sealed class Writer : ImportData.ITableClient
+        {
+            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Ids = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            public bool IsVisible { get; set; }
+            public void Import(ImportData.HandHistoryData handHistoryData) => Ids.Enqueue("import");
+            public void SendMessage(IntPtr[] windowHandles) { }
+            public void SendMessage(IntPtr windowHandle, string title) { }
+            public void Notify(IntPtr windowHandle, string title) { }
+            public void Log(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
+            public void LogWarning(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
+            public void Flush() { }
+        }
+
+        // Stands for the emulator watcher (EmulatorPatcher, not in the build): every process is window 77.
+        private sealed class Emulators : Resources2.IConnectionSource, Scheduling2.ILogSource
+        {
+            public bool IsRunning { get; private set; }
+            public event EventHandler StatusChanged;
+            public void Start() => IsRunning = true;
+            public void Stop() => StatusChanged?.Invoke(this, EventArgs.Empty);
+            public void Dispose() { }
+            public IntPtr AllocateHandle(int size) => new IntPtr(77);
+            public EmulatorModels.ModulePathResolver GetItem(int index)
+            {
+                var resolver = new EmulatorModels.ModulePathResolver();
+                resolver.SetWindowHandle(new IntPtr(77));
+                return resolver;
+            }
+            public bool TryLookup(int id, out string value, string key) { value = null; return false; }
+        }
+
+        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
+        {
+            public ZalviLix.Settings.SettingsModel Model = new ZalviLix.Settings.SettingsModel { Database = ZalviLix.Entities.DatabaseType.HM2, OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars };
+            public ZalviLix.Settings.SettingsModel GetSettings() => Model;
+            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) => Model = settings;
+        }
+
+        // Runs the room's bound worker and sends each frame through the pipe handler registered under the
+        // room's name, as the hook sends it (AES with the program's key, base64); returns what the worker
+        // reported once the last frame's hand has been through the licence check.
+        private string[] RunWorker<TWorker>(Game.Poker.PokerRoomKind room, IEnumerable<byte[]> frames) where TWorker : App.Services.IService
+        {
+            var settings = new Settings();
+            var writer = new Writer();
+            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => settings);
+            container.Register<ImportData.ITableClient>(() => writer, OutputNaming.OutputFileNamer.FormatFileName(settings.Model.Database, settings.Model.OutputFormat));
+            var emulators = new Emulators();
+            container.Register<Emulators>(() => emulators);
+            container.GetInstance<EventRegistry.IEventSource>().Bind<Emulators>();
+            emulators.Start();
+            var worker = container.GetInstance<TWorker>();
+            worker.Start();
+            try
+            {
+                for (int i = 0; i < 100 && !worker.IsRunning; i++) System.Threading.Thread.Sleep(50);
+                var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(room.ToString());
+                foreach (var frame in frames)
+                    pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = 5, Data = Encrypt(frame) });
+                for (int i = 0; i < 100 && !writer.Ids.Contains(S(76178)); i++) System.Threading.Thread.Sleep(50);
+                return writer.Ids.ToArray();
+            }
+            finally
+            {
+                worker.Stop();
+            }
+        }
+
+        private static byte[] Encrypt(byte[] plain)
+        {
+            using (var aes = System.Security.Cryptography.Aes.Create())
+            using (var encryptor = aes.CreateEncryptor(System.Text.Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j0"), System.Text.Encoding.UTF8.GetBytes("fg47efux5yzu5f72")))
+                return System.Text.Encoding.UTF8.GetBytes(Convert.ToBase64String(encryptor.TransformFinalBlock(plain, 0, plain.Length)));
+        }
+
         [Fact]
         public void PokerBrosHandBecomesAHandHistory()
         {
             var sink = container.GetInstance<HandSinks.IHandSink>();
-            var tableInfo = PokerBros(88000,
-                M(88474, M(88618, "5001", 11544, "Room", 88626, M(88644, 6, 88684, 1, 88706, 2, 88722, 1))),
-                M(88486, M(88542, 101)));
-            var key = KeyOf(sink, tableInfo);
-            var records = new[]
+            var frames = new[]
             {
-                tableInfo,
-                PokerBros(88040, M(89190, M(89458, 0), 89248, 1700000000000L, 89226, Players(P(101, 99, 1, 1, 0, 102), P(202, 98, 2, 2, 1, 103)))),
-                PokerBros(88082, M(89226, Players(P(101, 99, 1, 1, 0, 0, new[] { 0x07, 0x57 })))),
-                PokerBros(88062, M(89190, M(), 89226, Players(P(101, 98, 2, 2, 0, 31)))),
-                PokerBros(88062, M(89190, M(), 89226, Players(P(202, 98, 2, 2, 1, 11)))),
-                PokerBros(88062, M(89190, M(89484, Board.Take(3).ToArray()), 89226, Players(P(202, 94, 4, 6, 1, 71)))),
-                PokerBros(88062, M(89190, M(89484, Board.Take(3).ToArray()), 89226, Players(P(101, 94, 4, 6, 0, 31)))),
-                PokerBros(88062, M(89190, M(89484, Board), 89226, Players(P(202, 94, 0, 6, 1, 11), P(101, 94, 0, 6, 0, 11)))),
-                PokerBros(88020, M(106748, M(88240, M("a", M(87974, 202, 88432, 6, 88446, new[] { 12.0 }, 88460, new[] { 0x08, 0x58 }), "b", M(87974, 101, 88432, 6, 88446, new[] { 0.0 }))))),
+                PokerBrosFrame(88000, M(88474, M(88618, "5001", 11544, "Room", 88626, M(88644, 6, 88684, 1, 88706, 2, 88722, 1))), M(88486, M(88542, 101))),
+                PokerBrosFrame(88040, M(89190, M(89458, 0), 89248, 1700000000000L, 89226, Players(P(101, 99, 1, 1, 0, 102), P(202, 98, 2, 2, 1, 103)))),
+                PokerBrosFrame(88082, M(89226, Players(P(101, 99, 1, 1, 0, 0, new[] { 0x07, 0x57 })))),
+                PokerBrosFrame(88062, M(89190, M(), 89226, Players(P(101, 98, 2, 2, 0, 31)))),
+                PokerBrosFrame(88062, M(89190, M(), 89226, Players(P(202, 98, 2, 2, 1, 11)))),
+                PokerBrosFrame(88062, M(89190, M(89484, Board.Take(3).ToArray()), 89226, Players(P(202, 94, 4, 6, 1, 71)))),
+                PokerBrosFrame(88062, M(89190, M(89484, Board.Take(3).ToArray()), 89226, Players(P(101, 94, 4, 6, 0, 31)))),
+                PokerBrosFrame(88062, M(89190, M(89484, Board), 89226, Players(P(202, 94, 0, 6, 1, 11), P(101, 94, 0, 6, 0, 11)))),
+                PokerBrosFrame(88020, M(106748, M(88240, M("a", M(87974, 202, 88432, 6, 88446, new[] { 12.0 }, 88460, new[] { 0x08, 0x58 }), "b", M(87974, 101, 88432, 6, 88446, new[] { 0.0 }))))),
             };
+            var records = frames.Select(PokerBros).ToList();
+            var key = KeyOf(sink, records[0]);
 
             HandHistory hand = null;
             var done = records.Select(r => sink.TryParseHand(r, key, out hand)).ToList();
@@ -96,18 +174,27 @@ namespace Pony.Tests
             };
             var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
+
+            // Through the running worker: the table is seen (75732) and the hand, once parsed, is refused by the licence check (76178).
+            Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<HandCapture.HandCaptureWorker>(Game.Poker.PokerRoomKind.PokerBros, frames));
         }
 
         // A Suprema record (kind 4, 3-byte length, the skipped byte) holding a Pomelo frame (kind
         // Identified, id 1) whose payload is the MessagePack batch: app name and the group map, whose
         // text names the table.
-        private static PackedEntries.EntryBatch Suprema(string name, params object[] entries)
+        private static byte[] SupremaFrame(string name, params object[] entries)
         {
             var group = M(91192, "T1");
             for (int i = 0; i < entries.Length; i += 2)
                 group[(string)entries[i]] = entries[i + 1];
             var pomelo = new byte[] { 0x04, 0x01 }.Concat(MessagePack.MessagePackSerializer.Serialize<object>(M(91148, name, 91162, group))).ToArray();
-            var frame = new byte[] { 4, 0, (byte)(pomelo.Length >> 8), (byte)pomelo.Length, 0 }.Concat(pomelo).ToArray();
+            return new byte[] { 4, 0, (byte)(pomelo.Length >> 8), (byte)pomelo.Length, 0 }.Concat(pomelo).ToArray();
+        }
+
+        private static PackedEntries.EntryBatch Suprema(string name, params object[] entries) => Suprema(SupremaFrame(name, entries));
+
+        private static PackedEntries.EntryBatch Suprema(byte[] frame)
+        {
             Assert.True(RecordParsing2.RecordReader.TryParseRecords(frame, out var items));
             var item = items.Single(x => x.Tag == J5DwddHWqjEnRuWB8Nr.FieldKind.Message);
             Assert.True(Packets2.Packet2.TryParse(item.Payload, out var packet));
@@ -129,18 +216,19 @@ namespace Pony.Tests
         public void SupremaHandBecomesAHandHistory()
         {
             var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
-            var batches = new[]
+            var frames = new[]
             {
-                Suprema("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
-                Suprema("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
-                Suprema("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x17, 0x47 }))),
-                Suprema("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),
-                Suprema("mychips", "preInfo", Players(SP(101, 2, 1, 0, 31), SP(202, 2, 2, 1, 11))),
-                Suprema("mychips", "beginhand", M("cards", SupremaBoard.Take(3).ToArray()), "preInfo", Players(SP(202, 6, 2, 1, 71))),
-                Suprema("mychips", "beginhand", M("cards", SupremaBoard.Take(3).ToArray()), "preInfo", Players(SP(101, 6, 2, 0, 31))),
-                Suprema("mychips", "beginhand", M("cards", SupremaBoard), "preInfo", Players(SP(202, 6, 6, 1, 11), SP(101, 6, 6, 0, 11))),
-                Suprema("endhand", "handcards", M("base", M("a", M("pid", 202, "win", 6, "scoreList", new[] { 12.0 }, "cards", new[] { 0x18, 0x48 }), "b", M("pid", 101, "win", 6, "scoreList", new[] { 0.0 })))),
+                SupremaFrame("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
+                SupremaFrame("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
+                SupremaFrame("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x17, 0x47 }))),
+                SupremaFrame("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),
+                SupremaFrame("mychips", "preInfo", Players(SP(101, 2, 1, 0, 31), SP(202, 2, 2, 1, 11))),
+                SupremaFrame("mychips", "beginhand", M("cards", SupremaBoard.Take(3).ToArray()), "preInfo", Players(SP(202, 6, 2, 1, 71))),
+                SupremaFrame("mychips", "beginhand", M("cards", SupremaBoard.Take(3).ToArray()), "preInfo", Players(SP(101, 6, 2, 0, 31))),
+                SupremaFrame("mychips", "beginhand", M("cards", SupremaBoard), "preInfo", Players(SP(202, 6, 6, 1, 11), SP(101, 6, 6, 0, 11))),
+                SupremaFrame("endhand", "handcards", M("base", M("a", M("pid", 202, "win", 6, "scoreList", new[] { 12.0 }, "cards", new[] { 0x18, 0x48 }), "b", M("pid", 101, "win", 6, "scoreList", new[] { 0.0 })))),
             };
+            var batches = frames.Select(Suprema).ToList();
             var window = new App.Windowing.WindowReference();
             window.SetHandle(new IntPtr(77));
             window.SetName(evaluator.GetHandSummary(batches[0]));
@@ -158,6 +246,10 @@ namespace Pony.Tests
             };
             var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
+
+            // Through the running worker (its converter knows the table from above): the table is reported (75732) and the
+            // parsed hand is refused by the licence check (76178).
+            Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<HandHistoryImport2.HandImportWorker>(Game.Poker.PokerRoomKind.Suprema, frames));
         }
 
         [Fact]
@@ -165,7 +257,7 @@ namespace Pony.Tests
         {
             var sink = container.GetInstance<HandSinks.IHandSink>();
             string label = "Club" + S(4296) + "A" + S(71178) + "7";
-            var tableInfo = PokerBros(88000, M(91192, label, 88474, M(88618, "5003", 88626, M(88644, 6, 88684, 1, 88706, 2, 88722, 1))), M(88486, M(88542, 101)));
+            var tableInfo = PokerBros(PokerBrosFrame(88000, M(91192, label, 88474, M(88618, "5003", 88626, M(88644, 6, 88684, 1, 88706, 2, 88722, 1))), M(88486, M(88542, 101))));
 
             var labels = sink.GetHandLabels(tableInfo);
             Assert.Equal(Tuple.Create("ClubA", label), labels);
@@ -176,9 +268,9 @@ namespace Pony.Tests
             Assert.True(sink.IsSupported(key));
 
             var deal = M(91192, label, 89190, M(89458, 0, 108292, 1), 89248, 1700000000000L, 89226, Players(P(101, 99, 1, 1, 0, 102), P(202, 98, 2, 2, 1, 103)));
-            Assert.False(sink.TryParseHand(PokerBros(88040, deal), key, out _));
+            Assert.False(sink.TryParseHand(PokerBros(PokerBrosFrame(88040, deal)), key, out _));
             var result = M(91192, label, 89190, M(108292, 2), 106748, M(88240, M("a", M(87974, 202, 88432, 2, 88446, new[] { 3.0 }))));
-            Assert.False(sink.TryParseHand(PokerBros(88020, result), key, out var hand));
+            Assert.False(sink.TryParseHand(PokerBros(PokerBrosFrame(88020, result)), key, out var hand));
             Assert.Null(hand);
         }
 
@@ -186,11 +278,11 @@ namespace Pony.Tests
         public void LeaveMessageIsReadOnlyForAKnownTable()
         {
             var sink = container.GetInstance<HandSinks.IHandSink>();
-            var tableInfo = PokerBros(88000, M(88474, M(88618, "5002", 88626, M(88684, 1))), M(88486, M(88542, 101)));
+            var tableInfo = PokerBros(PokerBrosFrame(88000, M(88474, M(88618, "5002", 88626, M(88684, 1))), M(88486, M(88542, 101))));
             var key = KeyOf(sink, tableInfo);
             Assert.False(sink.TryParseHand(tableInfo, key, out _));
-            var heroLeft = PokerBros(90514, M(89212, M("a", M(87974, 101, 87984, 2))));
-            var otherLeft = PokerBros(90514, M(89212, M("a", M(87974, 202, 87984, 2))));
+            var heroLeft = PokerBros(PokerBrosFrame(90514, M(89212, M("a", M(87974, 101, 87984, 2)))));
+            var otherLeft = PokerBros(PokerBrosFrame(90514, M(89212, M("a", M(87974, 202, 87984, 2)))));
 
             var unknown = new Interop2.HandleKey { Address = new IntPtr(78), ProcessName = key.ProcessName };
             Assert.Equal(Conversion.ConvertResult.None, sink.ConvertHand(heroLeft, unknown));

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using ZalviLix.Common.Log;
-using SessionCommands;
 using LoggingConfiguration;
 
 namespace EncryptedLogging

@@ -39,6 +39,7 @@ namespace ZalviLix
             container.Register<global::App.Licensing.ILicenseService, TrialLicensing.TrialLicenseProvider>(Licensing.LicenseType.Trial.ToString());
             container.Register<global::App.Licensing.ILicenseService, SecureLicensing.SecureLicenseProvider>(Licensing.LicenseType.Normal.ToString());
             container.Register<Coupons2.IVoucherService, Coupons.CouponCatalog>();
+            container.Register<LoggingConfiguration.IViewPresenter, EncryptedLogging.EncryptedFileLogger>();
             container.Register<Storage.IEntityRepository, Storage.EntityRepository>();
             container.Register<HandSinks.IHandSink, HandHistoryImport5.UpHandHistoryParser>();
             container.Register<HandCapture.HandCaptureWorker, HandCapture.HandCaptureWorker>();
