@@ -9,7 +9,6 @@ using System.IO;
 using System.Xml.Schema;
 using ZalviLix.Updater.Core;
 using Resources4;
-using Slk7SPr8AsKxRpn4yfy;
 using UpdaterErrors;
 
 namespace AppInfoLoading

@@ -178,7 +178,7 @@ namespace SelfUpdate
 
             using (new OperationScopes.OperationScope(_operation, OperationStatus.Getting))
             {
-                _updates = (await _configurationFileUpdatesProvider.GetConfigurationFileData(pathToUpdatingData)).ToArray();
+                _updates = (await _configurationFileUpdatesProvider.LoadApplicationsAsync(pathToUpdatingData)).ToArray();
                 _versionBeforeUpdateParsed = true;
             }
         }

@@ -4,11 +4,22 @@ using ZalviLix.Updater.Core;
 namespace UpdaterErrors
 {
     /// <summary>
-    /// Nothing shown ever sets _error, so GetError returns its default.
+    /// An update step failed; GetError tells which error the step reported.
     /// </summary>
     class UpdaterException : Exception
     {
         private UpdaterError _error;
+
+        public UpdaterException(UpdaterError error)
+        {
+            _error = error;
+        }
+
+        public UpdaterException(UpdaterError error, Exception innerException)
+            : base(null, innerException)
+        {
+            _error = error;
+        }
 
         public UpdaterError GetError()
         {

@@ -1,5 +1,13 @@
+using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows;
+using AppInfoLoading;
+using SelfUpdate;
+using ZalviLix.Common.Log;
+using ZalviLix.Common.Utils;
+using ZalviLix.Updater.Core;
 
 namespace ZalviLix
 {
@@ -8,21 +16,52 @@ namespace ZalviLix
     /// </summary>
     public partial class App : Application, ISingleInstanceApp
     {
+        private static ApplicationInfo pendingUpdateInfo;
+
         /// <summary>
         /// The program's version, shown in the main window.
         /// </summary>
         public static string Version => typeof(App).Assembly.GetName().Version.ToString();
 
-        protected override void OnStartup(StartupEventArgs e)
+        /// <summary>
+        /// The newer version the update check at start found for this program, or null when none is offered.
+        /// </summary>
+        public static ApplicationInfo GetPendingUpdateInfo()
+        {
+            return pendingUpdateInfo;
+        }
+
+        protected override async void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
             Bootstrapper.Run();
+            await CheckForUpdateAsync();
         }
 
         public bool SignalExternalCommandLineArgs(IList<string> args)
         {
             MainWindow?.Activate();
             return true;
+        }
+
+        /// <summary>
+        /// Loads the offered versions from the update address and keeps the newest one above this program's
+        /// version, for the update view (MainWindowViewModel.ShowUpdateView) to offer. A failed check offers nothing.
+        /// </summary>
+        private static async Task CheckForUpdateAsync()
+        {
+            try
+            {
+                using (var updater = new ApplicationUpdater(new ApplicationInfoLoader()))
+                {
+                    await updater.SetVersionBeforeUpdate();
+                    pendingUpdateInfo = updater.UpdateAvailable(ProgramInfo.AssemblyGuid.ToString(), Assembly.GetExecutingAssembly().Location, out bool available);
+                }
+            }
+            catch (Exception exception)
+            {
+                LogProvider.Log.Error(typeof(App), "[CheckForUpdateAsync] update check failed", exception);
+            }
         }
     }
 }

@@ -22,6 +22,7 @@ namespace ZalviLix
         {
             container.Register<IEventAggregator, EventAggregator>();
             container.Register<EventRegistry.IEventSource, TaskTracking.TaskMonitor>();
+            container.Register<ViewModels.IUpdateViewModel, ViewModels.UpdateViewModel>();
             container.Register<NetworkCapture.CaptureService, NetworkCapture.CaptureService>();
             container.Register<kWZGqL0x04yrGyWWebY.IPayloadDecoder, Decoding.PayloadDecoder>();
             container.Register<wuJ9IrHt8ndNkwE7keG.IHandDecoder, TextDecoding.TextDecoder>();

@@ -1,8 +1,7 @@
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
 using ZalviLix.Common.Wpf.Mvvm;
-using ZalviLix.Common.Wpf.Resources;
-using ZalviLix.Common.Wpf.Serialization;
+using ZalviLix.Common.Utils;
 using ZalviLix.Updater.Core;
 using AppInfoLoading;
 using SelfUpdate;
@@ -178,14 +177,14 @@ namespace ZalviLix.ViewModels
                     updater.Completed += Updater_Error;
                     updater.Cancelled += Updater_Error;
 
-                    await updater.DownloadUpdaterAsync(null, null);
+                    await updater.SetVersionBeforeUpdate(null, null);
 
                     var mspath = Assembly.GetExecutingAssembly().Location;
-                    var appId = ProgramInfo.AssemblyGuid;
+                    var appId = ProgramInfo.AssemblyGuid.ToString();
 
                     // A false result stops before DownloadToDirectory is called, and the status
                     // message is the only report.
-                    if (!updater.CheckForLegacyInstall(appId, mspath))
+                    if (!updater.UpdateAvailable(appId, mspath))
                     {
                         StatusMessage =
                             CommonResourceManager.Instance.GetResourceString("ZalviLix.Updater.UpdateWindow.ViewModel.Download.LegacyInstall");
@@ -288,7 +287,7 @@ namespace ZalviLix.ViewModels
         void Updater_Error(object sender, UpdaterStatusEvents.OperationMessageEventArgs e)
         {
             StatusMessage = String.Format(
-                "ZalviLix.Updater.UpdateWindow.ViewModel.Updater.Error",
+                CommonResourceManager.Instance.GetResourceString("ZalviLix.Updater.UpdateWindow.ViewModel.Updater.Error"),
                 CommonResourceManager.Instance.GetEnumResource(e.GetStatus()),
                 e.GetMessage());
         }
