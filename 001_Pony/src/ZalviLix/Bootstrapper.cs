@@ -35,6 +35,10 @@ namespace ZalviLix
             container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
             container.Register<Sessions2.IPageCache, PageCaching.XmlPageCache>();
             container.Register<JTUF6i4hqlPoZwd3sy0.LogTargetBase, JTUF6i4hqlPoZwd3sy0.LogTargetBase>();
+            container.Register<FileParsing.IHandValidator, PPPokerHandImporter.PPPokerPackageImporter>();
+            container.Register<PokerPacketCapture.PokerPacketMonitor, PokerPacketCapture.PokerPacketMonitor>();
+            container.Register<PpPokerRelay.PackageQueueProcessor, PpPokerRelay.PackageQueueProcessor>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<PpPokerRelay.PackageQueueProcessor>(ServiceLocator.Current.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.PPPoker.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -54,6 +58,9 @@ namespace ZalviLix
         {
             eventSource.Bind<NetworkCapture.CaptureService>();
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
+            eventSource.Bind<PokerPacketCapture.PokerPacketMonitor>();
+            eventSource.Bind<PpPokerRelay.PackageQueueProcessor>();
+            ServiceLocator.Current.GetInstance<NetworkCapture.CaptureService>().EnqueueFilter<PokerPacketCapture.PokerPacketMonitor>();
         }
     }
 }
