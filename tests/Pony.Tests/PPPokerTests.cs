@@ -171,7 +171,7 @@ namespace Pony.Tests
 
         // A whole cash hand, 1/2 blinds at a 6-max table: Ann (the user, button) calls, Bob folds on
         // the flop, Cat bets the flop and the river and loses the showdown to Ann.
-        private static List<byte[]> Hand()
+        private static List<byte[]> Hand(params StampedRecord[] moreSeats)
         {
             return new List<byte[]>
             {
@@ -185,7 +185,7 @@ namespace Pony.Tests
                 {
                     Id = 0,
                     Label = new DateTime(2026, 1, 2, 3, 4, 45).ToString(Resources4.StringTable.Decode(101180)) + "-t-7-x",
-                    Entries = new[] { new StampedRecord { Identifier = 0, Timestamp = 10000 }, new StampedRecord { Identifier = 1, Timestamp = 5000 }, new StampedRecord { Identifier = 2, Timestamp = 8000 } }
+                    Entries = new[] { new StampedRecord { Identifier = 0, Timestamp = 10000 }, new StampedRecord { Identifier = 1, Timestamp = 5000 }, new StampedRecord { Identifier = 2, Timestamp = 8000 } }.Concat(moreSeats).ToArray()
                 }),
                 Frame("HandCardRSP", new TimestampData.TimestampParts { Card1 = C("Ac"), Card2 = C("Ah") }),
                 Frame("ActionBRC", Act(1, StatusKind.SmallBlind, 100)),
@@ -306,6 +306,28 @@ namespace Pony.Tests
 
             AssertPokerStarsHand(Assert.Single(importer.Hands));
             Assert.DoesNotContain("Import", writer.Calls);
+        }
+
+        [Fact]
+        public void PlayerWhoSitsDownBeforeTheDealIsDealtInAndASeatNobodyTookDropsTheHand()
+        {
+            Services(out _, out _);
+            var importer = new PPPokerHandImporter.PPPokerPackageImporter();
+            List<HandHistory> Feed(List<byte[]> frames) => frames.Select(f =>
+            {
+                new PpPokerPacketParsing.PacketReader().TryReadPacket(f, 4, out var package);
+                package.Slot = (int)Table;
+                return importer.TryParseHand(package, Table, out var hand) ? hand : null;
+            }).Where(h => h != null).ToList();
+            var dan = new StampedRecord { Identifier = 3, Timestamp = 2000 };
+
+            Assert.Empty(Feed(Hand(dan)));
+
+            var frames = Hand(dan);
+            frames.Insert(2, Frame("SitDownBRC", new Events2.EventRecord { Code = 3, Person = new PersonRecord { Id = 1004, Name = "Dan" } }));
+            frames.Insert(7, Frame("ActionBRC", Act(3, StatusKind.Fold, 0)));
+            var player = Assert.Single(Feed(frames)).Players.Last();
+            Assert.Equal(new object[] { "1004", "Dan", 4, 20m }, new object[] { player.PlayerName, player.PlayerNick, player.SeatNumber, player.StartingStack });
         }
     }
 }
