@@ -14,10 +14,9 @@ namespace EmulatorModels
         private bool inspectable;
 
         /// <summary>
-        /// True for a process whose tables the sniffer leaves alone.
+        /// True for a process whose tables the sniffer leaves alone. Nothing in the build sets it yet
+        /// (the emulator patcher, out of the build, is where processes are told apart).
         /// </summary>
         public bool IsInspectable() => inspectable;
-
-        public void SetInspectable(bool value) => inspectable = value;
     }
 }
