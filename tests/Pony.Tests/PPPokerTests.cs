@@ -63,12 +63,12 @@ namespace Pony.Tests
             public readonly List<string> Calls = new List<string>();
             public bool IsVisible { get; set; }
             public void Import(HandHistoryData data) => Calls.Add("Import");
-            public void SendMessage(IntPtr[] handles) => Calls.Add("SendMessage");
-            public void SendMessage(IntPtr handle, string title) => Calls.Add("SendMessage " + title);
-            public void Notify(IntPtr handle, string title) => Calls.Add("Notify");
+            public void SendMessage(IntPtr[] handles) { }
+            public void SendMessage(IntPtr handle, string title) { }
+            public void Notify(IntPtr handle, string title) { }
             public void Log(string id, IntPtr handle, params object[] args) => Calls.Add("Log " + handle);
             public void LogWarning(string id, IntPtr handle, params object[] args) => Calls.Add("LogWarning " + handle);
-            public void Flush() => Calls.Add("Flush");
+            public void Flush() { }
         }
 
         private sealed class SessionLog : IViewPresenter
@@ -282,7 +282,7 @@ namespace Pony.Tests
 
             AssertPokerStarsHand(Assert.Single(importer.Hands));
             // The table was announced once; the hand was refused by the licence gate, not written.
-            Assert.Equal(new[] { "Log " + Table, "LogWarning " + Table }, writer.Calls.Where(c => c != "SendMessage" && c != "Flush"));
+            Assert.Equal(new[] { "Log " + Table, "LogWarning " + Table }, writer.Calls);
         }
 
         [Fact]
@@ -305,7 +305,7 @@ namespace Pony.Tests
             processor.Stop();
 
             AssertPokerStarsHand(Assert.Single(importer.Hands));
-            Assert.DoesNotContain("Import", writer.Calls);
+            Assert.Equal(new[] { "Log " + Table, "LogWarning " + Table }, writer.Calls);
         }
 
         [Fact]
