@@ -39,6 +39,10 @@ namespace ZalviLix
             container.Register<PokerPacketCapture.PokerPacketMonitor, PokerPacketCapture.PokerPacketMonitor>();
             container.Register<PpPokerRelay.PackageQueueProcessor, PpPokerRelay.PackageQueueProcessor>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<PpPokerRelay.PackageQueueProcessor>(ServiceLocator.Current.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.PPPoker.ToString());
+            container.Register<LicenseSources.ILicenseChecker, LicenseManagement.LicenseChecker>();
+            container.Register<global::App.Licensing.ILicenseService, TrialLicensing.TrialLicenseProvider>(Licensing.LicenseType.Trial.ToString());
+            container.Register<global::App.Licensing.ILicenseService, SecureLicensing.SecureLicenseProvider>(Licensing.LicenseType.Normal.ToString());
+            container.Register<Coupons2.IVoucherService, Coupons.CouponCatalog>();
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
