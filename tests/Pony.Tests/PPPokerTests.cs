@@ -47,17 +47,6 @@ namespace Pony.Tests
             public void SaveSettings(ZalviLix.Settings.SettingsModel model) { }
         }
 
-        // The licence stand-in: it refuses every hand, so tests begin behind the gate.
-        private sealed class Licence : ILicenseChecker
-        {
-            public IEnumerable<FeatureFlags.FeatureFlag> Features => new FeatureFlags.FeatureFlag[0];
-            public bool IsTrial => false;
-            public bool IsUpgradable => false;
-            public bool IsLicensed() => false;
-            public bool IsValidKey(string key, string customerinfo) => false;
-            public bool IsHandAllowed(HandHistory hand) => false;
-        }
-
         private sealed class Writer : ITableClient
         {
             public readonly List<string> Calls = new List<string>();
@@ -118,7 +107,7 @@ namespace Pony.Tests
             locator.Made[typeof(EventRegistry.IEventSource)] = new TaskTracking.TaskMonitor();
             locator.Made[typeof(Prism.Events.IEventAggregator)] = new Prism.Events.EventAggregator();
             locator.Made[typeof(DPhK8orRA0UXaGm4wCB.ISettingsService)] = new Settings();
-            locator.Made[typeof(ILicenseChecker)] = new Licence();
+            locator.Made[typeof(ILicenseChecker)] = new LicenseManagement.LicenseChecker(); // no licence: every hand is refused
             locator.Made[typeof(ITableClient)] = writer = new Writer();
             locator.Made[typeof(IViewPresenter)] = new SessionLog();
             locator.Made[typeof(Windows)] = windows;
