@@ -8,5 +8,15 @@ namespace EmulatorModels
     internal class ModulePathResolver
     {
         public Process Process { get; set; }
+
+        public int ProcessId => Process.Id;
+
+        private bool inspectable;
+
+        /// <summary>
+        /// True for a process whose tables the sniffer leaves alone. Nothing in the build sets it yet
+        /// (the emulator patcher, out of the build, is where processes are told apart).
+        /// </summary>
+        public bool IsInspectable() => inspectable;
     }
 }
