@@ -22,6 +22,7 @@ namespace ZalviLix
         {
             container.Register<IEventAggregator, EventAggregator>();
             container.Register<EventRegistry.IEventSource, TaskTracking.TaskMonitor>();
+            container.Register<ViewModels.IUpdateViewModel, ViewModels.UpdateViewModel>();
             container.Register<NetworkCapture.CaptureService, NetworkCapture.CaptureService>();
             container.Register<kWZGqL0x04yrGyWWebY.IPayloadDecoder, Decoding.PayloadDecoder>();
             container.Register<wuJ9IrHt8ndNkwE7keG.IHandDecoder, TextDecoding.TextDecoder>();
@@ -35,6 +36,10 @@ namespace ZalviLix
             container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
             container.Register<Sessions2.IPageCache, PageCaching.XmlPageCache>();
             container.Register<JTUF6i4hqlPoZwd3sy0.LogTargetBase, JTUF6i4hqlPoZwd3sy0.LogTargetBase>();
+            container.Register<FileParsing.IHandValidator, PPPokerHandImporter.PPPokerPackageImporter>();
+            container.Register<PokerPacketCapture.PokerPacketMonitor, PokerPacketCapture.PokerPacketMonitor>();
+            container.Register<PpPokerRelay.PackageQueueProcessor, PpPokerRelay.PackageQueueProcessor>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<PpPokerRelay.PackageQueueProcessor>(ServiceLocator.Current.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.PPPoker.ToString());
             container.Register<LicenseSources.ILicenseChecker, LicenseManagement.LicenseChecker>();
             container.Register<global::App.Licensing.ILicenseService, TrialLicensing.TrialLicenseProvider>(Licensing.LicenseType.Trial.ToString());
             container.Register<global::App.Licensing.ILicenseService, SecureLicensing.SecureLicenseProvider>(Licensing.LicenseType.Normal.ToString());
@@ -69,6 +74,9 @@ namespace ZalviLix
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
             eventSource.Bind<HandCapture.HandCaptureWorker>();
             eventSource.Bind<HandHistoryImport2.HandImportWorker>();
+            eventSource.Bind<PokerPacketCapture.PokerPacketMonitor>();
+            eventSource.Bind<PpPokerRelay.PackageQueueProcessor>();
+            ServiceLocator.Current.GetInstance<NetworkCapture.CaptureService>().EnqueueFilter<PokerPacketCapture.PokerPacketMonitor>();
         }
     }
 }
