@@ -8,6 +8,8 @@ namespace Dialogs
     /// </summary>
     internal class MessageDialog
     {
+        private Func<bool> retryCondition;
+
         public event Action Acknowledged;
 
         public event Action Confirmed;
@@ -42,11 +44,19 @@ namespace Dialogs
 
         public void SetMaxHeight(int height) => MaxHeight = height;
 
+        public void SetRetryCondition(Func<bool> condition) => retryCondition = condition;
+
         /// <summary>
-        /// The user's answer: OK or Yes runs the accept actions, Cancel or No the cancel actions.
+        /// The user's answer: OK or Yes runs the accept actions, Cancel or No the cancel actions. Retry
+        /// keeps the dialog open (false) while the retry condition does not hold.
         /// </summary>
-        public void Answer(bool accepted)
+        public bool Answer(bool accepted)
         {
+            if (accepted && retryCondition != null && !retryCondition())
+            {
+                return false;
+            }
+
             if (accepted)
             {
                 Acknowledged?.Invoke();
@@ -56,6 +66,8 @@ namespace Dialogs
             {
                 Cancelled?.Invoke();
             }
+
+            return true;
         }
     }
 }

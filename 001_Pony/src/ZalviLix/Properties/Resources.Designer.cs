@@ -43,5 +43,30 @@ namespace ZalviLix.Properties
 			get => resourceCulture;
 			set => resourceCulture = value;
 		}
+
+		internal static string NotAvailable
+		{
+			get => ResourceManager.GetString("NotAvailable", resourceCulture);
+		}
+
+		internal static string UpdateButtonInfo
+		{
+			get => ResourceManager.GetString("UpdateButtonInfo", resourceCulture);
+		}
+
+		internal static string WaitVmProcessDetectionError
+		{
+			get => ResourceManager.GetString("WaitVmProcessDetectionError", resourceCulture);
+		}
+
+		internal static string WaitVmProcessDetectionLD4
+		{
+			get => ResourceManager.GetString("WaitVmProcessDetectionLD4", resourceCulture);
+		}
+
+		internal static string WaitVmProcessDetectionLD4Success
+		{
+			get => ResourceManager.GetString("WaitVmProcessDetectionLD4Success", resourceCulture);
+		}
 	}
 }

@@ -32,16 +32,14 @@ using EmulatorStartedPayloads;
 using EmulatorStatusEvents;
 using EmulatorStatusPayloads;
 using EmulatorVariants;
-using EventSources;
+using EventRegistry;
 using FeatureFlags;
 using GuestModels;
 using LauncherNotifications;
 using LdPlayerMonitoring;
 using LicenseSources;
-using MessageEvents;
+using Game.Events;
 using MessagePayloads;
-using NotificationMessageEvents;
-using NotificationMessages;
 using Notifications;
 using Notifications2;
 using PatchModel;
@@ -58,7 +56,7 @@ using ProcessCompletedPayloads;
 using RangeSummaries;
 using ReactiveUI;
 using Resources4;
-using SettingsServices;
+using DPhK8orRA0UXaGm4wCB;
 using UpdateNotifications;
 using Utilities;
 using ViewModelData;
@@ -783,7 +781,7 @@ namespace ZalviLix.ViewModels
             _eventAggregator = ServiceLocator.Current.GetInstance<IEventAggregator>();
             // These subscriptions are delivered on the UI thread, so the handlers may touch the
             // bound collection and raise dialogs directly.
-            _eventAggregator.GetEvent<NotificationMessageEvent>().Subscribe( Form_DataReceived, ThreadOption.UIThread );
+            _eventAggregator.GetEvent<NotificationEvent>().Subscribe( Form_DataReceived, ThreadOption.UIThread );
             _eventAggregator.GetEvent<EmulatorStatusEvent>().Subscribe( Event_ProcessStartedStopped, ThreadOption.UIThread );
             _eventAggregator.GetEvent<EmulatorRemovedEvent>().Subscribe( Event_ClientStopped, ThreadOption.UIThread );
             _eventAggregator.GetEvent<PokerStatusEvent>().Subscribe( Event_GuestInfoUpdated, ThreadOption.UIThread );
@@ -799,7 +797,7 @@ namespace ZalviLix.ViewModels
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        private void Event_ActionRequested( ActionMessage e )
+        private void Event_ActionRequested( ActionMessages.ActionMessage e )
         {
             // A null message or a null action is ignored, so a Yes answer never invokes null.
             if ( e == null || e.GetAction() == null )
@@ -1016,7 +1014,7 @@ namespace ZalviLix.ViewModels
 
                 existing.Status = e.Status;
                 // The tooltip is set only for ActionRequired and cleared for every other status.
-                existing.StatusToolTip = e.Status == EmulatorStatus.ActionRequired
+                existing.StatusToolTip = e.Status == EmulatorModels.EmulatorStatus.ActionRequired
                     ? e.Client.GenericGameTypeString
                     : null;
                 // Progress is a fraction from 0 to 1, and a zero maximum gives 0 instead of
@@ -1107,13 +1105,13 @@ namespace ZalviLix.ViewModels
             // Enabled only when the searching state and IsRunning agree: idle and not running can
             // start, searching and running can stop. A mismatch disables the button until they
             // agree again.
-            return !_form.IsSearching && !IsRunning || _form.IsSearching && IsRunning;
+            return !_form.IsRunning && !IsRunning || _form.IsRunning && IsRunning;
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
         private void ShowSettings()
         {
-            var notification = new InteractionNotices.TitledNotification();
+            var notification = new Notifications3.TitledNotification();
             SettingsNotificationRequest.Raise( notification );
         }
 

@@ -35,8 +35,10 @@ namespace ZalviLix.ViewModels
 
         private void Answer(bool accepted)
         {
-            dialog?.Answer(accepted);
-            OnClosed();
+            if (dialog == null || dialog.Answer(accepted))
+            {
+                OnClosed();
+            }
         }
     }
 }
