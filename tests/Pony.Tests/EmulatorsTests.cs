@@ -1,12 +1,72 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
+using CommonServiceLocator;
+using Resources4;
 using Xunit;
 
 namespace Pony.Tests
 {
+    [Collection("ServiceLocator")]
     public class EmulatorsTests
     {
+        private static T Handler<T>() where T : new()
+        {
+            var container = new ZalviLix.ServiceContainer();
+            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, Settings>();
+            ServiceLocator.SetLocatorProvider(() => container);
+            return new T();
+        }
+
+        private static string Adb()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "Pony.slnx"))) dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "stubs", "adb", "adb");
+        }
+
+        [Fact]
+        public void AnEmulatorCommandLineGivesItsInstanceNumber()
+        {
+            var handler = Handler<Emulators.LdPlayer3.LdPlayer3ProcessHandler>();
+            MethodInfo parse = typeof(ProcessMonitor.ProcessLocatorBase).GetMethod("ParseIntArgument", BindingFlags.Instance | BindingFlags.NonPublic);
+            string argument = StringTable.Decode(144396);
+            Assert.Equal(3, (int?)parse.Invoke(handler, new object[] { "player.exe " + argument + "3|| -x", argument, null }));
+            Assert.Equal(7, (int?)parse.Invoke(handler, new object[] { "player.exe " + argument + "x -y", argument, 7 }));
+        }
+
+        [Fact]
+        public void AdbConnectIsReadAsConnected()
+        {
+            var handler = Handler<Emulators.Nox.NoxProcessHandler>();
+            Environment.SetEnvironmentVariable("ADB_CONNECT", StringTable.Decode(152380));
+            Environment.SetEnvironmentVariable("ADB_CONNECTED", StringTable.Decode(152400));
+            Assert.True(handler.HasOption(Adb(), 62001));
+            Environment.SetEnvironmentVariable("ADB_CONNECTED", "unable to connect to ");
+            Assert.False(handler.HasOption(Adb(), 62001));
+        }
+
+        [Fact]
+        public void AdbCommandAnswersAreReadAndAnOfflineDeviceIsDropped()
+        {
+            var handler = Handler<Emulators.Nox.NoxProcessHandler>();
+            Environment.SetEnvironmentVariable("ADB_SERIAL", StringTable.Decode(151366));
+            Environment.SetEnvironmentVariable("ADB_SEPARATOR", StringTable.Decode(4302));
+            Environment.SetEnvironmentVariable("ADB_OFFLINE", "127.0.0.1:62025");
+            Environment.SetEnvironmentVariable("ADB_OFFLINE_REPLY", StringTable.Decode(145844) + StringTable.Decode(151788));
+            var device = new EmulatorModels.ModulePathResolver { Process = Process.GetCurrentProcess() };
+            device.SetInspector(handler);
+            device.SetCachedPath(Adb());
+            device.SetModuleName("127.0.0.1:62001");
+            Assert.True(handler.TrySendCommand(device, out string answer, 5000, "getprop"));
+            Assert.Equal("getprop", answer.Trim());
+            device.SetModuleName("127.0.0.1:62025");
+            Assert.False(handler.TrySendCommand(device, out answer, 5000, "getprop"));
+            Assert.Null(answer);
+            Assert.False(device.HasModuleName());
+        }
+
         private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
         {
             public ZalviLix.Entities.DatabaseType Database;

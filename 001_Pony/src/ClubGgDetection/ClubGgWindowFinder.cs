@@ -63,9 +63,9 @@ namespace ClubGgDetection
         /// <summary>
         /// Adds no behavior; the base returns the process's own main window.
         /// </summary>
-        public override IntPtr GetGameWindow(System.Diagnostics.Process process, out System.Diagnostics.Process gameProcess)
+        public override IntPtr GetProcessHandle(System.Diagnostics.Process process, out System.Diagnostics.Process gameProcess)
         {
-            return base.GetGameWindow(process, out gameProcess);
+            return base.GetProcessHandle(process, out gameProcess);
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace ProcessMonitor
 {
     abstract class ProcessLocatorBase : IProcessHelper
     {
-        protected Configuration.ISettingsService SettingsStore;
+        protected DPhK8orRA0UXaGm4wCB.ISettingsService SettingsStore;
 
         private int _gameIconSize;
 
@@ -122,7 +122,7 @@ namespace ProcessMonitor
 
         /// <summary>
         /// Fallback passed to ParseIntArgument for a missing parent-id argument. The null here is
-        /// what lets argument-less processes match in FindWindowHandle.
+        /// what lets argument-less processes match in GetProcessHandle.
         /// </summary>
         protected virtual int? GetNoParentId()
         {
@@ -155,7 +155,7 @@ namespace ProcessMonitor
         /// Turns any exception from MatchProcess into false, so an override can throw without
         /// breaking the scan.
         /// </summary>
-        public bool IsMatchingProcess(Process a)
+        public bool IsProcessResponding(Process a)
         {
             try
             {
@@ -200,7 +200,7 @@ namespace ProcessMonitor
             return false;
         }
 
-        public virtual IntPtr FindWindowHandle(Process a, out Process c)
+        public virtual IntPtr GetProcessHandle(Process a, out Process c)
         {
             c = null;
             try
@@ -302,7 +302,7 @@ namespace ProcessMonitor
         /// <summary>
         /// Rejects null or empty names and names containing the marker.
         /// </summary>
-        public virtual bool IsAcceptedFileName(string a)
+        public virtual bool CheckText(string a)
         {
             return !string.IsNullOrEmpty(a) && !a.Contains(Resources4.StringTable.Decode(5918));
         }
@@ -321,7 +321,7 @@ namespace ProcessMonitor
         /// Both processes must still be running. Otherwise it logs and returns 0, the same value
         /// used for "not found".
         /// </summary>
-        public virtual int ReadConfigValue(Process a, Process c)
+        public virtual int CompareProcesses(Process a, Process c)
         {
             if (a == null || a.HasExited || c == null || c.HasExited)
             {
@@ -414,7 +414,7 @@ namespace ProcessMonitor
         /// Path of a file beside the executing assembly. Null is returned if that location cannot
         /// be read.
         /// </summary>
-        public virtual string GetLibraryPath()
+        public virtual string GetName()
         {
             try
             {
@@ -443,7 +443,7 @@ namespace ProcessMonitor
             return 0;
         }
 
-        public virtual void Prepare(ModulePathResolver a)
+        public virtual void Initialize(ModulePathResolver a)
         {
         }
 
@@ -504,8 +504,12 @@ namespace ProcessMonitor
                     process.Start();
                     process.BeginOutputReadLine();
                     process.BeginErrorReadLine();
-                    // After the timeout the output gathered so far is used as is.
-                    process.WaitForExit(d);
+                    // After the timeout the output gathered so far is used as is. When the tool
+                    // has exited, the second wait lets the output readers finish.
+                    if (process.WaitForExit(d))
+                    {
+                        process.WaitForExit();
+                    }
 
                     var str = builder.ToString();
                     // Output that begins with either marker, case-insensitively, goes to the
@@ -596,7 +600,10 @@ namespace ProcessMonitor
                     process.Start();
                     process.BeginOutputReadLine();
                     process.BeginErrorReadLine();
-                    process.WaitForExit(3000);
+                    if (process.WaitForExit(3000))
+                    {
+                        process.WaitForExit();
+                    }
                     var str = builder.ToString();
 
                     if (!string.IsNullOrEmpty(str) && str.Contains(Resources4.StringTable.Decode(152400) + locale))
@@ -670,17 +677,17 @@ namespace ProcessMonitor
             return Resources4.StringTable.Decode(152724);
         }
 
-        public virtual string GetSettingPattern()
+        public virtual string GetIdentifier()
         {
             return Resources4.StringTable.Decode(152782);
         }
 
-        public virtual string GetSettingOverride(string a)
+        public virtual string ConvertText(string a)
         {
             return null;
         }
 
-        public virtual string GetCustomStyleBlock()
+        public virtual string GetDescription()
         {
             return Resources4.StringTable.Decode(152938);
         }
@@ -710,22 +717,22 @@ namespace ProcessMonitor
             return Resources4.StringTable.Decode(153100) + a + Resources4.StringTable.Decode(143480);
         }
 
-        public virtual string GetParagraphEnd()
+        public virtual string GetDefaultValue()
         {
             return Resources4.StringTable.Decode(153134);
         }
 
-        public virtual string GetFontFamilyStyle(string a)
+        public virtual string EncodeText(string a)
         {
             return Resources4.StringTable.Decode(153182) + a;
         }
 
-        public virtual string GetFontSizeStyle(string a, string c)
+        public virtual string JoinText(string a, string c)
         {
             return Resources4.StringTable.Decode(153230) + a + Resources4.StringTable.Decode(4302) + c + Resources4.StringTable.Decode(48056);
         }
 
-        public virtual string GetFontDisplayStyle()
+        public virtual string GetDataPath()
         {
             return Resources4.StringTable.Decode(153254);
         }
@@ -741,7 +748,7 @@ namespace ProcessMonitor
         /// </summary>
         protected ProcessLocatorBase()
         {
-            SettingsStore = CommonServiceLocator.ServiceLocator.Current.GetInstance<Configuration.ISettingsService>();
+            SettingsStore = CommonServiceLocator.ServiceLocator.Current.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
 
             // Starting value returned by GetLevel until SetLevel is called.
             _gameIconSize = 5;

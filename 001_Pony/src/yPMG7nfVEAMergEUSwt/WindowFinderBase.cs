@@ -1,7 +1,8 @@
 namespace yPMG7nfVEAMergEUSwt {
     using ZalviLix.Common.Log;
     using ZalviLix.Settings;
-    using BM3ni79hI45mJMZxbx4;
+    using Scanning;
+    using StatusCodes;
     using CommonServiceLocator;
     using DPhK8orRA0UXaGm4wCB;
     using EmulatorModels;
@@ -38,7 +39,7 @@ namespace yPMG7nfVEAMergEUSwt {
         /// <summary>
         /// 获取游戏窗口
         /// </summary>
-        public virtual IntPtr GetGameWindow(Process process, out Process gameProcess)
+        public virtual IntPtr GetProcessHandle(Process process, out Process gameProcess)
         {
             // gameProcess stays null on every path that returns IntPtr.Zero before the assignment
             // below.
@@ -144,7 +145,7 @@ namespace yPMG7nfVEAMergEUSwt {
             throw new NotSupportedException();
         }
 
-        public bool IsMatch(string text)
+        public bool CheckText(string text)
         {
             throw new NotSupportedException();
         }
@@ -192,7 +193,7 @@ namespace yPMG7nfVEAMergEUSwt {
         /// <summary>
         /// By default every process can be attached; derived classes narrow this.
         /// </summary>
-        public virtual bool CanAttach(Process process)
+        public virtual bool IsProcessResponding(Process process)
         {
             return true;
         }
@@ -216,7 +217,7 @@ namespace yPMG7nfVEAMergEUSwt {
             throw new NotSupportedException();
         }
 
-        public void Attach(ModulePathResolver resolver)
+        public void Initialize(ModulePathResolver resolver)
         {
             throw new NotSupportedException();
         }
@@ -231,7 +232,7 @@ namespace yPMG7nfVEAMergEUSwt {
             throw new NotSupportedException();
         }
 
-        public string GetPattern()
+        public string GetIdentifier()
         {
             throw new NotSupportedException();
         }
@@ -296,6 +297,46 @@ namespace yPMG7nfVEAMergEUSwt {
         }
 
         public virtual string ReadFileText(string path, string name)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string NormalizeKey(string key)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string TrimValue(string value)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetDefaultValue()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string EncodeText(string text)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string JoinText(string first, string second)
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetDataPath()
+        {
+            throw new NotSupportedException();
+        }
+
+        public string GetConfigPath()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void Release(ModulePathResolver resolver)
         {
             throw new NotSupportedException();
         }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using GlobalExtensions = ZalviLix.Common.Extensions;
-using GlobalResources = ZalviLix.Common.Resources;
+using GlobalResources = ZalviLix.Common;
 
 namespace App.ProcessRecords
 {

@@ -110,7 +110,7 @@ namespace Emulators.LdPlayer4
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override string dalarZ03tsA(string a)
+		public override string FormatText(string a)
 		{
 			// Wraps the argument between two decoded strings; an empty argument leaves just the
 			// two joined.
@@ -124,7 +124,7 @@ namespace Emulators.LdPlayer4
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override ProcessRecord OLuaro5D8MP(string a, ModulePathResolver b)
+		protected override ProcessRecord CreateRecord(string a, ModulePathResolver b)
 		{
 			// Each record built here is an ExtendedProcessRecord for the given string; the
 			// resolver is not used.

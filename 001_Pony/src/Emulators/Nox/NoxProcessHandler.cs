@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Resources;
-using BM3ni79hI45mJMZxbx4;
+using Scanning;
 using ProcessMonitor;
 using Resources4;
 using RuntimeBootstrap;

@@ -6,6 +6,7 @@ using ZalviLix.Common.Log;
 using ZalviLix.Settings;
 using Packets;
 using yPMG7nfVEAMergEUSwt;
+using StatusCodes;
 using TSr99p4oAoEbPAxVspA;
 using Resources4;
 using RuntimeBootstrap;

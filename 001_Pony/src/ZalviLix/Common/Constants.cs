@@ -9,6 +9,10 @@ namespace ZalviLix.Common
 
         public const string Caption = "Caption";
 
+        public const string E20_EXPECTED_INPUT_LENGTH = "E20_EXPECTED_INPUT_LENGTH";
+
+        public const string E20_INVALID_LINE_DEFINITION = "E20_INVALID_LINE_DEFINITION";
+
         public const string LogPackageCaption = "LogPackageCaption";
 
         public const string LogPackageFinished = "LogPackageFinished";
