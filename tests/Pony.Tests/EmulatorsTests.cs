@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using CommonServiceLocator;
 using Resources4;
@@ -99,6 +101,58 @@ namespace Pony.Tests
             {
                 killer.Stop();
                 if (!process.HasExited) process.Kill();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        private sealed class Shell : EmulatorVariants.EmulatorVariant, global::App.Environment.IAppEnvironment
+        {
+            public string DataDir { get; set; }
+            public string InstallDir => null;
+            public IEnumerable<GuestModels.IPlayerInfo> Guests => Enumerable.Empty<GuestModels.IPlayerInfo>();
+            public int Version => 5;
+            public global::App.Environment.IAppEnvironment Environment => DataDir == null ? null : this;
+            public bool IsReady() => false;
+            public RangeSummaries.RangeSummary GetOptions() => null;
+            public void Start() { }
+            public void Stop() { }
+            public void RegisterPlayer(GuestModels.IPlayerInfo guest) { }
+            public string GetPath() => null;
+        }
+
+        private sealed class Cleanup : FileCleanup.TempFileCleanupService
+        {
+            public void Run() => CleanupTempFiles();
+            protected override string SearchPattern() => "hh_*.tmp";
+            protected override void OnBeforeCleanup() { }
+            public override string Name => "cleanup";
+            protected override bool IsEnabled => true;
+            protected override Dictionary<int, int> GetSeatOffsets() => null;
+            protected override string GetDescriptorId() => null;
+            protected override string GetDescriptorVersion() => null;
+        }
+
+        [Fact]
+        public void TempCleanupRemovesOnlyMatchingFilesUnderTheShellDataFolders()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string shared = Path.Combine(dir, StringTable.Decode(71816), StringTable.Decode(71836));
+            Directory.CreateDirectory(Path.Combine(shared, "table"));
+            string[] matching = { Path.Combine(shared, "hh_1.tmp"), Path.Combine(shared, "table", "hh_2.tmp") };
+            string[] kept = { Path.Combine(shared, "hh_3.log"), Path.Combine(shared, "table", "other.tmp"), Path.Combine(dir, "hh_4.tmp") };
+            foreach (string file in matching.Concat(kept)) File.WriteAllText(file, "x");
+            var container = new ZalviLix.ServiceContainer();
+            container.Register<Patching2.IShellController>(() => new Shell { DataDir = dir });
+            container.Register<EmulatorVariants.EmulatorVariant>(() => new Shell());
+            ServiceLocator.SetLocatorProvider(() => container);
+            try
+            {
+                new Cleanup().Run();
+                Assert.All(matching, file => Assert.False(File.Exists(file)));
+                Assert.All(kept, file => Assert.True(File.Exists(file)));
+            }
+            finally
+            {
                 Directory.Delete(dir, true);
             }
         }

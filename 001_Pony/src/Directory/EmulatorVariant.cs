@@ -1,9 +1,9 @@
-namespace Directory
+namespace EmulatorVariants
 {
     /// <summary>
     /// Extends IShellController and adds only a path getter.
     /// </summary>
-    internal interface EmulatorVariant : SessionContexts.IShellController
+    internal interface EmulatorVariant : Patching2.IShellController
     {
         string GetPath();
     }

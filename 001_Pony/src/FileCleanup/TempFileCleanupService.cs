@@ -2,6 +2,8 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using CommonServiceLocator;
 using Patching2;
+using EmulatorVariants;
+using ComposedServices;
 using PipeMessages;
 using System;
 using System.Collections.Concurrent;
@@ -40,7 +42,7 @@ namespace FileCleanup
 
         protected abstract void OnBeforeCleanup();
 
-        protected abstract string SearchPattern { get; }
+        protected abstract string SearchPattern();
 
         /// <summary>
         /// Setup failures are logged but do not skip shutdown: the flag reset, queue clear, cleanup
@@ -147,7 +149,7 @@ namespace FileCleanup
 
         private IEnumerable<string> GetMatchingFiles(string folder)
         {
-            return System.IO.Directory.GetFiles(folder, SearchPattern, SearchOption.AllDirectories);
+            return System.IO.Directory.GetFiles(folder, SearchPattern(), SearchOption.AllDirectories);
         }
     }
 }

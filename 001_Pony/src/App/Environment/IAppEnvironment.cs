@@ -11,6 +11,6 @@ namespace App.Environment
     string DataDir { get; }
     string InstallDir { get; }
 
-    IEnumerable<App.Navigation.NavigationTarget> Guests { get; }
+    IEnumerable<GuestModels.IPlayerInfo> Guests { get; }
   }
 }

@@ -6,7 +6,7 @@ using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
 using ZalviLix.Common.Wpf.Mvvm;
 using ReactiveUI;
-using SessionContexts;
+using Patching2;
 
 namespace ZalviLix.ViewModels
 {
@@ -33,8 +33,8 @@ namespace ZalviLix.ViewModels
                 return;
             }
 
-            var clearNames = info.ClearNames();
-            pbs = info.PatchBlueStacks();
+            var clearNames = info.PreSelect;
+            pbs = info.Client;
 
             CreateCommands();
 
