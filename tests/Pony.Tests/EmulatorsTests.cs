@@ -1,12 +1,74 @@
 using System;
 using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using CommonServiceLocator;
+using Resources4;
 using Xunit;
 
 namespace Pony.Tests
 {
+    [Collection("ServiceLocator")]
     public class EmulatorsTests
     {
+        private static T Handler<T>() where T : new()
+        {
+            var container = new ZalviLix.ServiceContainer();
+            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, Settings>();
+            ServiceLocator.SetLocatorProvider(() => container);
+            return new T();
+        }
+
+        private static string Adb()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "Pony.slnx"))) dir = Path.GetDirectoryName(dir);
+            return Path.Combine(dir, "stubs", "adb", "adb");
+        }
+
+        [Fact]
+        public void AnEmulatorCommandLineGivesItsInstanceNumber()
+        {
+            var handler = Handler<Emulators.LdPlayer3.LdPlayer3ProcessHandler>();
+            MethodInfo parse = typeof(ProcessMonitor.ProcessLocatorBase).GetMethod("ParseIntArgument", BindingFlags.Instance | BindingFlags.NonPublic);
+            string argument = StringTable.Decode(144396);
+            Assert.Equal(3, (int?)parse.Invoke(handler, new object[] { "player.exe " + argument + "3|| -x", argument, null }));
+            Assert.Equal(7, (int?)parse.Invoke(handler, new object[] { "player.exe " + argument + "x -y", argument, 7 }));
+        }
+
+        [Fact]
+        public void AdbConnectIsReadAsConnected()
+        {
+            var handler = Handler<Emulators.Nox.NoxProcessHandler>();
+            Environment.SetEnvironmentVariable("ADB_CONNECT", StringTable.Decode(152380));
+            Environment.SetEnvironmentVariable("ADB_CONNECTED", StringTable.Decode(152400));
+            Assert.True(handler.HasOption(Adb(), 62001));
+            Environment.SetEnvironmentVariable("ADB_CONNECTED", "unable to connect to ");
+            Assert.False(handler.HasOption(Adb(), 62001));
+        }
+
+        [Fact]
+        public void AdbCommandAnswersAreReadAndAnOfflineDeviceIsDropped()
+        {
+            var handler = Handler<Emulators.Nox.NoxProcessHandler>();
+            Environment.SetEnvironmentVariable("ADB_SERIAL", StringTable.Decode(151366));
+            Environment.SetEnvironmentVariable("ADB_SEPARATOR", StringTable.Decode(4302));
+            Environment.SetEnvironmentVariable("ADB_OFFLINE", "127.0.0.1:62025");
+            Environment.SetEnvironmentVariable("ADB_OFFLINE_REPLY", StringTable.Decode(145844) + StringTable.Decode(151788));
+            var device = new EmulatorModels.ModulePathResolver { Process = Process.GetCurrentProcess() };
+            device.SetInspector(handler);
+            device.SetCachedPath(Adb());
+            device.SetModuleName("127.0.0.1:62001");
+            Assert.True(handler.TrySendCommand(device, out string answer, 5000, "getprop"));
+            Assert.Equal("getprop", answer.Trim());
+            device.SetModuleName("127.0.0.1:62025");
+            Assert.False(handler.TrySendCommand(device, out answer, 5000, "getprop"));
+            Assert.Null(answer);
+            Assert.False(device.HasModuleName());
+        }
+
         private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
         {
             public ZalviLix.Entities.DatabaseType Database;
@@ -39,6 +101,58 @@ namespace Pony.Tests
             {
                 killer.Stop();
                 if (!process.HasExited) process.Kill();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        private sealed class Shell : EmulatorVariants.EmulatorVariant, global::App.Environment.IAppEnvironment
+        {
+            public string DataDir { get; set; }
+            public string InstallDir => null;
+            public IEnumerable<GuestModels.IPlayerInfo> Guests => Enumerable.Empty<GuestModels.IPlayerInfo>();
+            public int Version => 5;
+            public global::App.Environment.IAppEnvironment Environment => DataDir == null ? null : this;
+            public bool IsReady() => false;
+            public RangeSummaries.RangeSummary GetOptions() => null;
+            public void Start() { }
+            public void Stop() { }
+            public void RegisterPlayer(GuestModels.IPlayerInfo guest) { }
+            public string GetPath() => null;
+        }
+
+        private sealed class Cleanup : FileCleanup.TempFileCleanupService
+        {
+            public void Run() => CleanupTempFiles();
+            protected override string SearchPattern() => "hh_*.tmp";
+            protected override void OnBeforeCleanup() { }
+            public override string Name => "cleanup";
+            protected override bool IsEnabled => true;
+            protected override Dictionary<int, int> GetSeatOffsets() => null;
+            protected override string GetDescriptorId() => null;
+            protected override string GetDescriptorVersion() => null;
+        }
+
+        [Fact]
+        public void TempCleanupRemovesOnlyMatchingFilesUnderTheShellDataFolders()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string shared = Path.Combine(dir, StringTable.Decode(71816), StringTable.Decode(71836));
+            Directory.CreateDirectory(Path.Combine(shared, "table"));
+            string[] matching = { Path.Combine(shared, "hh_1.tmp"), Path.Combine(shared, "table", "hh_2.tmp") };
+            string[] kept = { Path.Combine(shared, "hh_3.log"), Path.Combine(shared, "table", "other.tmp"), Path.Combine(dir, "hh_4.tmp") };
+            foreach (string file in matching.Concat(kept)) File.WriteAllText(file, "x");
+            var container = new ZalviLix.ServiceContainer();
+            container.Register<Patching2.IShellController>(() => new Shell { DataDir = dir });
+            container.Register<EmulatorVariants.EmulatorVariant>(() => new Shell());
+            ServiceLocator.SetLocatorProvider(() => container);
+            try
+            {
+                new Cleanup().Run();
+                Assert.All(matching, file => Assert.False(File.Exists(file)));
+                Assert.All(kept, file => Assert.True(File.Exists(file)));
+            }
+            finally
+            {
                 Directory.Delete(dir, true);
             }
         }

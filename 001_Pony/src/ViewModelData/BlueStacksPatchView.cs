@@ -3,8 +3,8 @@ using Patching2;
 namespace ViewModelData
 {
     /// <summary>
-    /// What the patch window is opened with: the emulator controller to patch and whether the patch
-    /// starts without the user choosing it.
+    /// What the BlueStacks patch view is opened with: the emulator kind to patch and whether every
+    /// guest is patched at once.
     /// </summary>
     internal class BlueStacksPatchView
     {
