@@ -20,7 +20,7 @@ namespace AutoImportConfiguration
     internal class AutoImportInstaller : Prerequisites2.DatabaseInstaller
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual bool ValidateNotRunning(Dialogs.MessageDialog dialog)
+        public override bool CanInstallSilently(Dialogs.MessageDialog dialog)
         {
             // While the target client runs, this sets the notification text on the dialog and
             // returns false; nothing is checked or changed otherwise.
@@ -33,13 +33,13 @@ namespace AutoImportConfiguration
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool IsApplicable()
+        public override bool IsInstalled()
         {
             return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual Dialogs.MessageDialog Install()
+        public override Dialogs.MessageDialog Install()
         {
             LogProvider.Log.Info(this, Resources4.StringTable.Decode(29536) + GetLogPrefix() + "import items to the DB...");
             string xmlFilePath = GetConfigFilePath();

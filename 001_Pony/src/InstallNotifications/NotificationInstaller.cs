@@ -8,18 +8,18 @@ namespace InstallNotifications
     internal class NotificationInstaller : Prerequisites2.DatabaseInstaller
     {
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
-        public bool IsApplicable(MessageDialog dialog)
+        public override bool CanInstallSilently(MessageDialog dialog)
         {
             // Always applicable, whatever dialog is passed.
             return true;
         }
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
-        public bool IsRequired()
+        public override bool IsInstalled()
         {
             return true;
         }
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
-        public MessageDialog Install()
+        public override MessageDialog Install()
         {
             // Installs nothing. It only returns an OK-only warning saying the poker client is
             // offline.

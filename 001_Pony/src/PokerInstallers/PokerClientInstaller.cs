@@ -62,7 +62,7 @@ namespace PokerInstallers
             return "PokerStars_Hand_Converter";
         }
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
-        protected override string GetEntryName()
+        protected virtual string GetEntryName()
         {
             return "PokerStars_Hand_Converter";
         }
@@ -72,12 +72,12 @@ namespace PokerInstallers
             return "15EF36E6-1E96-4952-B820-6A38BD71A97D";
         }
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
-        protected override string GetProductId()
+        protected virtual string GetProductId()
         {
             return "0CE2586F-117E-4C72-AA5D-F463E1AC0608";
         }
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
-        protected override string GetUpgradeCode()
+        protected virtual string GetUpgradeCode()
         {
             return "4B049D54-7556-4A94-9350-84FD854EEEAF";
         }

@@ -21,7 +21,7 @@ namespace Prerequisites.VersionCheck
 		}
         private static readonly Version RequiredVersion;
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool ValidateVersion(MessageDialog dialog)
+        public override bool CanInstallSilently(MessageDialog dialog)
         {
             Version v;
             if (!TryGetInstalledVersion(out v))
@@ -37,7 +37,7 @@ namespace Prerequisites.VersionCheck
                 // as {1}.
                 dialog.Notification = string.Format(ZalviLix.Common.Resources.CommonResourceManager.Instance.GetResourceString(ZalviLix.Common.ResourceHandling.FontStringResource.txtAHCTLocalVersionIsOldNeedToInstallNewOne),
                     v, RequiredVersion);
-                dialog.NQssi0tSm72(delegate() { ZalviLix.Common.Utils.BrowserHelper.OpenLinkInBrowser(ZalviLix.Common.Resources.CommonResourceManager.Instance.GetResourceString(ZalviLix.Common.ResourceHandling.FontStringResource.txtAHCTLinkToDownloadFile)); });
+                dialog.SetOkAction(delegate() { ZalviLix.Common.Utils.BrowserHelper.OpenLinkInBrowser(ZalviLix.Common.Resources.CommonResourceManager.Instance.GetResourceString(ZalviLix.Common.ResourceHandling.FontStringResource.txtAHCTLinkToDownloadFile)); });
                 // Returning false stops setup until a new version is installed.
                 return false;
             }
@@ -45,16 +45,16 @@ namespace Prerequisites.VersionCheck
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-        public bool IsApplicable()
+        public override bool IsInstalled()
         {
             return true;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public MessageDialog Install()
+        public override MessageDialog Install()
         {
             var p = new MessageDialog() { Title = ZalviLix.Common.Resources.CommonResourceManager.Instance.GetResourceString(ZalviLix.Common.ResourceHandling.FontStringResource.txtDownloadNewVersionOfAHC) };
-            p.AMbsivN99LA(System.Windows.Forms.MessageBoxButtons.OK);
+            p.SetButtons(System.Windows.Forms.MessageBoxButtons.OK);
             p.Notification = ZalviLix.Common.Resources.CommonResourceManager.Instance.GetResourceString(ZalviLix.Common.ResourceHandling.FontStringResource.txtIfMicrosoftNetFramewokNotInstalledPleaseInstallIt);
             return p;
         }
