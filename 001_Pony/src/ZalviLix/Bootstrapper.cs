@@ -35,6 +35,16 @@ namespace ZalviLix
             container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
             container.Register<Sessions2.IPageCache, PageCaching.XmlPageCache>();
             container.Register<JTUF6i4hqlPoZwd3sy0.LogTargetBase, JTUF6i4hqlPoZwd3sy0.LogTargetBase>();
+            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, SettingsService.SettingsService2>();
+            // The tracker configuration steps, by the database's name (which serves which is not written in the
+            // tree; matched by what each edits).
+            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.DH.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, SiteConfigInstaller.RedirectInstaller>(Entities.DatabaseType.HM2.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, AutoImportConfiguration.AutoImportInstaller>(Entities.DatabaseType.HM3.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, PokerInstallers.PokerClientInstaller>(Entities.DatabaseType.PT4.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, InstallNotifications.NotificationInstaller>(Entities.DatabaseType.H2N.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.VersionCheck.VersionPrerequisite>(Entities.DatabaseType.WH.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.None.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.

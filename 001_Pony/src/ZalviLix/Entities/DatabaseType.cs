@@ -1,7 +1,7 @@
 namespace ZalviLix.Entities
 {
     /// <summary>
-    /// Members take implicit values 0 to 4, so their order sets each number.
+    /// Members take implicit values 0 to 6, so their order sets each number.
     /// </summary>
     public enum DatabaseType
     {
@@ -9,6 +9,8 @@ namespace ZalviLix.Entities
         HM2,
         HM3,
         PT4,
-        H2N
+        H2N,
+        WH,
+        None
     }
 }

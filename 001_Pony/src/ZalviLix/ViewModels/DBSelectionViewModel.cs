@@ -3,6 +3,8 @@ using ZalviLix.Common.Resources;
 using ZalviLix.Common.Wpf.Mvvm;
 using ZalviLix.Settings;
 using CommonServiceLocator;
+using ConfirmationNotifications;
+using DPhK8orRA0UXaGm4wCB;
 using Dialogs;
 using Prerequisites2;
 using Prism.Interactivity.InteractionRequest;
@@ -62,8 +64,8 @@ namespace ZalviLix.ViewModels
                 notification.SetMessageButton(MessageBoxButtons.OKCancel);
                 // If the dependency is missing, confirming with OK runs the install from the
                 // dialog callback.
-                notification.MessageBoxResultOkCommandParameters(() => validatorService.Install());
-                notification.MessageBoxResultCancelCommandParameters(() => isCanceled = true);
+                notification.SetOkAction(() => validatorService.Install());
+                notification.SetNoActiondAction(() => isCanceled = true);
 
                 // When the dependency is already downloaded, Install runs at once without asking.
                 // A non-null result is shown as a confirmation.
@@ -148,14 +150,14 @@ namespace ZalviLix.ViewModels
                     Notification = CommonResourceManager.Instance.GetResourceString("rm_iPokerDatabaseErrorMessageAnpa"),
                 };
                 notification.SetMessageButton(MessageBoxButtons.YesNo);
-                notification.MessageBoxResultYesCommandParameters(() => ipokerManualService.ResetState());
+                notification.SetYesActiondAction(() => ipokerManualService.ResetState());
                 var confirmation = new ConfirmationNotification(notification);
                 NotificationRequest.Raise(confirmation);
             }
 
             // This is checked independently of the first prompt, so both prompts can appear in a
             // row.
-            if (ipokerManualService.CanReschedule() == false)
+            if (ipokerManualService.IsScheduled() == false)
             {
                 var notification2 = new MessageDialog
                 {
@@ -163,7 +165,7 @@ namespace ZalviLix.ViewModels
                     Notification = CommonResourceManager.Instance.GetResourceString("rm_iPokerDatabaseErrorMessageAnpd"),
                 };
                 notification2.SetMessageButton(MessageBoxButtons.YesNo);
-                notification2.MessageBoxResultYesCommandParameters(() => ipokerManualService.Reschedule());
+                notification2.SetYesActiondAction(() => ipokerManualService.Reschedule());
                 var confirmation2 = new ConfirmationNotification(notification2);
                 NotificationRequest.Raise(confirmation2);
             }
@@ -181,7 +183,7 @@ namespace ZalviLix.ViewModels
                     Notification = CommonResourceManager.Instance.GetResourceString("rm_PTDatabaseErrorMessage"),
                 };
                 notification.SetMessageButton(MessageBoxButtons.YesNo);
-                notification.MessageBoxResultYesCommandParameters(() => ptManualService.ResetState());
+                notification.SetYesActiondAction(() => ptManualService.ResetState());
                 var confirmation = new ConfirmationNotification(notification);
                 NotificationRequest.Raise(confirmation);
             }
