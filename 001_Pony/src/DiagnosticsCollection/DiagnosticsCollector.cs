@@ -1,4 +1,6 @@
 using ZalviLix.Common.Log;
+using Labels2;
+using EventRegistry;
 using CommonServiceLocator;
 using System;
 using System.Diagnostics;
@@ -107,7 +109,7 @@ namespace DiagnosticsCollection {
                 var netVersion = itemProcessProcess.StandardOutput.ReadToEnd();
                 itemProcessProcess.WaitForExit();
 
-                var packagesDir = RegistryReader.Y0BO8unMO00().Cast<string>().ToArray();
+                var packagesDir = RegistryReader.GetInstalledFrameworkVersions().Cast<string>().ToArray();
 
                 var sb = new StringBuilder(netVersion);
                 var start = Decode(42332);

@@ -12,5 +12,14 @@ namespace InstallLocator
         {
             return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86), "PokerStars");
         }
+
+        /// <summary>
+        /// Whether the PPPoker client has been unpacked: its file, at the path PppProcessHandler.GetPath names,
+        /// exists. Only the installed client (instance 0) has a known path.
+        /// </summary>
+        public static bool ConfigExists(int instance)
+        {
+            return File.Exists(Resources4.StringTable.Decode(149302));
+        }
     }
 }

@@ -3,8 +3,8 @@ namespace Labels2
     internal interface IAttachmentLocator
     {
         /// <summary>
-        /// Takes no input, so the implementation alone decides which label to return.
+        /// Collects the diagnostics into a zip and returns its path, or null when that failed.
         /// </summary>
-        string GetLabel();
+        string CollectDiagnostics();
     }
 }

@@ -4,11 +4,11 @@ namespace Mailing
 {
     internal interface ISupportService
     {
-        void Deliver(System.Net.Mail.MailMessage message);
+        void SendMail(System.Net.Mail.MailMessage message);
 
         /// <summary>
-        /// isHtml says whether body holds HTML markup rather than plain text.
+        /// attachLogs says whether the mail carries the diagnostics archive.
         /// </summary>
-        MailMessaging.MailDispatch CreateReceipt(string recipient, string subject, string body, bool isHtml);
+        MailMessaging.MailDispatch CreateSupportMail(string name, string email, string message, bool attachLogs);
     }
 }

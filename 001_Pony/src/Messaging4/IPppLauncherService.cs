@@ -3,8 +3,8 @@ namespace Messaging4
     internal interface IPppLauncherService
     {
         /// <summary>
-        /// Returns nothing, so callers get no result back from emitting a value.
+        /// Starts the client value times; returns nothing, so callers get no result back.
         /// </summary>
-        void Emit(int value);
+        void Launch(int value);
     }
 }

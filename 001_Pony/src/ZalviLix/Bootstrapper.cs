@@ -53,6 +53,10 @@ namespace ZalviLix
             container.Register<Native.HookServiceBase, Native.HookService>();
             container.Register<HandHistoryImport2.HandImportWorker, HandHistoryImport2.HandImportWorker>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryImport2.HandImportWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Suprema.ToString());
+            container.Register<Mailing.ISupportService, Mailing.SupportService>();
+            container.Register<Labels2.IAttachmentLocator, DiagnosticsCollection.DiagnosticsCollector>();
+            container.Register<Messaging4.IPppLauncherService, Messaging4.PppLauncherService>();
+            container.Register<Workers2.IInstallationChecker, Workers2.InstallationChecker>();
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.

@@ -4,7 +4,7 @@ namespace Game.Events
     /// Prism event whose payload type is declared elsewhere; subscribers receive that payload as
     /// published.
     /// </summary>
-    internal class MessageEvent : Prism.Events.PubSubEvent<BSDVAecVUFyZtEeVjYC.W8pWI3cg7miTTXpEyqM>
+    internal class MessageEvent : Prism.Events.PubSubEvent<MessagePayloads.LocalizedMessagePayload>
     {
     }
 }

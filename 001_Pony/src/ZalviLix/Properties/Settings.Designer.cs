@@ -14,5 +14,17 @@ namespace ZalviLix.Properties
 		[global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
 		[global::System.Configuration.DefaultSettingValueAttribute("http://localhost/DeployLXLicensingServer.asmx")]
 		public string ZalviLix_Licensing_DeployLXLicensingServer => (string)this["ZalviLix_Licensing_DeployLXLicensingServer"];
+
+		[global::System.Configuration.ApplicationScopedSettingAttribute()]
+		[global::System.Configuration.DefaultSettingValueAttribute("support@localhost")]
+		public string SupportMailAddress => (string)this["SupportMailAddress"];
+
+		[global::System.Configuration.ApplicationScopedSettingAttribute()]
+		[global::System.Configuration.DefaultSettingValueAttribute("localhost")]
+		public string SupportMailHost => (string)this["SupportMailHost"];
+
+		[global::System.Configuration.ApplicationScopedSettingAttribute()]
+		[global::System.Configuration.DefaultSettingValueAttribute("25")]
+		public int SupportMailPort => (int)this["SupportMailPort"];
 	}
 }

@@ -9,10 +9,9 @@ using ZalviLix.Common.Wpf.Validation;
 using ZalviLix.Views;
 using CommonServiceLocator;
 using MailMessaging;
-using MAfKNy4ExStLH0MI27C;
-using MFektQ1uk1OpN3QA0k9;
-using aHHDjt1gtTpq2R8pZcH;
-using y3prZA4uTJN4exAEtfM;
+using Mailing;
+using Game.Events;
+using MessagePayloads;
 using Prism.Events;
 using ReactiveUI;
 
