@@ -63,6 +63,10 @@ namespace ZalviLix
             container.Register<Prerequisites2.DatabaseInstaller, InstallNotifications.NotificationInstaller>(Entities.DatabaseType.H2N.ToString());
             container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.VersionCheck.VersionPrerequisite>(Entities.DatabaseType.WH.ToString());
             container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.None.ToString());
+            container.Register<Mailing.ISupportService, Mailing.SupportService>();
+            container.Register<Labels2.IAttachmentLocator, DiagnosticsCollection.DiagnosticsCollector>();
+            container.Register<Messaging4.IPppLauncherService, Messaging4.PppLauncherService>();
+            container.Register<Workers2.IInstallationChecker, Workers2.InstallationChecker>();
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
