@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 
 namespace EmulatorModels
@@ -8,5 +9,25 @@ namespace EmulatorModels
     internal class ModulePathResolver
     {
         public Process Process { get; set; }
+
+        public int ProcessId => Process.Id;
+
+        private bool inspectable;
+
+        /// <summary>
+        /// True for a process whose tables the sniffer leaves alone.
+        /// </summary>
+        public bool IsInspectable() => inspectable;
+
+        public void SetInspectable(bool value) => inspectable = value;
+
+        private IntPtr windowHandle;
+
+        /// <summary>
+        /// The emulator window the process draws its tables in.
+        /// </summary>
+        public IntPtr GetWindowHandle() => windowHandle;
+
+        public void SetWindowHandle(IntPtr value) => windowHandle = value;
     }
 }

@@ -40,6 +40,15 @@ namespace ZalviLix
             container.Register<global::App.Licensing.ILicenseService, TrialLicensing.TrialLicenseProvider>(Licensing.LicenseType.Trial.ToString());
             container.Register<global::App.Licensing.ILicenseService, SecureLicensing.SecureLicenseProvider>(Licensing.LicenseType.Normal.ToString());
             container.Register<Coupons2.IVoucherService, Coupons.CouponCatalog>();
+            container.Register<LoggingConfiguration.IViewPresenter, EncryptedLogging.EncryptedFileLogger>();
+            container.Register<Storage.IEntityRepository, Storage.EntityRepository>();
+            container.Register<HandSinks.IHandSink, HandHistoryImport5.UpHandHistoryParser>();
+            container.Register<HandCapture.HandCaptureWorker, HandCapture.HandCaptureWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandCapture.HandCaptureWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.PokerBros.ToString());
+            container.Register<vfXofQsH6dfSXFT5JF1.IHandEvaluator, HandHistoryImport3.UPHandHistoryConverter>();
+            container.Register<Native.HookServiceBase, Native.HookService>();
+            container.Register<HandHistoryImport2.HandImportWorker, HandHistoryImport2.HandImportWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryImport2.HandImportWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Suprema.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -59,6 +68,8 @@ namespace ZalviLix
         {
             eventSource.Bind<NetworkCapture.CaptureService>();
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
+            eventSource.Bind<HandCapture.HandCaptureWorker>();
+            eventSource.Bind<HandHistoryImport2.HandImportWorker>();
         }
     }
 }
