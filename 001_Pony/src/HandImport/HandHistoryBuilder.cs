@@ -12,9 +12,8 @@ using HandHistories.Objects.GameDescription;
 using HandHistories.Objects.Hand;
 using HandHistories.Objects.Players;
 using HandHistories.Parser.Utils;
-using HandHistories.Parser.Utils.Hand;
 using HandState;
-using vfXofQsH6dfSXFT5JF1;
+using Conversion;
 
 #pragma warning disable CS1591  // 禁用缺少XML注释警告
 
@@ -22,7 +21,7 @@ namespace HandImport
 {
     internal class HandHistoryBuilder : rBgpXJcNVtygWTsRg59.IHtHandImporter
     {
-        private readonly Dictionary<IntPtr, HandInfo> _roomCacheMap = new Dictionary<IntPtr, HandInfo>();
+        private readonly Dictionary<IntPtr, HandState.HandInfo> _roomCacheMap = new Dictionary<IntPtr, HandState.HandInfo>();
 
         private static readonly HashSet<HTCommand> IgnoredCommands = new HashSet<HTCommand>
         {
@@ -73,7 +72,7 @@ namespace HandImport
                 return ConvertResult.None;
             }
 
-            var result = ConvertResult.Continue;
+            var result = ConvertResult.Default;
             // 被踢或退出监考
             HandleCommand<PlayerQuitRoom>(message, x =>
             {
@@ -82,7 +81,7 @@ namespace HandImport
                 // gives Continue.
                 if (roomInfo.GetBlindLevel() == x.quitPlayer)
                 {
-                    result = ConvertResult.Quit;
+                    result = ConvertResult.Ignore;
                 }
             });
             return result;
@@ -101,7 +100,7 @@ namespace HandImport
             // class removes it.
             if (!_roomCacheMap.TryGetValue(roomHwnd, out var roomCacheInfo))
             {
-                roomCacheInfo = new HandInfo();
+                roomCacheInfo = new HandState.HandInfo();
                 roomCacheInfo.SetTableId(roomHwnd);
                 _roomCacheMap[roomHwnd] = roomCacheInfo;
             }
@@ -152,7 +151,7 @@ namespace HandImport
             handle?.Invoke(gameMessage.data);
         }
 
-        private bool IsHandStarted(HandInfo roomInfo)
+        private bool IsHandStarted(HandState.HandInfo roomInfo)
         {
             if (roomInfo.GetHandId() == 0)
             {
@@ -169,7 +168,7 @@ namespace HandImport
             return true;
         }
 
-        private HandHistory BuildHandHistory(HandInfo roomInfo)
+        private HandHistory BuildHandHistory(HandState.HandInfo roomInfo)
         {
             var hh = default(HandHistory);
 
@@ -296,7 +295,7 @@ namespace HandImport
             }
         }
 
-        private void FinalizeHandHistory(HandHistory hh, HandInfo roomInfo)
+        private void FinalizeHandHistory(HandHistory hh, HandState.HandInfo roomInfo)
         {
             if (hh == null)
             {
@@ -355,7 +354,7 @@ namespace HandImport
             }
         }
 
-        private List<Player> ResolvePlayers(HandHistory hh, HandInfo roomInfo)
+        private List<HandHistories.Objects.Players.Player> ResolvePlayers(HandHistory hh, HandState.HandInfo roomInfo)
         {
             // Player order is the order of first appearance in preflop non-ante actions, so blinds
             // come first. Convert.ToInt32 throws on a non-numeric name, and the outer catch then
@@ -389,7 +388,7 @@ namespace HandImport
             return roomInfo.GetPlayers().Values.Where(x => x.SeatNumber > 0).ToList();
         }
 
-        private void HandleGetRoomInfo(GetRoomInfo x, HandInfo roomInfo)
+        private void HandleGetRoomInfo(GetRoomInfo x, HandState.HandInfo roomInfo)
         {
             //清空缓存
             roomInfo.GetMessages().Clear();
@@ -417,20 +416,20 @@ namespace HandImport
             }
         }
 
-        private void HandleRefreshPlayerData(RefreshPlayerData x, HandInfo roomInfo)
+        private void HandleRefreshPlayerData(RefreshPlayerData x, HandState.HandInfo roomInfo)
         {
             roomInfo.SetBlindLevel(x.playerId);
         }
 
-        private void HandleGetPlayerInfo(GetPlayerInfo x, HandInfo roomInfo)
+        private void HandleGetPlayerInfo(GetPlayerInfo x, HandState.HandInfo roomInfo)
         {
             roomInfo.SetBlindLevel(x.playerInfo.id);
         }
 
-        private void HandlePlayerGetPoker(PlayerGetPoker x, HandInfo roomInfo, HandHistory hh)
+        private void HandlePlayerGetPoker(PlayerGetPoker x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             hh.DateOfHandUtc = x.timestamp;
-            hh.HandId = DateTimeExtensions.ToUnixTimeInMilliseconds(hh.DateOfHandUtc);
+            hh.HandId = ZalviLix.Common.Utils.Utils.ToUnixTimeInMilliseconds(hh.DateOfHandUtc);
             // Seat count is implied by the highest 0-based card position. For example, [0,3,7]
             // gives 8. A null list gives 0.
             var headCardVisibleCout = x.getCardPos?.Max() + 1 ??0;
@@ -530,7 +529,7 @@ namespace HandImport
             };
         }
 
-        private void HandleRoomPlayInfo(RoomPlayInfo x, HandInfo roomInfo)
+        private void HandleRoomPlayInfo(RoomPlayInfo x, HandState.HandInfo roomInfo)
         {
             foreach (var item in x.playInfo)
             {
@@ -547,11 +546,11 @@ namespace HandImport
         /// <param name="playerId"></param>
         /// <param name="roomInfo"></param>
         /// <returns></returns>
-        private Player GetOrAddPlayer(int playerId, HandInfo roomInfo)
+        private HandHistories.Objects.Players.Player GetOrAddPlayer(int playerId, HandState.HandInfo roomInfo)
         {
             if (!roomInfo.GetPlayers().TryGetValue(playerId, out var player))
             {
-                roomInfo.GetPlayers()[playerId] = player = new Player
+                roomInfo.GetPlayers()[playerId] = player = new HandHistories.Objects.Players.Player
                 {
                     PlayerId = playerId,
                     PlayerName = playerId.ToString()
@@ -561,21 +560,21 @@ namespace HandImport
             return player;
         }
 
-        private void HandlePlayerGiveUp(PlayerGiveUp x, HandInfo roomInfo, HandHistory hh)
+        private void HandlePlayerGiveUp(PlayerGiveUp x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             var player = GetOrAddPlayer(x.giveUpInfo, roomInfo);
             hh.HandActions.Add(new HandAction(player.PlayerName, HandActionType.FOLD, 0,
                 hh.CommunityCards.Street, false));
         }
 
-        private void HandlePlayerPass(PlayerPass x, HandInfo roomInfo, HandHistory hh)
+        private void HandlePlayerPass(PlayerPass x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             var player = GetOrAddPlayer(x.passInfo, roomInfo);
             hh.HandActions.Add(new HandAction(player.PlayerName, HandActionType.CHECK, 0m,
                 hh.CommunityCards.Street, false));
         }
 
-        private void HandlePlayerSetEmoney(PlayerSetEmoney x, HandInfo roomInfo, HandHistory hh)
+        private void HandlePlayerSetEmoney(PlayerSetEmoney x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             var player = GetOrAddPlayer(x.payInfo.uid, roomInfo);
             var street = hh.CommunityCards.Street;
@@ -620,13 +619,13 @@ namespace HandImport
             hh.HandActions.Add(action);
         }
 
-        private void HandleGetCommonPoker(GetCommonPoker x, HandInfo roomInfo, HandHistory hh)
+        private void HandleGetCommonPoker(GetCommonPoker x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             var cards = x.cardInfo.Select(v => v.GetCardToString()).ToList();
             hh.CommunityCards.AddCards(cards.Select(Card.Parse).ToArray());
         }
 
-        private void HandleShowPlayerPoker(ShowPlayerPoker x, HandInfo roomInfo, HandHistory hh)
+        private void HandleShowPlayerPoker(ShowPlayerPoker x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             foreach (var item in x.battleRolePokers)
             {
@@ -643,7 +642,7 @@ namespace HandImport
             }
         }
 
-        private void HandleShowPlayerPokerOmaha(ShowPlayerPokerOmaha x, HandInfo roomInfo, HandHistory hh)
+        private void HandleShowPlayerPokerOmaha(ShowPlayerPokerOmaha x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             foreach (var item in x.battleRolePokers)
             {
@@ -658,7 +657,7 @@ namespace HandImport
             }
         }
 
-        private void HandleBattleSettlement(BattleSettlement x, HandInfo roomInfo, HandHistory hh)
+        private void HandleBattleSettlement(BattleSettlement x, HandState.HandInfo roomInfo, HandHistory hh)
         {
             foreach (var item in x.settlementInfo)
             {
@@ -668,7 +667,7 @@ namespace HandImport
             AddWinningsActions(hh, roomInfo);
         }
 
-        public static void AddWinningsActions(HandHistory hh, HandInfo roomInfo)
+        public static void AddWinningsActions(HandHistory hh, HandState.HandInfo roomInfo)
         {
             // emoneyChangeNum is a per-player change, so only positive values become WINS actions.
             // Losing players get no action here.
@@ -678,7 +677,7 @@ namespace HandImport
             }
         }
 
-        private void HandlePlayerSetPos(PlayerSetPos x, HandInfo roomInfo)
+        private void HandlePlayerSetPos(PlayerSetPos x, HandState.HandInfo roomInfo)
         {
             var player = GetOrAddPlayer(x.posInfo.id, roomInfo);
             // Positions arrive 0-based and are stored 1-based, matching ResolvePlayers.

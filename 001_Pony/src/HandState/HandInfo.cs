@@ -67,9 +67,9 @@ namespace HandState
 
 		public void SetMessages(List<IHTMessage> value) => messages = value;
 
-		public Dictionary<int, Player> GetPlayers() => players;
+		public Dictionary<int, HandHistories.Objects.Players.Player> GetPlayers() => players;
 
-		public void SetPlayers(Dictionary<int, Player> value) => players = value;
+		public void SetPlayers(Dictionary<int, HandHistories.Objects.Players.Player> value) => players = value;
 
 		public List<int> GetPlayerIds() => playerIds;
 
@@ -104,7 +104,7 @@ namespace HandState
 		/// </summary>
 		private List<IHTMessage> messages = new List<IHTMessage>();
 
-		private Dictionary<int, Player> players = new Dictionary<int, Player>();
+		private Dictionary<int, HandHistories.Objects.Players.Player> players = new Dictionary<int, HandHistories.Objects.Players.Player>();
 
 		private List<int> playerIds = new List<int>();
 

@@ -5,10 +5,10 @@ using CommonServiceLocator;
 using ConcurrentCollections;
 using EventRegistry;
 using HandHistories.Objects.Hand;
-using HtMessageParsing;
 using ImportData;
 using Newtonsoft.Json;
 using PipeMessages;
+using rBgpXJcNVtygWTsRg59;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -21,26 +21,26 @@ namespace HtHandImport
     /// Takes queued pipe messages, tracks each table by its handle, stores hands that pass the
     /// filter and releases the handle once the player quits.
     /// </summary>
-    internal class HtHandImporter : FileCleanup.BaseImporter, ImportContracts.IHandImporter, ComposedServices.IMessageSource, Scheduling2.IHandSink, App.Services.IImportSource, IDisposable
+    internal class HtHandImporter : FileCleanup.TempFileCleanupService, ImportContracts.IHandImporter, ComposedServices.ISession, Scheduling2.ILogSource, App.Services.IService, IDisposable
     {
         private static readonly HashSet<HTCommand> trackedCommands;
 
-        public override string GetImporterName()
+        public override string Name
         {
-            return Resources4.StringTable.Decode(118762);
+            get { return Resources4.StringTable.Decode(118762); }
         }
 
         protected override bool IsEnabled
         {
             get
             {
-                return GetConfigManager().GetConfig().IsHTEnabled;
+                return GetSettingsService().GetSettings().IsHTEnabled;
             }
         }
 
         protected override void OnBeforeCleanup()
         {
-            Records.IRecordReader recordReader = ServiceLocator.Current.GetInstance<Records.IRecordReader>();
+            RecordReaders.IRecordReader recordReader = ServiceLocator.Current.GetInstance<RecordReaders.IRecordReader>();
             IHtHandImporter handImporter = ServiceLocator.Current.GetInstance<IHtHandImporter>();
             Resources2.IConnectionSource connectionSource = ServiceLocator.Current.GetInstance<IEventSource>().LoadItems<Resources2.IConnectionSource>();
             // This state lives only for the loop: handles already attached, hands stored so far,
@@ -48,7 +48,7 @@ namespace HtHandImport
             ConcurrentHashSet<IntPtr> activeHandles = new ConcurrentHashSet<IntPtr>();
             ConcurrentDictionary<long, List<HandHistoryData>> storedHands = new ConcurrentDictionary<long, List<HandHistoryData>>();
             ConcurrentDictionary<IntPtr, BackgroundRunner> runners = new ConcurrentDictionary<IntPtr, BackgroundRunner>();
-            while (!StopToken.IsCancellationRequested)
+            while (!cancellationSource.IsCancellationRequested)
             {
                 try
                 {
@@ -60,7 +60,7 @@ namespace HtHandImport
                         continue;
                     }
                     // A payload that does not parse is dropped without logging.
-                    if (!HTMessageList.TryParse(recordReader.ReadText(request.Data), out HTMessageList messageList))
+                    if (!HTMessageList.TryParse(recordReader.Decode(request.Data), out HTMessageList messageList))
                     {
                         continue;
                     }
@@ -71,7 +71,7 @@ namespace HtHandImport
                     {
                         // Dumping comes before tracking and filtering, so filtered hands and
                         // untracked commands are dumped too.
-                        if (IsDumpEnabled())
+                        if (IsDebugSendEnabled())
                         {
                             DumpMessage(message, request.GetHandle());
                         }
@@ -85,12 +85,12 @@ namespace HtHandImport
                             // supported.
                             if (message.cmdEnum == HTCommand.GetRoomInfo || handImporter.IsSupported(request.GetHandle()))
                             {
-                                DiagnosticLog.ReportAttached(Resources4.StringTable.Decode(75732), request.GetHandle());
+                                HandWriter.Log(Resources4.StringTable.Decode(75732), request.GetHandle());
                             }
                             else
                             {
                                 LogProvider.Log.Info(this, string.Format(Resources4.StringTable.Decode(75822), request.GetHandle()));
-                                DiagnosticLog.ReportProblem(Resources4.StringTable.Decode(75948), request.GetHandle());
+                                HandWriter.LogWarning(Resources4.StringTable.Decode(75948), request.GetHandle());
                             }
                         }
                         // Any message on a tracked table cancels what its runner has pending, such
@@ -101,35 +101,35 @@ namespace HtHandImport
                         }
                         if (handImporter.TryParseHand(message, request.GetHandle(), out HandHistory hand))
                         {
-                            PrepareHand(hand, request.GetHandle());
+                            LogHandInfo(hand, request.GetHandle());
                             HandHistoryData handData = new HandHistoryData();
                             handData.SetTableId(request.GetHandle().ToInt32());
                             handData.SetHandHistory(hand);
                             handData.SetWindowHandle(request.GetHandle());
-                            if (!GetHandFilter().IsAllowed(hand))
+                            if (!GetContext().IsHandAllowed(hand))
                             {
                                 LogProvider.Log.Info(this, string.Format(Resources4.StringTable.Decode(76070), hand.HandId, hand.GameDescription.Limit.BigBlind, request.GetHandle()));
-                                DiagnosticLog.ReportProblem(Resources4.StringTable.Decode(76178), request.GetHandle());
+                                HandWriter.LogWarning(Resources4.StringTable.Decode(76178), request.GetHandle());
                                 // Moves on to the next message, so the quit check below is skipped
                                 // for this one.
                                 continue;
                             }
-                            StoreHand(handData, storedHands);
+                            ImportHandData(handData, storedHands);
                         }
                         if (message.cmdEnum == HTCommand.PlayerQuitRoom)
                         {
-                            Conversion.ConvertResult result = handImporter.HandlePlayerQuit(message, request.GetHandle());
+                            Conversion.ConvertResult result = handImporter.CheckQuitRoom(message, request.GetHandle());
                             // Success closes the table before the release is queued. Incomplete
                             // only queues the release. Any other result leaves the handle
                             // attached.
-                            if (result == Conversion.ConvertResult.Success)
+                            if (result == Conversion.ConvertResult.Ignore)
                             {
-                                CloseTable(request.GetHandle());
+                                ScheduleWrite(request.GetHandle());
                                 // runner is null when the handle was never attached, and then
                                 // nothing is released.
                                 runner?.RunAction(() => ReleaseHandle(request, activeHandles), false);
                             }
-                            else if (result == Conversion.ConvertResult.Incomplete)
+                            else if (result == Conversion.ConvertResult.Default)
                             {
                                 runner?.RunAction(() => ReleaseHandle(request, activeHandles), true);
                             }
@@ -143,15 +143,15 @@ namespace HtHandImport
                 }
             }
             // On stop, the dump channel closes first, then every handle still active is detached.
-            HostChannel?.Close();
-            DiagnosticLog.Detach(activeHandles.ToArray());
-            DiagnosticLog.Shutdown();
+            CurrentSession?.Close();
+            HandWriter.SendMessage(activeHandles.ToArray());
+            HandWriter.Flush();
         }
 
         private void ReleaseHandle(PipeMessage request, ConcurrentHashSet<IntPtr> activeHandles)
         {
             LogProvider.Log.Info(this, $"Ignore processId={request.GetHandle()}");
-            Detach(request.GetHandle());
+            HandWriter.SendMessage(new[] { request.GetHandle() });
             // Once removed, the next tracked command attaches the handle again. It reuses its old
             // runner, because TryAdd keeps the existing entry.
             activeHandles.TryRemove(request.GetHandle());
@@ -165,7 +165,7 @@ namespace HtHandImport
             try
             {
                 string json = JsonConvert.SerializeObject(message, Formatting.Indented);
-                HostChannel.Send(json);
+                CurrentSession.NavigateTo(json);
             }
             catch (Exception exc)
             {
@@ -184,7 +184,7 @@ namespace HtHandImport
             return Resources4.StringTable.Decode(118848);
         }
 
-        protected override string GetProcessName()
+        protected override string GetDescriptorVersion()
         {
             return Resources4.StringTable.Decode(118888);
         }

@@ -5,5 +5,6 @@ namespace RecordReaders
     /// </summary>
     internal interface IRecordReader
     {
+        byte[] Decode(byte[] compressed);
     }
 }

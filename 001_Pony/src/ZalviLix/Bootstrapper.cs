@@ -49,6 +49,10 @@ namespace ZalviLix
             container.Register<Native.HookServiceBase, Native.HookService>();
             container.Register<HandHistoryImport2.HandImportWorker, HandHistoryImport2.HandImportWorker>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryImport2.HandImportWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Suprema.ToString());
+            container.Register<RecordReaders.IRecordReader, RecordSinks.RecordSink>();
+            container.Register<rBgpXJcNVtygWTsRg59.IHtHandImporter, HandImport.HandHistoryBuilder>();
+            container.Register<HtHandImport.HtHandImporter, HtHandImport.HtHandImporter>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HtHandImport.HtHandImporter>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.HiTea.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -70,6 +74,7 @@ namespace ZalviLix
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
             eventSource.Bind<HandCapture.HandCaptureWorker>();
             eventSource.Bind<HandHistoryImport2.HandImportWorker>();
+            eventSource.Bind<HtHandImport.HtHandImporter>();
         }
     }
 }

@@ -14,7 +14,7 @@ namespace ZalviLix.Importers.HTImporters.Model
         [JsonProperty("cmd")]
         public string CommandName { get; set; }
         [JsonProperty("data")]
-        public T Payload { get; set; }
+        public T data { get; set; }
         public string module { get; set; }
         public int WindowHandle { get; set; }
         public DateTime Timestamp { get; set; }
@@ -31,7 +31,7 @@ namespace ZalviLix.Importers.HTImporters.Model
             // prints as "name:{}".
             if (Registry2.HTCommandTable.commandByCode.ContainsKey(CommandName))
             {
-                sb.Append(Payload.ToString());
+                sb.Append(data.ToString());
             }
             else {
                 sb.Append("{}");
