@@ -151,5 +151,67 @@ namespace Pony.Tests
             // Through the running worker: the table is seen (75732) and the hand is refused by the licence check (76178).
             Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<HtHandImport.HtHandImporter>(Game.Poker.PokerRoomKind.HiTea, payloads));
         }
+    
+
+        // Pokerrrr2: an RPC response (room, cards), a command (the user name) or an events envelope whose
+        // entries are named by the hidden table; the event and action names are read through it too.
+        private static byte[] Kkp(object json) => Pack(System.Text.Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(json)));
+
+        private static byte[] KkpEntry(int name, object data) =>
+            Kkp(new { id = S(99594), action = 15, channel = "c", messages = new[] { new { encoding = S(99634), name = S(name), data = JsonConvert.SerializeObject(data) } } });
+
+        private static object Move(int sn, params object[] events) => new { handSN = 1, sn, events };
+
+        private static object Act(int seat, int action, int chips, int sn) => new { eventName = S(95464), move = new { seat, chips, sn, type = S(action), playerId = "p" + seat } };
+
+        private static object Seat(int seat, string id, int stack) => new { seat, seated = true, id, name = id, initStackChips = 100, stackChips = stack };
+
+        private static object Update(object move, bool status) => new { roomId = "R1", roomUpdate = new { status = status ? S(160444) : "end" }, move };
+
+        [Fact]
+        public void Pokerrrr2HandBecomesAHandHistory()
+        {
+            var blinds = new { eventName = S(160292), dealerSeat = 2, SBSeat = 0, BBSeat = 1, seatStates = new[] { Seat(0, "hero", 99), Seat(1, "p1", 98), Seat(2, "p2", 100) } };
+            var payloads = new[]
+            {
+                Kkp(new { id = S(99570), result = new { scriptData = new { room = new { _id = new Dictionary<string, string> { { "$oid", "R1" } }, handSN = 1, settings = new { bb = 2, maxPlayer = 6 } } } } }),
+                Kkp(new { id = S(99594), action = 11, channel = S(99616) + ":hero" }),
+                KkpEntry(160408, new { roomId = "R1", sentTs = 1700000000000L, roomUpdate = new { handSN = 1, players = new object[0], tableInit = new { bigBlind = 2, events = new[] { blinds } },
+                    moves = new[] { Move(0, Act(0, 0, 1, 0)), Move(1, Act(1, 0, 2, 1)) } } }),
+                Kkp(new { id = S(99570), result = new { scriptData = new { myCards = new[] { "7s", "9c" } } } }),
+                KkpEntry(160426, Update(Move(2, Act(2, 98890, 2, 2), Act(0, 98890, 1, 3), Act(1, 98876, 0, 4)), true)),
+                KkpEntry(160426, Update(Move(3, new { eventName = S(97318), flopCards = new[] { "2c", "3s", "4c" } }, Act(0, 98840, 4, 5), Act(1, 98890, 4, 6), Act(2, 98864, 0, 7)), true)),
+                KkpEntry(160426, Update(Move(4, new { eventName = S(97354), turnCard = "5s" }, new { eventName = S(97390), riverCard = "6c" }, Act(0, 98876, 0, 8), Act(1, 98876, 0, 9)), true)),
+                KkpEntry(160426, Update(Move(5, new { eventName = S(97428), seatStates = new object[] { new { cards = new[] { "7s", "9c" } }, new { winningChips = 14, cards = new[] { "8s", "8c" } }, null } }), false)),
+            };
+            var observer = container.GetInstance<TableObservers.ITableObserver>();
+            var converter = container.GetInstance<Replays2.ConverterBase>();
+            var entries = payloads.Select(p =>
+            {
+                Assert.True(ResponseParsing.ResponseParser.TryParse(System.Text.Encoding.UTF8.GetString(observer.Decode(p)), out var parsed));
+                return parsed.Single();
+            }).ToList();
+
+            HandHistory hand = null;
+            var done = entries.Select(e => converter.TryReadHand(e, new IntPtr(77), out hand)).ToList();
+
+            Assert.Equal(payloads.Select((p, i) => i == payloads.Length - 1).ToArray(), done);
+            Assert.Equal(1700000000000L, hand.HandId);
+            Assert.Equal("hero", hand.HeroName);
+            var expected = new[]
+            {
+                "Table 's96066R1' 6-max Seat #3 is the button", "Seat 1: hero ($100 in chips)", "Seat 2: p1 ($100 in chips)", "Seat 3: p2 ($100 in chips)",
+                "hero: posts small blind $1", "p1: posts big blind $2", "Dealt to hero [7s 9c]", "p2: calls $2", "hero: calls $1", "p1: checks",
+                "*** FLOP *** [2c 3s 4c]", "hero: bets $4", "p1: calls $4", "p2: folds", "*** RIVER *** [2c 3s 4c] [5s] [6c]", "hero: checks", "p1: checks",
+                "hero:  shows [7s 9c]", "p1:  shows [8s 8c]", "p1 collected $14 from pot", "Total pot $14 | Rake $0",
+            };
+            Assert.Equal(expected, Lines(hand, expected));
+
+            // A final update with no deal before it (the buffer went with the hand) gives no hand.
+            Assert.False(converter.TryReadHand(entries.Last(), new IntPtr(77), out hand));
+
+            // Through the running worker: the table is seen (75732) and the hand is refused by the licence check (76178).
+            Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<global::App.HandHistoryCapture.HandHistoryWorker>(Game.Poker.PokerRoomKind.Pokerrrr2, payloads));
+        }
     }
 }

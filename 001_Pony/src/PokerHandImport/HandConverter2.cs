@@ -3,6 +3,7 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Linq;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
+using ZalviLix.Common.Utils;
 using ZalviLix.Entities;
 using HandHistories.Objects.Cards;
 using HandHistories.Objects.GameDescription;
@@ -15,7 +16,7 @@ using System.Runtime.CompilerServices;
 
 namespace PokerHandImport
 {
-    internal class HandConverter2 : LHRvtaJkUpBn4ugPY4Z.ConverterBase
+    internal class HandConverter2 : Replays2.ConverterBase
     {
         /// <summary>
         /// Hand state is kept separately for each table window, keyed by window handle. An entry is
@@ -28,37 +29,37 @@ namespace PokerHandImport
         /// Static, so it is shared by every converter instance. It maps table names to the last
         /// room snapshot, and entries are overwritten but never removed.
         /// </summary>
-        private static readonly Dictionary<string, VFPjP9tv8jCt1cT6gwe.xG0IoktIrnGiyf8LEW2> rooms;
+        private static readonly Dictionary<string, VFPjP9tv8jCt1cT6gwe.RoomDataObject> rooms;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public vfXofQsH6dfSXFT5JF1.ConvertResult CheckMessageSender(ResponseParsing.ResponseParser message, nint handle)
+        public vfXofQsH6dfSXFT5JF1.ConvertResult Convert(ResponseParsing.ResponseParser message, nint handle)
         {
             PokerHands.HandRecord table;
             // Without a stored user name for the window, a sender cannot be identified, so the
             // result is Unknown rather than NotMatched.
             if (!tables.TryGetValue(handle, out table) || string.IsNullOrEmpty(table.GetDescription()))
             {
-                return vfXofQsH6dfSXFT5JF1.ConvertResult.Unknown;
+                return vfXofQsH6dfSXFT5JF1.ConvertResult.UNKNOWN;
             }
             bool matched = false;
             // A chat message matches only when both its room and its sender equal this window's
             // table name and stored user name.
-            message.WithPayload((mrfqc3iCatt5egm2Djq.ChatMessage msg) => matched = (msg.RoomId == table.GetTableName() && msg.SenderId == table.GetDescription()));
+            message.WithPayload((Chat.Messages.ChatMessage msg) => matched = (msg.RoomId == table.GetTableName() && msg.SenderId == table.GetDescription()));
             if (!matched)
             {
-                return vfXofQsH6dfSXFT5JF1.ConvertResult.NotMatched;
+                return vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS;
             }
-            return vfXofQsH6dfSXFT5JF1.ConvertResult.Matched;
+            return vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool ContainsRoom(string roomId)
+        public bool HasSegment(string roomId)
         {
             return rooms.ContainsKey(roomId);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void ResetTable(nint handle)
+        public void SeekTo(nint handle)
         {
             PokerHands.HandRecord table;
             if (!tables.TryGetValue(handle, out table))
@@ -72,7 +73,7 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public bool TryProcessMessage(ResponseParsing.ResponseParser message, nint handle, out HandHistory handHistory)
+        public bool TryReadHand(ResponseParsing.ResponseParser message, nint handle, out HandHistory handHistory)
         {
             handHistory = null;
             if (message == null)
@@ -96,10 +97,10 @@ namespace PokerHandImport
                 });
                 return false;
             }
-            if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.RoomInfo)
+            if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Room)
             {
                 bool hasEvents = false;
-                message.WithPayload((VFPjP9tv8jCt1cT6gwe.xG0IoktIrnGiyf8LEW2 room) =>
+                message.WithPayload((VFPjP9tv8jCt1cT6gwe.RoomDataObject room) =>
                 {
                     UpdateTableFromRoom(table, room);
                     if (room.Moves == null || room.Moves.Length == 0)
@@ -122,7 +123,7 @@ namespace PokerHandImport
             }
             else
             {
-                if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.UserName)
+                if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Command)
                 {
                     // The user name is kept on the table rather than buffered. It is used later to
                     // pick the hero and to match chat senders.
@@ -174,12 +175,12 @@ namespace PokerHandImport
                 // each one is applied exactly once.
                 foreach (ResponseParsing.ResponseParser message in table.GetPlayers())
                 {
-                    if (!dealt && message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.PrivateInfo)
+                    if (!dealt && message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.HandHistory)
                     {
                         privateMessage = message;
                         continue;
                     }
-                    if (!dealt && message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.HoleCards)
+                    if (!dealt && message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Cards)
                     {
                         holeCardsMessage = message;
                         continue;
@@ -198,7 +199,7 @@ namespace PokerHandImport
                                 HandId = timestamp.ToUnixTimeInMilliseconds()
                             };
                         }
-                        message.WithPayload((et6BvOJWSKU0gjIda5B.DealMessage dealMsg) =>
+                        message.WithPayload((App.Rooms3.DealMessage dealMsg) =>
                         {
                             ApplyDeal(table, dealMsg, hand);
                         });
@@ -212,29 +213,29 @@ namespace PokerHandImport
                     }
                     switch (message.GetKind())
                     {
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.PrivateInfo:
+                        case HsJOeFiQyTMm7hoPqRe.MessageKind.HandHistory:
                             message.WithPayload((App.HandHistory2.HandHistory3 privateMsg) =>
                             {
                                 ApplyPrivateInfo(table, privateMsg, hand);
                             });
                             privateMessage = null;
                             break;
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.HoleCards:
+                        case HsJOeFiQyTMm7hoPqRe.MessageKind.Cards:
                             message.WithPayload((Poker.Cards.CardList holeCards) =>
                             {
                                 ApplyHoleCards(table, holeCards, hand);
                             });
                             holeCardsMessage = null;
                             break;
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.Move:
+                        case HsJOeFiQyTMm7hoPqRe.MessageKind.RoomStatus:
                         case HsJOeFiQyTMm7hoPqRe.MessageKind.RoomUpdate:
                             message.WithPayload((RoomMessages3.RoomUpdateMessage moveMsg) =>
                             {
                                 ApplyMove(table, moveMsg, hand);
                             });
                             break;
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.RoomInfo:
-                            message.WithPayload((VFPjP9tv8jCt1cT6gwe.xG0IoktIrnGiyf8LEW2 room) =>
+                        case HsJOeFiQyTMm7hoPqRe.MessageKind.Room:
+                            message.WithPayload((VFPjP9tv8jCt1cT6gwe.RoomDataObject room) =>
                             {
                                 ApplyRoomMoves(table, room, hand);
                             });
@@ -274,7 +275,7 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyRoomMoves(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.xG0IoktIrnGiyf8LEW2 room, HandHistory hand)
+        private void ApplyRoomMoves(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.RoomDataObject room, HandHistory hand)
         {
             // The value stored by SetSeatCount in ApplyDeal must equal this room's HandNumber, so
             // a snapshot from another hand is logged and ignored instead of mixing its moves into
@@ -297,7 +298,7 @@ namespace PokerHandImport
                 // gaps are replayed and nothing is added twice.
                 if (move.Sequence <= table.GetCardCount())
                 {
-                    isMissingMove = table.AQCORKE6t1o().Contains(move.Sequence);
+                    isMissingMove = table.GetCardIds().Contains(move.Sequence);
                     if (!isMissingMove)
                     {
                         continue;
@@ -409,13 +410,13 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void UpdateTableFromRoom(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.xG0IoktIrnGiyf8LEW2 room)
+        private void UpdateTableFromRoom(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.RoomDataObject room)
         {
             if (room == null || room.RoomSettings == null)
             {
                 return;
             }
-            table.SetTableName(room.RecordId?.TvJOuIKEKZt);
+            table.SetTableName(room.RecordId?.Oid);
             if (string.IsNullOrEmpty(table.GetTableName()))
             {
                 LogProvider.Log.Warn(this, string.Format("Invalid Room Id after StartSession {0}", table));
@@ -440,7 +441,7 @@ namespace PokerHandImport
             // PotLimitHoldem if PotLimit is set, otherwise NoLimitHoldem6P if ShortDeck is set,
             // otherwise NoLimitHoldem.
             GameType gameType = settings.Omaha
-                ? (settings.J3mOdDCTQty
+                ? (settings.SixCards
                     ? settings.HiLo
                         ? GameType.SixCardPotLimitOmahaHiLo
                         : GameType.SixCardPotLimitOmaha
@@ -463,7 +464,7 @@ namespace PokerHandImport
             if (settings.BlindStructure != null)
             {
                 bool hasMainRoom = room.MainRoom != null && room.MainRoom.RoomSettings != null;
-                string tournamentId = hasMainRoom ? room.MainRoom.RecordId?.TvJOuIKEKZt : room.RecordId?.TvJOuIKEKZt;
+                string tournamentId = hasMainRoom ? room.MainRoom.RecordId?.Oid : room.RecordId?.Oid;
                 PokerTableModels2.TableSettings tournamentSettings = hasMainRoom ? room.MainRoom.RoomSettings : room.RoomSettings;
                 table.SetTournament(new TournamentDescriptor
                 {
@@ -480,7 +481,7 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyDeal(PokerHands.HandRecord table, et6BvOJWSKU0gjIda5B.DealMessage deal, HandHistory hand)
+        private void ApplyDeal(PokerHands.HandRecord table, App.Rooms3.DealMessage deal, HandHistory hand)
         {
             // Identifier is only set further down in this method, so a second Deal in the same
             // buffer is ignored and the first deal's setup is kept.
@@ -489,22 +490,22 @@ namespace PokerHandImport
                 LogProvider.Log.Warn(this, string.Format("Duplicate session id in file {0}", table));
                 return;
             }
-            if (deal.cPmO73MlhGn == null)
+            if (deal.RoomUpdate == null)
             {
                 LogProvider.Log.Error(this, string.Format("ConvertSessionId: deals is null, file {0}", table));
                 return;
             }
-            if (deal.cPmO73MlhGn.aUuOlVqw9kr == null)
+            if (deal.RoomUpdate.InitialTable == null)
             {
                 LogProvider.Log.Error(this, string.Format("ConvertSessionId: deals.blinds is null, file {0}", table));
                 return;
             }
-            if (deal.cPmO73MlhGn.mv1OlTiobqf == null)
+            if (deal.RoomUpdate.Moves == null)
             {
                 LogProvider.Log.Error(this, string.Format("ConvertSessionId: deals.bets is null, file {0}", table));
                 return;
             }
-            if (deal.cPmO73MlhGn.R9SOliudy5h == null)
+            if (deal.RoomUpdate.Players == null)
             {
                 LogProvider.Log.Error(this, string.Format("ConvertSessionId: deals.posInfo is null, file {0}", table));
                 return;
@@ -512,17 +513,17 @@ namespace PokerHandImport
             // This starts a new hand. The stored session value is set, the last applied sequence
             // returns to 0, and the skipped-sequence list is emptied, so moves from the previous
             // hand cannot be replayed into this one.
-            table.SetSeatCount(deal.cPmO73MlhGn.iQIOlHbF5Xf);
+            table.SetSeatCount(deal.RoomUpdate.HandSerial);
             table.SetCardCount(0);
-            table.AQCORKE6t1o().Clear();
+            table.GetCardIds().Clear();
             TableTypeDescription tableType = TableTypeDescription.Regular;
             if (table.HasTournament())
             {
                 // Tournament blinds come from the deal itself, since they change as levels rise.
                 // Cash games use the room settings stored on the table.
-                int smallBlind = deal.cPmO73MlhGn.aUuOlVqw9kr.BigBlind / 2;
-                int bigBlind = deal.cPmO73MlhGn.aUuOlVqw9kr.BigBlind;
-                int blindAnte = deal.cPmO73MlhGn.aUuOlVqw9kr.Ante;
+                int smallBlind = deal.RoomUpdate.InitialTable.BigBlind / 2;
+                int bigBlind = deal.RoomUpdate.InitialTable.BigBlind;
+                int blindAnte = deal.RoomUpdate.InitialTable.Ante;
                 hand.GameDescription = new GameDescriptor(PokerFormat.Tournament, EnumPokerSites.KKPConverted, table.GetGameType(), Limit.FromSmallBlindBigBlind(smallBlind, bigBlind, table.HasTournament() ? Currency.Chips : Currency.All, blindAnte != 0, blindAnte), TableType.FromTableTypeDescriptions(tableType), SeatType.FromMaxPlayers(table.GetHandNumber(), false), table.GetTournament());
             }
             else
@@ -534,27 +535,27 @@ namespace PokerHandImport
             hand.GameDescription.Identifier = table.GetTableName();
             // A timestamp of 0 leaves the provisional id and date taken from the message
             // timestamp.
-            if (deal.z43O7WBLIt1 != 0L)
+            if (deal.SentTimestamp != 0L)
             {
-                hand.DateOfHandUtc = ZalviLix.Common.Utils.Utils.UnixTimeInMilisecondsToDateTime(deal.z43O7WBLIt1);
-                hand.HandId = deal.z43O7WBLIt1;
+                hand.DateOfHandUtc = ZalviLix.Common.Utils.Utils.UnixTimeInMilisecondsToDateTime(deal.SentTimestamp);
+                hand.HandId = deal.SentTimestamp;
                 if (table.HasTournament() && table.GetTournament().StartDate == DateTime.MinValue)
                 {
-                    table.GetTournament().StartDate = ZalviLix.Common.Utils.Utils.UnixTimeInMilisecondsToDateTime(deal.z43O7WBLIt1);
+                    table.GetTournament().StartDate = ZalviLix.Common.Utils.Utils.UnixTimeInMilisecondsToDateTime(deal.SentTimestamp);
                 }
             }
-            Poker.Table.HandState2 blindEvent = deal.cPmO73MlhGn.aUuOlVqw9kr.Events?.FirstOrDefault((Poker.Table.HandState2 x) => x.EventName == Resources4.StringTable.Decode(160292));
+            Poker.Table.HandState2 blindEvent = deal.RoomUpdate.InitialTable.Events?.FirstOrDefault((Poker.Table.HandState2 x) => x.EventName == Resources4.StringTable.Decode(160292));
             bool hasSeatStates = blindEvent?.SeatStates != null && blindEvent.SeatStates.Length != 0;
             // When the blind event carries seat states, those seats and their starting stacks
             // define the players. Otherwise the position list from the deal is used.
             if (hasSeatStates)
             {
-                AddSeatedPlayers(hand, deal.cPmO73MlhGn.aUuOlVqw9kr, blindEvent);
+                AddSeatedPlayers(hand, deal.RoomUpdate.InitialTable, blindEvent);
             }
             else
             {
                 int maxSeat = 0;
-                foreach (App.Players.Player2 seat in deal.cPmO73MlhGn.R9SOliudy5h)
+                foreach (App.Players.Player2 seat in deal.RoomUpdate.Players)
                 {
                     if (!seat.IsEmpty && !string.IsNullOrEmpty(seat.PlayerId))
                     {
@@ -573,11 +574,11 @@ namespace PokerHandImport
                 // SmallBlindSeat value is 0 or less, the button falls back to one past the highest
                 // occupied zero-based seat. For example, a SmallBlindSeat of 0 with a highest seat
                 // of 5 gives position 6.
-                int buttonIndex = deal.cPmO73MlhGn.aUuOlVqw9kr.SmallBlindSeat - 1;
+                int buttonIndex = deal.RoomUpdate.InitialTable.SmallBlindSeat - 1;
                 hand.DealerButtonPosition = ((buttonIndex < 0) ? (maxSeat + 1) : (buttonIndex + 1));
             }
-            int ante = deal.cPmO73MlhGn.aUuOlVqw9kr.Ante;
-            foreach (GameMoves.GameMove move in deal.cPmO73MlhGn.mv1OlTiobqf)
+            int ante = deal.RoomUpdate.InitialTable.Ante;
+            foreach (GameMoves.GameMove move in deal.RoomUpdate.Moves)
             {
                 // Each blind move also advances the last applied sequence, so later moves with the
                 // same or lower numbers are treated as already seen.
@@ -601,12 +602,12 @@ namespace PokerHandImport
                     {
                         continue;
                     }
-                    HandHistories.Objects.Players.Player actor = hand.Players.FirstOrDefault((HandHistories.Objects.Players.Player x) => x.SeatNumber == roomEvent.Move.sXHOSzuALvV + 1);
+                    HandHistories.Objects.Players.Player actor = hand.Players.FirstOrDefault((HandHistories.Objects.Players.Player x) => x.SeatNumber == roomEvent.Move.Seat + 1);
                     // A blind from a seat with no player means the seat data and the moves
                     // disagree. The exception discards the whole hand.
                     if (actor == null)
                     {
-                        throw new AHCInternalException(new NonLocalizableString(string.Format("Found move with no player! Move: {0} Seat: '{1}'", roomEvent.Move.KISOSwF8td4, roomEvent.Move.sXHOSzuALvV + 1)));
+                        throw new AHCInternalException(new NonLocalizableString(string.Format("Found move with no player! Move: {0} Seat: '{1}'", roomEvent.Move.Sequence, roomEvent.Move.Seat + 1)));
                     }
                     HandHistories.Objects.Actions.HandActionType handActionType = HandHistories.Objects.Actions.HandActionType.UNKNOWN;
                     // Blind seats from the blind event take precedence. Only when that gives no
@@ -614,24 +615,24 @@ namespace PokerHandImport
                     // means the big blind, and anything else means POSTS.
                     if (blindEvent != null)
                     {
-                        if (blindEvent.SmallBlindSeat == roomEvent.Move.sXHOSzuALvV)
+                        if (blindEvent.SmallBlindSeat == roomEvent.Move.Seat)
                         {
                             handActionType = HandHistories.Objects.Actions.HandActionType.SMALL_BLIND;
                         }
-                        else if (blindEvent.BigBlindSeat == roomEvent.Move.sXHOSzuALvV)
+                        else if (blindEvent.BigBlindSeat == roomEvent.Move.Seat)
                         {
                             handActionType = HandHistories.Objects.Actions.HandActionType.BIG_BLIND;
                         }
                         else if (blindEvent.SmallBlindSeat != -1 && blindEvent.BigBlindSeat != -1)
                         {
-                            handActionType = (roomEvent.Move.HbuO9H1s5rj ? HandHistories.Objects.Actions.HandActionType.STRADDLE : HandHistories.Objects.Actions.HandActionType.POSTS);
+                            handActionType = (roomEvent.Move.Straddle ? HandHistories.Objects.Actions.HandActionType.STRADDLE : HandHistories.Objects.Actions.HandActionType.POSTS);
                         }
                     }
                     if (handActionType == HandHistories.Objects.Actions.HandActionType.UNKNOWN)
                     {
-                        handActionType = ((roomEvent.Move.KISOSwF8td4 == 0) ? HandHistories.Objects.Actions.HandActionType.SMALL_BLIND : ((roomEvent.Move.KISOSwF8td4 == 1) ? HandHistories.Objects.Actions.HandActionType.BIG_BLIND : HandHistories.Objects.Actions.HandActionType.POSTS));
+                        handActionType = ((roomEvent.Move.Sequence == 0) ? HandHistories.Objects.Actions.HandActionType.SMALL_BLIND : ((roomEvent.Move.Sequence == 1) ? HandHistories.Objects.Actions.HandActionType.BIG_BLIND : HandHistories.Objects.Actions.HandActionType.POSTS));
                     }
-                    decimal amount = roomEvent.Move.FROO9sZ03pf;
+                    decimal amount = roomEvent.Move.Chips;
                     // A post can be reported smaller than what actually left the stack. The stack
                     // difference minus what the player has already put in is used instead. For
                     // example, a starting stack of 1000 and a current stack of 960 give an
@@ -647,7 +648,7 @@ namespace PokerHandImport
                             amount = invested - posted;
                         }
                     }
-                    HandHistories.Objects.Actions.HandAction blindAction = new HandHistories.Objects.Actions.HandAction(actor.PlayerName, handActionType, amount, Street.Preflop, roomEvent.Move.KISOSwF8td4);
+                    HandHistories.Objects.Actions.HandAction blindAction = new HandHistories.Objects.Actions.HandAction(actor.PlayerName, handActionType, amount, Street.Preflop, roomEvent.Move.Sequence);
                     hand.HandActions.Add(blindAction);
                 }
             }
@@ -765,7 +766,7 @@ namespace PokerHandImport
                 return;
             }
             // Only the first event's cards are used.
-            string str = string.Concat(info.Events[0].nG7O7SGY6rv);
+            string str = string.Concat(info.Events[0].HighlightCards);
             player.HoleCards = HoleCards.FromCards(str);
         }
 
@@ -796,7 +797,7 @@ namespace PokerHandImport
                 // count of 3 and an incoming Sequence of 6, the numbers 4 and 5 are added.
                 if (move.Sequence - table.GetCardCount() > 1)
                 {
-                    table.AQCORKE6t1o().AddRange(Enumerable.Range(table.GetCardCount() + 1, move.Sequence - table.GetCardCount() - 1));
+                    table.GetCardIds().AddRange(Enumerable.Range(table.GetCardCount() + 1, move.Sequence - table.GetCardCount() - 1));
                 }
                 table.SetCardCount(move.Sequence);
                 if (move.Events == null)
@@ -991,7 +992,7 @@ namespace PokerHandImport
             {
                 // Only seats with BS7OePADMFY set become players, each starting with
                 // InitStackChips.
-                if (seat.BS7OePADMFY)
+                if (seat.Seated)
                 {
                     HandHistories.Objects.Players.Player player = new HandHistories.Objects.Players.Player(seat.PlayerId, seat.InitStackChips, seat.Seat + 1)
                     {
@@ -1032,15 +1033,15 @@ namespace PokerHandImport
                 LogProvider.Log.Warn(this, string.Format("Player action '{0}' is null for hand {1} in file {2}", roomEvent.EventName, hand.HandId, table));
                 return;
             }
-            HandHistories.Objects.Actions.HandActionType handActionType = ParseActionType(roomEvent.Move.qt4OSBubU7f);
-            HandHistories.Objects.Players.Player player = hand.Players.FirstOrDefault((HandHistories.Objects.Players.Player x) => x.SeatNumber == roomEvent.Move.sXHOSzuALvV + 1);
+            HandHistories.Objects.Actions.HandActionType handActionType = ParseActionType(roomEvent.Move.ActionType);
+            HandHistories.Objects.Players.Player player = hand.Players.FirstOrDefault((HandHistories.Objects.Players.Player x) => x.SeatNumber == roomEvent.Move.Seat + 1);
             if (player == null)
             {
-                throw new AHCInternalException(new NonLocalizableString(string.Format("Action '{0}' is not found in file {1}", roomEvent.Move.bXAO9CvKiOb, roomEvent.Move.sXHOSzuALvV + 1)));
+                throw new AHCInternalException(new NonLocalizableString(string.Format("Action '{0}' is not found in file {1}", roomEvent.Move.PlayerId, roomEvent.Move.Seat + 1)));
             }
             // Each action is filed under the street the board has reached when it is applied, so
             // flop, turn and river events must be applied before the actions that follow them.
-            HandHistories.Objects.Actions.HandAction item = new HandHistories.Objects.Actions.HandAction(player.PlayerName, handActionType, roomEvent.Move.FROO9sZ03pf, hand.CommunityCards.Street, roomEvent.Move.KISOSwF8td4);
+            HandHistories.Objects.Actions.HandAction item = new HandHistories.Objects.Actions.HandAction(player.PlayerName, handActionType, roomEvent.Move.Chips, hand.CommunityCards.Street, roomEvent.Move.Sequence);
             hand.HandActions.Add(item);
         }
 
@@ -1115,14 +1116,14 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private GameType GetGameType(PokerHands.HandRecord table, et6BvOJWSKU0gjIda5B.DealMessage deal)
+        private GameType GetGameType(PokerHands.HandRecord table, App.Rooms3.DealMessage deal)
         {
             // For tables where SetIsSaved was given the Roe setting, the game type is chosen per
             // deal: PotLimitOmaha when the deal's NpwOl1a2bm0 flag is set, otherwise
             // NoLimitHoldem. All other tables use the type derived from the room settings.
             if (table.GetIsSaved())
             {
-                if (table.GetIsSaved() && deal.cPmO73MlhGn.NpwOl1a2bm0)
+                if (table.GetIsSaved() && deal.RoomUpdate.Omaha)
                 {
                     return GameType.PotLimitOmaha;
                 }
@@ -1143,7 +1144,7 @@ namespace PokerHandImport
         [MethodImpl(MethodImplOptions.NoInlining)]
         static HandConverter2()
         {
-            HandConverter2.rooms = new Dictionary<string, VFPjP9tv8jCt1cT6gwe.xG0IoktIrnGiyf8LEW2>();
+            HandConverter2.rooms = new Dictionary<string, VFPjP9tv8jCt1cT6gwe.RoomDataObject>();
         }
     }
 }

@@ -13,7 +13,7 @@ namespace PokerHandModels
         private int smallBlindSeat;
         private int ante;
         private int totalAnte;
-        private Poker.Table.HandEvent[] events;
+        private Poker.Table.HandState2[] events;
         private int blindCount;
         private bool isBombPotHand;
 
@@ -62,7 +62,7 @@ namespace PokerHandModels
         /// Null when the JSON has no "events" key; callers must not assume an empty array.
         /// </summary>
         [JsonProperty(PropertyName = "events")]
-        public Poker.Table.HandEvent[] Events
+        public Poker.Table.HandState2[] Events
         {
             get { return this.events; }
             set { this.events = value; }

@@ -7,10 +7,10 @@ using Poker.Cards;
 using Game.Messages2;
 using Lobby.Messages;
 using App.HandHistory2;
-using pheVg2JGvu7vu6k8Ogx;
+using App.Messages2;
 using Payloads;
-using WyfKhuJ0SYFrWif4HKu;
-using et6BvOJWSKU0gjIda5B;
+using App.Deals;
+using App.Rooms3;
 using RoomMessages3;
 using PlayerSessionModels;
 using VFPjP9tv8jCt1cT6gwe;
@@ -54,10 +54,10 @@ namespace ResponseParsing
     /// Room messages expose their payload directly; Session messages expose their nested Room when
     /// present.
     /// </summary>
-    public bool TryGetMessage( out xG0IoktIrnGiyf8LEW2 message ) {
+    public bool TryGetMessage( out RoomDataObject message ) {
             message = null;
-            xG0IoktIrnGiyf8LEW2 temp;
-            if( GetKind() == MessageKind.Room && (temp=GetPayload() as xG0IoktIrnGiyf8LEW2) != null ) {
+            RoomDataObject temp;
+            if( GetKind() == MessageKind.Room && (temp=GetPayload() as RoomDataObject) != null ) {
                 message = temp;
                 return true;
             }
@@ -79,7 +79,7 @@ namespace ResponseParsing
                 case MessageKind.RoomStatus:
                     WithPayload<RoomUpdateMessage>( m=>text = m.RoomId ); break;
                 case MessageKind.Deal:
-                    WithPayload<DealMessage>( d=>text = d.FQlO7l1FdFo ); break;
+                    WithPayload<DealMessage>( d=>text = d.RoomId ); break;
             }
             return text;
         }
@@ -101,30 +101,30 @@ namespace ResponseParsing
                     if(root == null || root.Result == null) {return false;}
                     // A room payload takes priority over the session branch, so a response
                     // carrying both yields only a Room message.
-                    if(root.Result.aUvOSIEBb1c != null && root.Result.aUvOSIEBb1c.jZiO7ahBK3q != null) {
+                    if(root.Result.ScriptData != null && root.Result.ScriptData.Room != null) {
                         var m = new ResponseParser();
                         m.SetKind( MessageKind.Room );
-                        m.SetPayload( root.Result.aUvOSIEBb1c.jZiO7ahBK3q );
+                        m.SetPayload( root.Result.ScriptData.Room );
                         outMsgs = new ResponseParser[]{ m };
                         return true;
                     }
-                    if(root.Result.CKWOS1cGC8R == null) {return false;}
+                    if(root.Result.ScriptData == null) {return false;}
                     ResponseParser a;
                     // Cards win over private events, and a session is the fallback. A private
                     // events object with a null or zero-length Events array therefore falls
                     // through to Session.
-                    if(root.Result.CKWOS1cGC8R.MyCards != null) {
+                    if(root.Result.ScriptData.MyCards != null) {
                         a = new ResponseParser();
                         a.SetKind( MessageKind.Cards );
-                        a.SetPayload( new CardList(){ Cards = root.Result.CKWOS1cGC8R.MyCards } );
-                    } else if(root.Result.CKWOS1cGC8R.MyPrivateEvents != null && root.Result.CKWOS1cGC8R.MyPrivateEvents.Events != null && root.Result.CKWOS1cGC8R.MyPrivateEvents.Events.Length > 0 ) {
+                        a.SetPayload( new CardList(){ Cards = root.Result.ScriptData.MyCards } );
+                    } else if(root.Result.ScriptData.MyPrivateEvents != null && root.Result.ScriptData.MyPrivateEvents.Events != null && root.Result.ScriptData.MyPrivateEvents.Events.Length > 0 ) {
                         a = new ResponseParser();
                         a.SetKind( MessageKind.HandHistory );
-                        a.SetPayload( root.Result.CKWOS1cGC8R.MyPrivateEvents );
+                        a.SetPayload( root.Result.ScriptData.MyPrivateEvents );
                     } else {
                         a = new ResponseParser();
                         a.SetKind( MessageKind.Session );
-                        a.SetPayload( root.Result.CKWOS1cGC8R );
+                        a.SetPayload( root.Result.ScriptData );
                     }
                     outMsgs = new ResponseParser[]{ a };
                     return true;
@@ -134,8 +134,8 @@ namespace ResponseParsing
                 var envelope = JsonConvert.DeserializeObject<ResponseEnvelope>( str );
                 // A command must split on ':' into exactly two parts with a non-empty second part.
                 // For "x:42" the payload is "42"; "x:4:2" or "x:" is rejected.
-                if(envelope.pELO7TjmFqB == CommandMessageType && !string.IsNullOrEmpty( envelope.IvIO7iqN2Z6 ) && envelope.IvIO7iqN2Z6.StartsWith( StringTable.Decode( 99616 )  )) {
-                    var commands = envelope.IvIO7iqN2Z6.Split( new char[]{ ':' } );
+                if(envelope.Action == CommandMessageType && !string.IsNullOrEmpty( envelope.Channel ) && envelope.Channel.StartsWith( StringTable.Decode( 99616 )  )) {
+                    var commands = envelope.Channel.Split( new char[]{ ':' } );
                     if(commands.Length!=2||string.IsNullOrEmpty(commands[1])){return false;}
                     var m = new ResponseParser();
                     m.SetKind( MessageKind.Command );
@@ -146,9 +146,9 @@ namespace ResponseParsing
                 
                 // Past this point only the events type is handled; every other type number returns
                 // false.
-                if( !(envelope.pELO7TjmFqB == EventsMessageType && envelope.K5nO7IC61EC != null && envelope.K5nO7IC61EC.Length > 0) ){ return false; }
+                if( !(envelope.Action == EventsMessageType && envelope.Messages != null && envelope.Messages.Length > 0) ){ return false; }
                 var tmp = new List<ResponseParser>();
-                foreach(var msg in envelope.K5nO7IC61EC) {
+                foreach(var msg in envelope.Messages) {
                     if(msg.Encoding == StringTable.Decode( 99634 ) && !string.IsNullOrEmpty( msg.Data )) {
                         // Handler order matters. The first handler whose matcher fires and whose
                         // ParseEntry returns non-null wins, and that handler's result ends the
@@ -267,8 +267,8 @@ namespace ResponseParsing
         // Payload text matched here is surfaced as a Deal message, the same kind dealHandler
         // produces.
         toolHandler.SetMatcher(entry=>entry.Data.Contains(StringTable.Decode( 160486 )));
-        toolHandler.SetPredicate(msg=>msg.slLO72pn1Bd!=null);
-        toolHandler.SetExtractor(msg=>msg.slLO72pn1Bd);
+        toolHandler.SetPredicate(msg=>msg.DealMessage!=null);
+        toolHandler.SetExtractor(msg=>msg.DealMessage);
 
         var historyHandler = new TypedResponseHandler<HandHistory3>();
         historyHandler.SetKind(MessageKind.HandHistory);
@@ -279,8 +279,8 @@ namespace ResponseParsing
         // the third part is used. Otherwise, the part following the marker token is used, if one
         // exists. For "a:b:c" the note is "c"; for "m:n:marker:v:w" the note is "v".
         historyHandler.SetPostProcess((envelope,outMsg,msg)=>{
-                    if(string.IsNullOrEmpty(envelope.IvIO7iqN2Z6)){return;}
-                    var commands=envelope.IvIO7iqN2Z6.Split(new char[]{':'});
+                    if(string.IsNullOrEmpty(envelope.Channel)){return;}
+                    var commands=envelope.Channel.Split(new char[]{':'});
                     if(commands.Length!=3){
                         for(int i=0;i<commands.Length;i++){
                             if(commands[i]==StringTable.Decode( 160554 )&&i+1<commands.Length){msg.SetNote(commands[i+1]);break;}

@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using App.Lobby2;
 
 
 namespace RpcResults

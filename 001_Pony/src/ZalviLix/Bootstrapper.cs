@@ -53,6 +53,9 @@ namespace ZalviLix
             container.Register<rBgpXJcNVtygWTsRg59.IHtHandImporter, HandImport.HandHistoryBuilder>();
             container.Register<HtHandImport.HtHandImporter, HtHandImport.HtHandImporter>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HtHandImport.HtHandImporter>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.HiTea.ToString());
+            container.Register<Replays2.ConverterBase, PokerHandImport.HandConverter2>();
+            container.Register<global::App.HandHistoryCapture.HandHistoryWorker, global::App.HandHistoryCapture.HandHistoryWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<global::App.HandHistoryCapture.HandHistoryWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Pokerrrr2.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -75,6 +78,7 @@ namespace ZalviLix
             eventSource.Bind<HandCapture.HandCaptureWorker>();
             eventSource.Bind<HandHistoryImport2.HandImportWorker>();
             eventSource.Bind<HtHandImport.HtHandImporter>();
+            eventSource.Bind<global::App.HandHistoryCapture.HandHistoryWorker>();
         }
     }
 }

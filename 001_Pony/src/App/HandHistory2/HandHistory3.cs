@@ -14,7 +14,7 @@ namespace App.HandHistory2
 		/// <summary>
 		/// Stays null, not an empty array, when the JSON has no "events" key.
 		/// </summary>
-		private YgjgZwJ4UbFdeXVHf6q.GameEvent[] events;
+		private global::Poker.Table.HandState2[] events;
 
 		private string note;
 
@@ -53,7 +53,7 @@ namespace App.HandHistory2
 		}
 
 		[JsonProperty("events")]
-		public YgjgZwJ4UbFdeXVHf6q.GameEvent[] Events
+		public global::Poker.Table.HandState2[] Events
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get

@@ -9,12 +9,12 @@ using ZalviLix.Common.Log;
 using ZalviLix.Common.WinApi;
 using App.Services;
 using BackgroundTasks;
-using ClientEvents;
+using PokerStatusEvents;
 using CommonServiceLocator;
 using ComposedServices;
 using ConcurrentCollections;
 using Conversion;
-using EventPayloads;
+using ProcessCompletedPayloads;
 using EventRegistry;
 using FileCleanup;
 using HandHistories.Objects.Hand;
@@ -39,12 +39,12 @@ namespace App.HandHistoryCapture
     /// </summary>
     class HandHistoryWorker : TempFileCleanupService, IPollingWorker, ISession, ILogSource, IService, IDisposable
     {
-        public override string GetTitle()
+        public override string Name
         {
-            return StringTable.Decode(98902);
+            get { return StringTable.Decode(98902); }
         }
 
-        protected override bool IsEnabled => GetSettingsStore().GetCurrent().IsPokerrrr2Enabled;
+        protected override bool IsEnabled => GetSettingsService().GetSettings().IsPokerrrr2Enabled;
 
         /// <summary>
         /// Runs until StopToken is cancelled. The handle sets, runners and hand lists live only in
@@ -63,7 +63,7 @@ namespace App.HandHistoryCapture
             // removes a handle, so the next in-progress entry for it is announced again.
             var processedHandIds = new ConcurrentHashSet<IntPtr>();
             var runners = new ConcurrentDictionary<IntPtr, BackgroundRunner>();
-            while (!StopToken.IsCancellationRequested)
+            while (!cancellationSource.IsCancellationRequested)
             {
                 try
                 {
@@ -82,7 +82,7 @@ namespace App.HandHistoryCapture
                     void OnRetryComplete()
                     {
                         AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(125126), message.GetHandle()));
-                        RemoveTable(message.GetHandle());
+                        ScheduleWrite(message.GetHandle());
                         processedHandIds.TryRemove(message.GetHandle());
                         eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, null));
                     }
@@ -94,7 +94,7 @@ namespace App.HandHistoryCapture
                     var output = decryptor.Decode(message.Data);
                     var sss = Encoding.UTF8.GetString(output);
 
-                    if (ShouldDumpRaw())
+                    if (IsDebugSendEnabled())
                     {
                         DumpRaw(message, sss);
                     }
@@ -111,7 +111,7 @@ namespace App.HandHistoryCapture
                         // new process detection
                         if (!processedHandIds.Contains(message.GetHandle()) && entry.IsInProgress())
                         {
-                            DiagnosticLog.Info(StringTable.Decode(75732), message.GetHandle());
+                            HandWriter.Log(StringTable.Decode(75732), message.GetHandle());
                             var t = entry.ExtractText();
                             eventAggregator.GetEvent<PokerStatusEvent>()
                                 .Publish(new ProcessCompletedPayload(message.ProcessId, t));
@@ -130,7 +130,7 @@ namespace App.HandHistoryCapture
 
                         if (converter.TryReadHand(entry, message.GetHandle(), out handHistory))
                         {
-                            OnHandRead(handHistory, message.GetHandle());
+                            LogHandInfo(handHistory, message.GetHandle());
 
                             var handData = new HandHistoryData();
                             handData.SetWindowId(message.GetHandle().ToInt32());
@@ -140,43 +140,43 @@ namespace App.HandHistoryCapture
 
                             // This continue moves to the next entry, so the HandResult and Session
                             // checks below are skipped for a hand that is rejected.
-                            if (!GetValidator().IsHandAllowed(handHistory))
+                            if (!GetContext().IsHandAllowed(handHistory))
                             {
                                 AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(76070), handHistory.HandId, handHistory.GameDescription.Limit.BigBlind, message.GetHandle()));
-                                DiagnosticLog.Warning(StringTable.Decode(76178), message.GetHandle());
+                                HandWriter.LogWarning(StringTable.Decode(76178), message.GetHandle());
                                 continue;
                             }
-                            CheckForReplayer(handData, HandIDListDict);
+                            ImportHandData(handData, HandIDListDict);
                         }
-                        else if (entry.GetKind() == MessageKind.TableJoined)
+                        else if (entry.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Deal)
                         {
                             var tableText = entry.ExtractText();
                             if (!converter.HasSegment(tableText))
                             {
                                 AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(98978), message.GetHandle()));
                                 var windowText = WinApi.GetWindowText(message.GetHandle());
-                                DiagnosticLog.Warning(StringTable.Decode(75948), message.GetHandle(), windowText);
+                                HandWriter.LogWarning(StringTable.Decode(75948), message.GetHandle(), windowText);
                             }
                         }
 
                         // Converted schedules completion with false. Resync first seeks the
                         // converter back to this handle and passes true. Any other result does
                         // nothing.
-                        if (entry.GetKind() == MessageKind.HandResult)
+                        if (entry.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Leave)
                         {
                             var result = converter.Convert(entry, message.GetHandle());
                             switch (result)
                             {
-                                case ConvertResult.Converted:
+                                case vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS:
                                     runner?.RunAction(OnRetryComplete, false);
                                     break;
-                                case ConvertResult.Resync:
+                                case vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS:
                                     converter.SeekTo(message.GetHandle());
                                     runner?.RunAction(OnRetryComplete, true);
                                     break;
                             }
                         }
-                        else if (entry.GetKind() == MessageKind.Session)
+                        else if (entry.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Session)
                         {
                             var session = entry.GetPayload() as PlayerSession;
                             // A session whose LeftRoom is non-empty is handled like a resync: seek
@@ -195,8 +195,8 @@ namespace App.HandHistoryCapture
                 }
             }
 
-            HostChannel?.Close();
-            DiagnosticLog.Flush();
+            CurrentSession?.Close();
+            HandWriter.Flush();
         }
 
         /// <summary>
@@ -220,7 +220,7 @@ namespace App.HandHistoryCapture
             return StringTable.Decode(99180);
         }
 
-        protected override string GetSourceName()
+        protected override string GetDescriptorVersion()
         {
             return StringTable.Decode(99220);
         }
@@ -242,7 +242,7 @@ namespace App.HandHistoryCapture
                 // Each dump line carries the handle as an int, the UTC time and the decrypted
                 // text.
                 var d = string.Format(StringTable.Decode(99280), a.GetHandle().ToInt32(), DateTime.UtcNow, c);
-                HostChannel.Write(d);
+                CurrentSession.NavigateTo(d);
             }
             catch (Exception f)
             {

@@ -11,7 +11,7 @@ namespace App.Poker.TableState
         private int version;
         private int round;
         private int flags;
-        private readonly List<Lobby2.PlayerActionMessage> seatInfos = new List<Lobby2.PlayerActionMessage>();
+        private readonly List<global::Lobby2.PlayerActionMessage> seatInfos = new List<global::Lobby2.PlayerActionMessage>();
         private long pot;
         private int stage;
         private long bet;
@@ -70,7 +70,7 @@ namespace App.Poker.TableState
             }
         }
         [global::ProtoBuf.ProtoMember(5, Name = "sitInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public List<Lobby2.PlayerActionMessage> SeatInfos
+        public List<global::Lobby2.PlayerActionMessage> SeatInfos
         {
             get
             {
