@@ -68,7 +68,7 @@ namespace Pony.Tests
 
         // Runs the room's bound worker, sends the payloads through the pipe handler registered under the
         // room's name and returns what it reported once a hand has met the licence check.
-        private string[] RunWorker<TWorker>(Game.Poker.PokerRoomKind room, IEnumerable<byte[]> payloads) where TWorker : App.Services.IService
+        private string[] RunWorker<TWorker>(Game.Poker.PokerRoomKind room, IEnumerable<byte[]> payloads, string last = null) where TWorker : App.Services.IService
         {
             var settings = new Settings();
             var writer = new Writer();
@@ -86,7 +86,7 @@ namespace Pony.Tests
                 var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(room.ToString());
                 foreach (var payload in payloads)
                     pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = 5, Data = payload });
-                for (int i = 0; i < 100 && !writer.Ids.Contains(S(76178)); i++) System.Threading.Thread.Sleep(50);
+                for (int i = 0; i < 100 && !writer.Ids.Contains(last ?? S(76178)); i++) System.Threading.Thread.Sleep(50);
                 return writer.Ids.ToArray();
             }
             finally
@@ -212,6 +212,104 @@ namespace Pony.Tests
 
             // Through the running worker: the table is seen (75732) and the hand is refused by the licence check (76178).
             Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<global::App.HandHistoryCapture.HandHistoryWorker>(Game.Poker.PokerRoomKind.Pokerrrr2, payloads));
+        }
+    
+
+        // RedDragon: a protobuf message behind its type name and length, AES/ECB under the 32-byte key that
+        // comes before it, base64 after the key, all AES-encrypted as the hook sends it.
+        private static byte[] Rd(string type, object message)
+        {
+            var body = new MemoryStream();
+            ProtoBuf.Serializer.NonGeneric.Serialize(body, message);
+            var name = System.Text.Encoding.ASCII.GetBytes(type);
+            var plain = BitConverter.GetBytes(System.Net.IPAddress.HostToNetworkOrder((int)body.Length)).Concat(new[] { (byte)name.Length }).Concat(name).Concat(body.ToArray()).ToArray();
+            var key = System.Text.Encoding.ASCII.GetBytes(new string('k', 32));
+            var cipher = Org.BouncyCastle.Security.CipherUtilities.GetCipher("AES/ECB/PKCS5Padding");
+            cipher.Init(true, new Org.BouncyCastle.Crypto.Parameters.KeyParameter(key));
+            var text = System.Text.Encoding.UTF8.GetBytes(new string('k', 32) + Convert.ToBase64String(cipher.DoFinal(plain)));
+            using (var aes = System.Security.Cryptography.Aes.Create())
+            using (var encryptor = aes.CreateEncryptor(System.Text.Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j0"), System.Text.Encoding.UTF8.GetBytes("fg47efux5yzu5f72")))
+                return System.Text.Encoding.UTF8.GetBytes(Convert.ToBase64String(encryptor.TransformFinalBlock(text, 0, text.Length)));
+        }
+
+        private static CardModels.CardData RdCard(int rank, string suit) => new CardModels.CardData { Rank = rank, Suit = suit };
+
+        private static byte[] RdAct(ActionTypes.User_Action action, int player, long bet) =>
+            Rd("ActionResponse", new Contracts.ShowdownRecords.ShowdownRecord { ShowdownId = 900, BetAction = new PokerProtocol.Actions.BetRequest { Action = (int)action, Round = player, Bet = bet } });
+
+        private static byte[] RdBoard(params CardModels.CardData[] cards)
+        {
+            var round = new PokerRoundMessages.RoundState { RoundId = 900 };
+            round.Cards.AddRange(cards);
+            return Rd("NotifyFlopRoundResponse", round);
+        }
+
+        private static Lobby2.PlayerActionMessage RdSeat(int player, int seat) => new Lobby2.PlayerActionMessage { SeatIndex = player, TableId = seat, Nickname = "n", Bankroll = 100, IsAllIn = seat == 2 };
+
+        private static GameMessages.PlayerGains.PlayerGains2 RdGains(int seat, long gains, params CardModels.CardData[] cards)
+        {
+            var shown = new GameMessages.CardSet.CardSet2();
+            shown.Cards.AddRange(cards);
+            return new GameMessages.PlayerGains.PlayerGains2 { Seat = seat, Gains = gains, HoleCards = shown };
+        }
+
+        [Fact]
+        public void RedDragonHandBecomesAHandHistory()
+        {
+            var join = new P5cD6SlYZVHZpWxFcXY.TableStateMessage { RoomId = 900, Name = "Room", Stage = 1 };
+            join.Seats.AddRange(new[] { 101, 202, 303 }.Select(id => new Lobby2.PlayerActionMessage { SeatIndex = id }));
+            var start = new Protocol.Table.TableSnapshot { SmallBlindAmount = 1, BigBlindAmount = 2, MaxPlayers = 900, SeatCount = 101, Cards = new List<CardModels.CardData> { RdCard(7, "s"), RdCard(9, "c") } };
+            start.SitInfos.AddRange(new[] { RdSeat(101, 0), RdSeat(202, 1), RdSeat(303, 2) });
+            var gains = new GameMessages.TableState.TableState2 { Street = 900 };
+            gains.PlayerGainsInfo.AddRange(new[] { RdGains(202, 6, RdCard(8, "s"), RdCard(8, "c")), RdGains(101, -6, RdCard(7, "s"), RdCard(9, "c")) });
+            var payloads = new[]
+            {
+                Rd("JoinRoomResponse", join),
+                Rd("NotifyNextRoundStartResponse", start),
+                RdAct(ActionTypes.User_Action.Bet, 101, 2), RdAct(ActionTypes.User_Action.Call, 202, 2), RdAct(ActionTypes.User_Action.Fold, 303, 0),
+                RdBoard(RdCard(2, "c"), RdCard(3, "s"), RdCard(4, "c")),
+                RdAct(ActionTypes.User_Action.Bet, 101, 4), RdAct(ActionTypes.User_Action.Call, 202, 4),
+                RdBoard(RdCard(5, "s")),
+                RdBoard(RdCard(6, "c")),
+                RdAct(ActionTypes.User_Action.Check, 101, 0), RdAct(ActionTypes.User_Action.Check, 202, 0),
+                Rd("NotifyGainsResponse", gains),
+            };
+            var codec = container.GetInstance<IFMZAgsFrbpcj6kwDdG.PacketCodec>();
+            var provider = container.GetInstance<HandProviders.IHandProvider>();
+            var packages = payloads.Select(p =>
+            {
+                Assert.True(PackageFiles.PackageFile.TryParse(codec.ConvertPacket(p), out var package));
+                return package;
+            }).ToList();
+
+            HandHistory hand = null;
+            var done = packages.Select(p => provider.TryParseHand(p, new IntPtr(77), out hand)).ToList();
+
+            Assert.Equal(payloads.Select((p, i) => i == payloads.Length - 1).ToArray(), done);
+            Assert.Equal("101", hand.HeroName);
+            var expected = new[]
+            {
+                "Table 's74946' 3-max Seat #3 is the button", "Seat 1: 101 ($100 in chips)", "Seat 2: 202 ($100 in chips)", "Seat 3: 303 ($100 in chips)",
+                "Dealt to 101 [7s 9c]", "101: bets $2", "202: calls $2", "303: folds",
+                "*** FLOP *** [2c 3s 4c]", "101: bets $4", "202: calls $4", "*** RIVER *** [2c 3s 4c] [5s] [6c]", "101: checks", "202: checks",
+                "101:  shows [7s 9c]", "202:  shows [8s 8c]", "202 collected $12 from pot", "Total pot $12 | Rake $0",
+            };
+            Assert.Equal(expected, Lines(hand, expected));
+
+            // Gains for a room the table is not in give no hand.
+            gains.Street = 901;
+            provider.TryParseHand(packages[1], new IntPtr(77), out hand);
+            Assert.False(provider.TryParseHand(PackageOf(codec, Rd("NotifyGainsResponse", gains)), new IntPtr(77), out hand));
+
+            // Through the running worker: the room is seen and the hand is refused by the licence check.
+            var refused = "检查到您的Race已收手牌, 但因为保险数据缺少, 功能将受限制";
+            Assert.Equal(new[] { "找到Race游戏并写入数据", refused }, RunWorker<HandHistoryRelay.PacketProcessor>(Game.Poker.PokerRoomKind.RedDragon, payloads, refused));
+        }
+
+        private static PackageFiles.PackageFile PackageOf(IFMZAgsFrbpcj6kwDdG.PacketCodec codec, byte[] payload)
+        {
+            Assert.True(PackageFiles.PackageFile.TryParse(codec.ConvertPacket(payload), out var package));
+            return package;
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
+using ZalviLix.Common.Utils;
 using ZalviLix.Common.Resources;
 using ZalviLix.Common.Exceptions;
 using ZalviLix.Common.Linq;
@@ -16,7 +17,7 @@ using HandHistories.Objects.Hand;
 using HandHistories.Objects.Players;
 using HandHistories.Parser.Utils;
 using HandProviders;
-using ConvertResults;
+using vfXofQsH6dfSXFT5JF1;
 using PackageFiles;
 using PackageInfo;
 using TableInfos;
@@ -25,22 +26,14 @@ using QG4CtcwpLZmnidAXBn7;
 using Resources4;
 using Protocol.Table;
 using App.Poker.Seating;
-using Access;
 using SeatMessages2;
 using PlayerMessages3;
-using PlayerInfoMessages;
 using P5cD6SlYZVHZpWxFcXY;
 using ResultModels;
 using PlayerTurnMessages;
-using CheckMessages;
-using RaiseMessages;
-using AllInMessages;
 using ActionMessages;
 using PokerRoundMessages;
 using RefundMessages;
-using FoldMessages;
-using CheckActions;
-using AllInActions;
 using CardModels;
 
 namespace HandHistoryConversion
@@ -82,30 +75,30 @@ namespace HandHistoryConversion
             // Only leave-room responses for tables already seen are handled. Every other package
             // type, or an unknown handle, yields DoNothing.
             if (!_tableMapCached.TryGetValue(tableHandle, out TableInfo tableInfo) ||
-                package.RDPackageType != RDPackageType.OutRoomResponse && package.RDPackageType != RDPackageType.OutSngRoomResponse)
-                return ConvertResult.DoNothing;
+                package.PackageType != RDPackageType.OutRoomResponse && package.PackageType != RDPackageType.OutSngRoomResponse)
+                return ConvertResult.UNKNOWN;
 
-            if (package.RDPackageType == RDPackageType.OutSngRoomResponse)
+            if (package.PackageType == RDPackageType.OutSngRoomResponse)
             {
                 var hasError = false;
-                InvokeResponse<SeatRequest>(package, resp => hasError = resp.Result < 0);
+                InvokeResponse<SeatRequest>(package, resp => hasError = resp.SitId < 0);
                 // A negative result code is treated as a failed leave, so the hand is reported
                 // complete instead of the room being left.
-                return !hasError ? ConvertResult.LeftRoom : ConvertResult.HandComplete;
+                return !hasError ? ConvertResult.VILLAIN_WINS : ConvertResult.HERO_WINS;
             }
 
             var count = 0;
-            InvokeResponse<Rooms3.RoomInfo>(package, resp => count = resp.UserId);
+            InvokeResponse<ResultCodes.ResultCodeRecord>(package, resp => count = resp.UserId);
 
             // If the user id in the response equals this table's own player id, the user left, and
             // the hand in progress is reported complete. Another id that was in the seat map means
             // some other player left.
             if ((long)(ulong)tableInfo.PlayerID == count)
-                return ConvertResult.HandComplete;
+                return ConvertResult.HERO_WINS;
             else if (tableInfo.SeatPlayerMap.Remove(count) || tableInfo.PlayerID != 0)
-                return ConvertResult.LeftRoom;
+                return ConvertResult.VILLAIN_WINS;
             else
-                return ConvertResult.DoNothing;
+                return ConvertResult.UNKNOWN;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,21 +117,19 @@ namespace HandHistoryConversion
                 _tableMapCached[tableHandle] = tableInfo = new TableInfo { TableHandle = tableHandle };
             }
 
-            var entry = new PackageEntry
-            {
-                RDPackageType = package.RDPackageType,
-                OccurrenceTimeUTC = package.OccurrenceTimeUTC
-            };
+            var entry = new PackageEntry();
+            entry.SetPackageType(package.PackageType);
+            entry.SetTimestamp(package.ReceivedAt);
 
             //紀錄牌局的preveouse history
             //處理加入part的時候送入的preveouse history
-            switch (package.RDPackageType)
+            switch (package.PackageType)
             {
                 case RDPackageType.ReconnectionResponse:
                     InvokeResponse<App.Tables.Protocol.TableState2>(package, response => HandleReconnectionResponse(response, tableInfo));
                     return false;
                 case RDPackageType.JoinRoomResponse:
-                    InvokeResponse<JoinRoomResponse>(package, response => HandleJoinRoomResponse(response, tableInfo));
+                    InvokeResponse<TableStateMessage>(package, response => HandleJoinRoomResponse(response, tableInfo));
                     return false;
                 case RDPackageType.JoinMTTRoomResponse:
                     InvokeResponse<PokerProtocol2.TableState2>(package, response => HandleJoinMTTRoomResponse(response, tableInfo));
@@ -153,7 +144,7 @@ namespace HandHistoryConversion
                     InvokeResponse<PlayerSettings>(package, response => HandlePlayerConnectResponse(response, tableInfo));
                     return false;
                 case RDPackageType.PlayerInfoResponse:
-                    InvokeResponse<ModifyCostInfo>(package, response => HandlePlayerInfoResponse(response, tableInfo));
+                    InvokeResponse<Proto.PlayerInfo.PlayerResponse>(package, response => HandlePlayerInfoResponse(response, tableInfo));
                     return false;
                 case RDPackageType.SitDownResponse:
                     InvokeResponse<SeatAssignment>(package, sitDownResponse =>
@@ -163,7 +154,7 @@ namespace HandHistoryConversion
                     });
                     return false;
                 case RDPackageType.StandUpResponse:
-                    InvokeResponse<Permissions>(package, standUpResponse =>
+                    InvokeResponse<GameMessages.PlayerInfo2>(package, standUpResponse =>
                     {
                         if (standUpResponse.Tier > 0)
                             tableInfo.SeatPlayerMap.Add(standUpResponse.Tier);
@@ -175,38 +166,38 @@ namespace HandHistoryConversion
                         // A zero value keeps the earlier player id, so a snapshot without it does
                         // not erase the known user.
                         tableInfo.PlayerID = notifyNextRoundStartResp.SeatCount != 0 ? (uint)notifyNextRoundStartResp.SeatCount : tableInfo.PlayerID;
-                        entry.RoomId = notifyNextRoundStartResp.MaxPlayers;
+                        entry.SetIndex(notifyNextRoundStartResp.MaxPlayers);
                     });
                     break;
                 case RDPackageType.NotifyNextRoundStartRoomResponse:
-                    StoreResponse<TableStates2.TableState2>(package, entry, notifyNextRoundStartRoomResp => entry.RoomId = notifyNextRoundStartRoomResp.TableId);
+                    StoreResponse<TableStates2.TableState2>(package, entry, notifyNextRoundStartRoomResp => entry.SetIndex(notifyNextRoundStartRoomResp.TableId));
                     break;
                 case RDPackageType.PlayerCallResponse:
-                    StoreResponse<HandResult>(package, entry, playerCallResp => entry.RoomId = playerCallResp.PlayerId);
+                    StoreResponse<HandResult>(package, entry, playerCallResp => entry.SetIndex(playerCallResp.PlayerId));
                     break;
                 case RDPackageType.PlayerFoldResponse:
-                    StoreResponse<PlayerTurn>(package, entry, playerFoldResp => entry.RoomId = playerFoldResp.GameId);
+                    StoreResponse<PlayerTurn>(package, entry, playerFoldResp => entry.SetIndex(playerFoldResp.GameId));
                     break;
                 case RDPackageType.PlayerCheckResponse:
-                    StoreResponse<RoundResult>(package, entry, playerCheckResp => entry.RoomId = playerCheckResp.TableId);
+                    StoreResponse<RoundResult>(package, entry, playerCheckResp => entry.SetIndex(playerCheckResp.TableId));
                     break;
                 case RDPackageType.PlayerRaiseResponse:
-                    StoreResponse<GameRound>(package, entry, playerRaiseResp => entry.RoomId = playerRaiseResp.Index);
+                    StoreResponse<GameRound>(package, entry, playerRaiseResp => entry.SetIndex(playerRaiseResp.Index));
                     break;
                 case RDPackageType.PlayerAllInResponse:
-                    StoreResponse<SettlementResult>(package, entry, playerAllRpResp => entry.RoomId = playerAllRpResp.Round);
+                    StoreResponse<SettlementResult>(package, entry, playerAllRpResp => entry.SetIndex(playerAllRpResp.Round));
                     break;
                 case RDPackageType.ActionResponse:
-                    StoreResponse<ShowdownRecord>(package, entry, actionResp => entry.RoomId = actionResp.ShowdownId);
+                    StoreResponse<Contracts.ShowdownRecords.ShowdownRecord>(package, entry, actionResp => entry.SetIndex(actionResp.ShowdownId));
                     break;
                 case RDPackageType.NotifyFlopRoundResponse:
-                    StoreResponse<RoundState>(package, entry, notifyFlopResp => entry.RoomId = notifyFlopResp.RoundId);
+                    StoreResponse<RoundState>(package, entry, notifyFlopResp => entry.SetIndex(notifyFlopResp.RoundId));
                     break;
                 case RDPackageType.NotifyGainsResponse:
-                    StoreResponse<GameMessages.TableState.TableState2>(package, entry, gainsResp => entry.RoomId = gainsResp.Street);
+                    StoreResponse<GameMessages.TableState.TableState2>(package, entry, gainsResp => entry.SetIndex(gainsResp.Street));
                     break;
                 case RDPackageType.InsuranceSettlementNotify:
-                    StoreResponse<Refund>(package, entry, inNotify => entry.RoomId = inNotify.Code);
+                    StoreResponse<Refund>(package, entry, inNotify => entry.SetIndex(inNotify.Code));
                     break;
             }
 
@@ -215,7 +206,7 @@ namespace HandHistoryConversion
             tableInfo.PrevHandHistoryMessages.Add(entry);
 
             //只有在結束的時候return hand history
-            if (package.RDPackageType == RDPackageType.NotifyGainsResponse)
+            if (package.PackageType == RDPackageType.NotifyGainsResponse)
             {
                 hand = TryCreateHand(tableInfo, entry);
             }
@@ -245,12 +236,12 @@ namespace HandHistoryConversion
 
                 // Only messages tagged with the current room id are replayed. A hand starts at the
                 // first round-start message, and everything before it is skipped.
-                foreach (var reqPackage in tableInfo.PrevHandHistoryMessages.Where(x => x.RoomId == tableInfo.RoomId))
+                foreach (var reqPackage in tableInfo.PrevHandHistoryMessages.Where(x => x.GetIndex() == tableInfo.RoomId))
                 {
-                    if (reqPackage.RDPackageType == RDPackageType.NotifyNextRoundStartRoomResponse ||
-                        reqPackage.RDPackageType == RDPackageType.NotifyNextRoundStartResponse)
+                    if (reqPackage.GetPackageType() == RDPackageType.NotifyNextRoundStartRoomResponse ||
+                        reqPackage.GetPackageType() == RDPackageType.NotifyNextRoundStartResponse)
                     {
-                        DateTime utcTime = reqPackage.OccurrenceTimeUTC;
+                        DateTime utcTime = reqPackage.GetTimestamp();
 
                         // initialize new hand
                         hhInProgress = new HandHistory()
@@ -260,9 +251,9 @@ namespace HandHistoryConversion
                         };
 
                         //Table Info
-                        if (reqPackage.RDPackageType == RDPackageType.NotifyNextRoundStartRoomResponse)
+                        if (reqPackage.GetPackageType() == RDPackageType.NotifyNextRoundStartRoomResponse)
                             HandleNotifyNextRoundStartRoomResponse((TableStates2.TableState2)reqPackage.Content, tableInfo, hhInProgress);
-                        else if (reqPackage.RDPackageType == RDPackageType.NotifyNextRoundStartResponse)
+                        else if (reqPackage.GetPackageType() == RDPackageType.NotifyNextRoundStartResponse)
                             HandleNotifyNextRoundStartResponse((TableSnapshot)reqPackage.Content, tableInfo, hhInProgress);
 
                         bHandStart = true;
@@ -271,7 +262,7 @@ namespace HandHistoryConversion
                         continue;
                     else
                     {
-                        switch (reqPackage.RDPackageType)
+                        switch (reqPackage.GetPackageType())
                         {
                             case RDPackageType.PlayerCallResponse:
                                 HandleCallResponse(((HandResult)reqPackage.Content).Category, tableInfo, hhInProgress);
@@ -294,7 +285,7 @@ namespace HandHistoryConversion
                                 break;
 
                             case RDPackageType.ActionResponse:
-                                HandleActionResponse(((ShowdownRecord)reqPackage.Content).BetAction, tableInfo, hhInProgress);
+                                HandleActionResponse(((Contracts.ShowdownRecords.ShowdownRecord)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.NotifyFlopRoundResponse:
@@ -326,7 +317,7 @@ namespace HandHistoryConversion
                 // This always runs, even after an exception or a rejected hand. It drops every
                 // buffered message for the finished room, so the next hand starts from an empty
                 // list and stale actions are never replayed twice.
-                tableInfo.PrevHandHistoryMessages.RemoveAll(x => x.RoomId == package.RoomId);
+                tableInfo.PrevHandHistoryMessages.RemoveAll(x => x.GetIndex() == package.GetIndex());
             }
         }
 
@@ -340,14 +331,14 @@ namespace HandHistoryConversion
                 LogProvider.Log.Warn(this, $@"{nameof(RemoveLastHand)}: HandID return 0,TableHandle:{tableInfo.TableHandle}");
                 return false;
             }
-            if (tableInfo.RoomId != package.RoomId)
+            if (tableInfo.RoomId != package.GetIndex())
             {
-                LogProvider.Log.Warn(this, $@"{nameof(RemoveLastHand)}: The package handid({package.RoomId}) isn't same with HandID({tableInfo.RoomId}),TableHandle:{tableInfo.TableHandle}");
+                LogProvider.Log.Warn(this, $@"{nameof(RemoveLastHand)}: The package handid({package.GetIndex()}) isn't same with HandID({tableInfo.RoomId}),TableHandle:{tableInfo.TableHandle}");
                 return false;
             }
 
-            if (tableInfo.PrevHandHistoryMessages.FirstOrDefault(x => tableInfo.RoomId == x.RoomId && x.RDPackageType == RDPackageType.NotifyNextRoundStartRoomResponse) == null
-                && tableInfo.PrevHandHistoryMessages.FirstOrDefault(x => tableInfo.RoomId == x.RoomId && x.RDPackageType == RDPackageType.NotifyNextRoundStartResponse) == null)
+            if (tableInfo.PrevHandHistoryMessages.FirstOrDefault(x => tableInfo.RoomId == x.GetIndex() && x.GetPackageType() == RDPackageType.NotifyNextRoundStartRoomResponse) == null
+                && tableInfo.PrevHandHistoryMessages.FirstOrDefault(x => tableInfo.RoomId == x.GetIndex() && x.GetPackageType() == RDPackageType.NotifyNextRoundStartResponse) == null)
             {
                 LogProvider.Log.Warn(this, $@"{nameof(RemoveLastHand)}: The HandID({tableInfo.RoomId}) is faild,TableHandle:{tableInfo.TableHandle}");
                 return false;
@@ -369,7 +360,7 @@ namespace HandHistoryConversion
             tableInfo.SeatPlayerMap.Clear();
             tableInfo.RoomId = response.TableType;
             tableInfo.RoomName = response.roomName;
-            tableInfo.GameFormat = (GameCodes.CodeKind)response.MinPlayers;
+            tableInfo.GameFormat = (CodeKind)response.MinPlayers;
             tableInfo.MaxSeat = response.ReconnectionSitInfos.Count;
 
             // Seat id 0 marks an empty seat and is skipped; Distinct keeps each occupied seat
@@ -381,7 +372,7 @@ namespace HandHistoryConversion
         /// 加入房间资讯
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void HandleJoinRoomResponse(JoinRoomResponse response, TableInfo tableInfo)
+        private void HandleJoinRoomResponse(TableStateMessage response, TableInfo tableInfo)
         {
             LogProvider.Log.Info(this, $@"[{response.RoomId} - {response.Name}] {tableInfo.TableHandle} Entry Room");
             tableInfo.PrevHandHistoryMessages.Clear();
@@ -389,7 +380,7 @@ namespace HandHistoryConversion
 
             tableInfo.RoomId = response.RoomId;
             tableInfo.RoomName = response.Name;
-            tableInfo.GameFormat = (GameCodes.CodeKind)response.Stage;
+            tableInfo.GameFormat = (CodeKind)response.Stage;
             tableInfo.MaxSeat = response.Seats.Count;
             tableInfo.SeatPlayerMap.AddRange(response.Seats.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
         }
@@ -405,7 +396,7 @@ namespace HandHistoryConversion
             tableInfo.SeatPlayerMap.Clear();
             tableInfo.RoomId = response.TableId;
             tableInfo.RoomName = response.Name;
-            tableInfo.GameFormat = (GameCodes.CodeKind)response.Round;
+            tableInfo.GameFormat = (CodeKind)response.Round;
             tableInfo.MaxSeat = response.SitInfos.Count;
             tableInfo.GameNo = response.Hint;
             tableInfo.AddOnSeconds = response.Timeout;
@@ -418,13 +409,13 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleJoinSngRoomResponse(TableStateMessages.TableState2 response, TableInfo tableInfo)
         {
-            LogProvider.Log.Info(this, $@"[{response.SngId} - {response.Name}] {tableInfo.TableHandle} Entry Room");
+            LogProvider.Log.Info(this, $@"[{response.TableId} - {response.Name}] {tableInfo.TableHandle} Entry Room");
             tableInfo.PrevHandHistoryMessages.Clear();
             tableInfo.SeatPlayerMap.Clear();
 
-            tableInfo.RoomId = response.SngId;
+            tableInfo.RoomId = response.TableId;
             tableInfo.RoomName = response.Name;
-            tableInfo.GameFormat = (GameCodes.CodeKind)response.GameType;
+            tableInfo.GameFormat = (CodeKind)response.Stage;
             tableInfo.MaxSeat = response.SitInfo.Count;
             tableInfo.SeatPlayerMap.AddRange(response.SitInfo.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
         }
@@ -446,16 +437,16 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandlePlayerConnectResponse(PlayerSettings response, TableInfo tableInfo)
         {
-            tableInfo.PlayerID = response.Player.Code;
+            tableInfo.PlayerID = response.Player.UserId;
         }
 
         /// <summary>
         /// 玩家个人资讯响应
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void HandlePlayerInfoResponse(ModifyCostInfo response, TableInfo tableInfo)
+        private void HandlePlayerInfoResponse(Proto.PlayerInfo.PlayerResponse response, TableInfo tableInfo)
         {
-            tableInfo.PlayerID = response.Player.Code;
+            tableInfo.PlayerID = response.Player.UserId;
         }
 
         /// <summary>
@@ -476,7 +467,7 @@ namespace HandHistoryConversion
                     TournamentId = tableInfo.RoomId.ToString(),
                     BuyIn = getBuyin(tableInfo),
                     TournamentName = tableInfo.RoomName,
-                    TournamentsTags = tableInfo.GameFormat == GameCodes.CodeKind.Sng ? TournamentsTags.STT : TournamentsTags.MTT,
+                    TournamentsTags = tableInfo.GameFormat == CodeKind.Sng ? TournamentsTags.STT : TournamentsTags.MTT,
                     Speed = TournamentSpeed.Regular
                 };
             }
@@ -514,7 +505,7 @@ namespace HandHistoryConversion
 
                 tableInfo.SeatPlayerMap.Add(sitInfo.SeatIndex);
 
-                var player = new Player
+                var player = new HandHistories.Objects.Players.Player
                 {
                     PlayerName = sitInfo.SeatIndex.ToString(),
                     PlayerNick = sitInfo.Nickname,
@@ -577,7 +568,7 @@ namespace HandHistoryConversion
         /// 处理玩家跟注事件 
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void HandleCallResponse(CallMessages.BetRecord response, TableInfo tableInfo, HandHistory hh)
+        private void HandleCallResponse(global::BetRecord response, TableInfo tableInfo, HandHistory hh)
         {
             var actionType = GetHandActionType((User_Action)response.Action);
             if (actionType == HandActionType.UNKNOWN)
@@ -611,13 +602,13 @@ namespace HandHistoryConversion
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void HandleCheckResponse(PlayerCheck response, TableInfo tableInfo, HandHistory hh)
+        private void HandleCheckResponse(PlayerBet response, TableInfo tableInfo, HandHistory hh)
         {
             hh.HandActions.Add(new HandAction(response.PlayerId.ToString(), HandActionType.CHECK, decimal.Zero, hh.CommunityCards.Street, false, 0));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void HandleRaiseResponse(RaiseActions.BetRequest response, TableInfo tableInfo, HandHistory hh)
+        private void HandleRaiseResponse(global::BetRequest response, TableInfo tableInfo, HandHistory hh)
         {
             var actionType = GetHandActionType((User_Action)response.Action);
             if (actionType == HandActionType.UNKNOWN)
@@ -640,7 +631,7 @@ namespace HandHistoryConversion
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void HandleActionResponse(Betting2.BetRequest response, TableInfo tableInfo, HandHistory hh)
+        private void HandleActionResponse(PokerProtocol.Actions.BetRequest response, TableInfo tableInfo, HandHistory hh)
         {
             var actionType = GetHandActionType((User_Action)response.Action);
             if (actionType == HandActionType.UNKNOWN)
@@ -809,7 +800,7 @@ namespace HandHistoryConversion
             {
                 // A package that will not deserialize stops processing. In TryCreateHand this is
                 // caught and logged, and no hand is returned.
-                throw new AHCInternalException(new NonLocalizableString($@"RD Core throw a new exception while serializing {response.RDPackageType}. We might have missed the message mapping."));
+                throw new AHCInternalException(new NonLocalizableString($@"RD Core throw a new exception while serializing {response.PackageType}. We might have missed the message mapping."));
             }
 
             return result;

@@ -15,8 +15,9 @@ using CommonServiceLocator;
 using ComposedServices;
 using ConcurrentCollections;
 using EventRegistry;
-using Events3;
+using App.Services;
 using FileCleanup;
+using HandProviders;
 using fs7V3qsAa2Ui3RB1N4L;
 using IFMZAgsFrbpcj6kwDdG;
 using ImportData;
@@ -28,7 +29,6 @@ using PackageFiles;
 using PipeMessages;
 using ProtoBuf;
 using RaceCert.CommonObject.NetHandle.Actions;
-using RecordParsing3;
 using Resources2;
 using Scheduling2;
 using vfXofQsH6dfSXFT5JF1;
@@ -41,9 +41,9 @@ namespace HandHistoryRelay
     {
         private readonly ConcurrentDictionary<IntPtr, string> playerKeys;
 
-        public override string AliasName => Resources.RaceCertToReplayName;
+        public override string Name => Resources.RaceCertToReplayName;
 
-        protected override bool IsEnabled => ServicesContainer.AppSettings.IsRDEnabled;
+        protected override bool IsEnabled => GetSettingsService().GetSettings().IsRDEnabled;
 
         public PacketProcessor()
         {
@@ -62,7 +62,7 @@ namespace HandHistoryRelay
 
             // Polls every 200 ms while the queue is empty, blocking this thread, until
             // cancellation is requested; only then do the shutdown steps after the loop run.
-            while (!ProxyInfo.IsCancellationRequested)
+            while (!cancellationSource.IsCancellationRequested)
             {
                 try
                 {
@@ -78,7 +78,7 @@ namespace HandHistoryRelay
                     void ReleaseRoom()
                     {
                         Log.Info(this, $"释放进程 {recentPacket.GetHandle()} 的房间数据");
-                        ReleaseTcpTable(recentPacket.GetHandle());
+                        HandWriter.SendMessage(new[] { recentPacket.GetHandle() });
                         gameRoomToPlayersMap.TryRemove(recentPacket.GetHandle());
                     }
 
@@ -86,17 +86,17 @@ namespace HandHistoryRelay
                     // inside ReleaseRoom.
                     recentPacket.SetHandle(connectionSource.AllocateHandle(recentPacket.ProcessId));
                     byte[] userData = gameDataConverter.ConvertPacket(recentPacket.Data);
-                    if (IsPacketRecorderEnabled)
+                    if (IsDebugFileEnabled())
                         WriteData(recentPacket, userData);
 
-                    if (!PackageFile.UnPackPackage(userData, out var rdPacket))
+                    if (!PackageFile.TryParse(userData, out var rdPacket))
                         continue;
 
                     // Key notifications end here, so they never reach SaveData or room tracking. A
                     // later key for the same handle overwrites the earlier one.
-                    if (rdPacket.Type == RDPackageType.PlayerKeyNotify)
+                    if (rdPacket.PackageType == RDPackageType.PlayerKeyNotify)
                     {
-                        if (!rdPacket.RDBody.TryDeserialize<KeyRecord>(out var notify))
+                        if (!rdPacket.Data.TryDeserialize<KeyRecord>(out var notify))
                         {
                             Log.Warn(this, $"通知玩家Key出错！进程: {recentPacket.GetHandle()}");
                             continue;
@@ -109,7 +109,7 @@ namespace HandHistoryRelay
                     }
                     // This runs before the response filter, so every unpacked non-key packet is
                     // recorded, not only responses.
-                    if (IsStatisticsUploadEnabled)
+                    if (IsDebugSendEnabled())
                         SaveData(rdPacket, recentPacket.GetHandle());
 
                     if (!IsResponsePackage(rdPacket))
@@ -122,19 +122,19 @@ namespace HandHistoryRelay
                         gameRoomToPlayersMap.Add(recentPacket.GetHandle());
                         roomStartCheckDic.TryAdd(recentPacket.GetHandle(), new BackgroundRunner());
 
-                        if (rdPacket.Type == RDPackageType.ReconnectionResponse
-                            || rdPacket.Type == RDPackageType.JoinRoomResponse
-                            || rdPacket.Type == RDPackageType.JoinSNGRoomResponse
-                            || rdPacket.Type == RDPackageType.JoinMTTRoomResponse
+                        if (rdPacket.PackageType == RDPackageType.ReconnectionResponse
+                            || rdPacket.PackageType == RDPackageType.JoinRoomResponse
+                            || rdPacket.PackageType == RDPackageType.JoinSNGRoomResponse
+                            || rdPacket.PackageType == RDPackageType.JoinMTTRoomResponse
                             || uploadService.IsSupported(recentPacket.GetHandle()))
                         {
-                            DiagnosticLog.ProxyInfo("找到Race游戏并写入数据", recentPacket.GetHandle());
+                            HandWriter.Log("找到Race游戏并写入数据", recentPacket.GetHandle());
                         }
                         else
                         {
                             Log.Info(this,
                                 $"~!!!! 后续进入本进程 {recentPacket.GetHandle()}， 开始抓包记录");
-                            DiagnosticLog.ProxyWarn("正在筹备....请随后", recentPacket.GetHandle());
+                            HandWriter.LogWarning("正在筹备....请随后", recentPacket.GetHandle());
                         }
                     }
 
@@ -147,7 +147,7 @@ namespace HandHistoryRelay
                     // Every response packet is offered to the parser, not only hand-result types.
                     if (uploadService.TryParseHand(rdPacket, recentPacket.GetHandle(), out var hand))
                     {
-                        UploadConfig(hand, recentPacket.GetHandle());
+                        LogHandInfo(hand, recentPacket.GetHandle());
                         var playerHand = new HandHistoryData
                         {
                             ProcessId = recentPacket.GetHandle().ToInt32(),
@@ -157,38 +157,38 @@ namespace HandHistoryRelay
 
                         // Hands without insurance data stop here, so this packet also skips the
                         // game-over and leave-room checks below.
-                        if (!GetInsuranceStore().ContainsHand(hand))
+                        if (!GetContext().IsHandAllowed(hand))
                         {
                             Log.Info(this, $"Race手牌！并查不到保险包数据处理！手牌：{hand.HandId} [{hand.GameDescription.Limit.BigBlind}] ,进程: {recentPacket.GetHandle()}");
-                            DiagnosticLog.ProxyWarn("检查到您的Race已收手牌, 但因为保险数据缺少, 功能将受限制", recentPacket.GetHandle());
+                            HandWriter.LogWarning("检查到您的Race已收手牌, 但因为保险数据缺少, 功能将受限制", recentPacket.GetHandle());
                             continue;
                         }
 
-                        DataProcess(playerHand, allInsPacketRoomList);
+                        ImportHandData(playerHand, allInsPacketRoomList);
                     }
 
                     // Game over releases the room at once but leaves the stored player key in
                     // place.
-                    if (rdPacket.Type == RDPackageType.NotifyGameOverResponse)
+                    if (rdPacket.PackageType == RDPackageType.NotifyGameOverResponse)
                     {
                         Log.Info(this, $"牌局 {recentPacket.GetHandle()} 完结！！！但游戏デ客戶端还在执行！！！************");
 
                         ReleaseRoom();
                     }
-                    else if (rdPacket.Type == RDPackageType.OutRoomResponse
-                             || rdPacket.Type == RDPackageType.OutSngRoomResponse)
+                    else if (rdPacket.PackageType == RDPackageType.OutRoomResponse
+                             || rdPacket.PackageType == RDPackageType.OutSngRoomResponse)
                     {
                         // YesShutdown clears data and releases through the runner with false, and
                         // NoShutdown releases with true. Any other result leaves the room tracked.
                         // roomStart is null when the handle was never tracked, and ?. then skips
                         // the release.
-                        var r = uploadService.GetLastOutRoomResponse(rdPacket, recentPacket.GetHandle());
-                        if (r == ConvertResult.YesShutdown)
+                        var r = uploadService.HandleMessage(rdPacket, recentPacket.GetHandle());
+                        if (r == ConvertResult.HERO_WINS)
                         {
-                            EndClearData(recentPacket.GetHandle());
+                            ScheduleWrite(recentPacket.GetHandle());
                             roomStart?.RunAction(ReleaseRoom, false);
                         }
-                        else if (r == ConvertResult.NoShutdown)
+                        else if (r == ConvertResult.VILLAIN_WINS)
                         {
                             roomStart?.RunAction(ReleaseRoom, true);
                         }
@@ -200,10 +200,10 @@ namespace HandHistoryRelay
                 }
             }
 
-            HostChannel?.Close();
+            CurrentSession?.Close();
             // Only handles still marked as open at shutdown are released here.
-            DiagnosticLog.ReleaseTcpTable(gameRoomToPlayersMap.ToArray());
-            DiagnosticLog.ClearAllForceOverGameLoop();
+            HandWriter.SendMessage(gameRoomToPlayersMap.ToArray());
+            HandWriter.Flush();
         }
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace HandHistoryRelay
         /// </summary>
         public static bool IsResponsePackage(PackageFile package)
         {
-            switch (package.Type)
+            switch (package.PackageType)
             {
                 case RDPackageType.NotifyGameOverResponse:
                 case RDPackageType.InsuranceSettlementNotify:
@@ -250,7 +250,7 @@ namespace HandHistoryRelay
         /// </summary>
         private static bool IsKeepAlivePackage(PackageFile package)
         {
-            switch (package.Type)
+            switch (package.PackageType)
             {
                 case RDPackageType.PlayerConnectResponse:
                 case RDPackageType.PlayerInfoResponse:
@@ -274,7 +274,7 @@ namespace HandHistoryRelay
 
         protected override string GetDescriptorId() => "RaceCertRDImporter";
 
-        protected override string ReplayCtrl() => "RaceCertRDImporter";
+        protected override string GetDescriptorVersion() => "RaceCertRDImporter";
 
         protected override string SearchPattern() => RequestType.PlayerConnect;
 
@@ -288,7 +288,7 @@ namespace HandHistoryRelay
             // This changes the caller's package before serializing it. ToInt32 throws
             // OverflowException on a 64-bit process when the handle is out of Int32 range, and
             // that throw happens outside the try here.
-            data.ProcessId = processId.ToInt32();
+            data.Index = processId.ToInt32();
             try
             {
                 using (var ms = new System.IO.MemoryStream())
@@ -298,12 +298,12 @@ namespace HandHistoryRelay
                     // the channel.
                     string json = Convert.ToBase64String(ms.ToArray());
 
-                    HostChannel.WriteLine(json);
+                    CurrentSession.NavigateTo(json);
                 }
             }
             catch (Exception e)
             {
-                Log.Error(this, $"RaceCert=> 保存 {data.Type} 数据出错", e);
+                Log.Error(this, $"RaceCert=> 保存 {data.PackageType} 数据出错", e);
             }
         }
 
@@ -312,7 +312,7 @@ namespace HandHistoryRelay
             try
             {
                 // These types are skipped without writing anything.
-                switch (data.Type)
+                switch (data.PackageType)
                 {
                     case RDPackageType.JackpotInfoResponse:
                     case RDPackageType.NotifyNewCommonRoom:
@@ -328,27 +328,27 @@ namespace HandHistoryRelay
                         return;
                 }
 
-                if (!data.RDBody.TryDeserialize<T>(out var request))
+                if (!data.Data.TryDeserialize<T>(out var request))
                 {
                     Log.Warn(this, $"解析 {typeof(T)} 数据出错");
                 }
 
                 var package = new JsonEnvelope<T>
                 {
-                    Type = data.Type,
-                    ProcessId = data.ProcessId,
+                    Type = data.PackageType,
+                    ProcessId = data.Index,
                     Content = request,
-                    CreateTime = data.CreateTime
+                    CreateTime = data.ReceivedAt
                 };
 
                 // Indented output spans several lines, unlike SaveData's one-line records. Enums
                 // are written by name.
                 string json = Newtonsoft.Json.JsonConvert.SerializeObject(package, Newtonsoft.Json.Formatting.Indented, new StringEnumConverter());
-                HostChannel.WriteLine(json);
+                CurrentSession.NavigateTo(json);
             }
             catch (Exception e)
             {
-                Log.Error(this, $"RaceCert=> 保存 {data.Type} 数据出错", e);
+                Log.Error(this, $"RaceCert=> 保存 {data.PackageType} 数据出错", e);
             }
         }
 

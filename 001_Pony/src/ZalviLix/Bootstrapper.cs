@@ -56,6 +56,10 @@ namespace ZalviLix
             container.Register<Replays2.ConverterBase, PokerHandImport.HandConverter2>();
             container.Register<global::App.HandHistoryCapture.HandHistoryWorker, global::App.HandHistoryCapture.HandHistoryWorker>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<global::App.HandHistoryCapture.HandHistoryWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Pokerrrr2.ToString());
+            container.Register<IFMZAgsFrbpcj6kwDdG.PacketCodec, ResponseDecoding.Base64ResponseDecoder>();
+            container.Register<HandProviders.IHandProvider, HandHistoryConversion.RdPackageConverter>();
+            container.Register<HandHistoryRelay.PacketProcessor, HandHistoryRelay.PacketProcessor>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryRelay.PacketProcessor>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RedDragon.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -79,6 +83,7 @@ namespace ZalviLix
             eventSource.Bind<HandHistoryImport2.HandImportWorker>();
             eventSource.Bind<HtHandImport.HtHandImporter>();
             eventSource.Bind<global::App.HandHistoryCapture.HandHistoryWorker>();
+            eventSource.Bind<HandHistoryRelay.PacketProcessor>();
         }
     }
 }

@@ -103,7 +103,7 @@ namespace GameMessages.TableState
 		}
 
 		[ProtoMember(9)]
-		public global::BetMessages.BetRecord Options
+		public global::BetRecord Options
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -180,7 +180,7 @@ namespace GameMessages.TableState
 
 		private global::PokerTable.Cards.CardListMessage config;
 
-		private global::BetMessages.BetRecord options;
+		private global::BetRecord options;
 
 		private string killEffectJson;
 	}
