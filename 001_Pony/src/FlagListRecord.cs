@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections.Generic;
 using ZalviLix;
 using ZalviLix.Importers.CGGImporters.Model;
+using Flags2;
 
 /// <summary>
 /// Two booleans, a 32-bit flag word, then a byte list whose count comes from the stream.

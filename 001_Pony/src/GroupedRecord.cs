@@ -2,6 +2,7 @@ using System.IO;
 using System.Collections.Generic;
 using ZalviLix;
 using ZalviLix.Importers.CGGImporters.Model;
+using DataBlocks;
 
 /// <summary>
 /// The Batch header is read before the item list, so it must consume exactly its own bytes.

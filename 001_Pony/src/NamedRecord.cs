@@ -1,6 +1,7 @@
 using System.IO;
 using ZalviLix;
 using ZalviLix.Importers.CGGImporters.Model;
+using Profiles2;
 
 /// <summary>
 /// The Profile3 header comes before the name string; the string format is set by ReadString.

@@ -11,7 +11,7 @@ namespace Records3
     /// </summary>
     internal class Snapshot : BaseMessages.MessageBase
     {
-        public System.Collections.Generic.List<SubItems.ByteUShortRecord> Entries;
+        public System.Collections.Generic.List<ByteUShortRecord> Entries;
 
         public bool IsVisible;
 
@@ -54,9 +54,9 @@ namespace Records3
             // The nested records consume their own bytes inline, in sequence: envelope, entries,
             // batch, marker, then details. Their positions in this sequence are fixed.
             this.Envelope = new Envelopes3.Envelope2(a);
-            this.Entries = BinaryHelpers.BinaryReaderExtensions.ReadObjectList<SubItems.ByteUShortRecord>(
+            this.Entries = BinaryHelpers.BinaryReaderExtensions.ReadObjectList<ByteUShortRecord>(
                 a,
-                r => new SubItems.ByteUShortRecord(r)
+                r => new ByteUShortRecord(r)
             );
             this.Batch = new DataBlocks.Batch(a);
             this.Marker = new Snapshot.Marker2(a);

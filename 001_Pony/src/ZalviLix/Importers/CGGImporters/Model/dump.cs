@@ -6,6 +6,8 @@ using Catalog4;
 using ProtoBuf;
 using Newtonsoft.Json;
 using App.Options;
+using Routes2;
+using Regions2;
 
 /// <summary>
 /// Serialized by protobuf-net with the private parameterless constructor; the public constructor

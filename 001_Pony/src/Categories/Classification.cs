@@ -1,0 +1,9 @@
+namespace Categories
+{
+    /// <summary>
+    /// A ClubGG record's byte, cast as read; no member is named anywhere in the tree.
+    /// </summary>
+    internal enum Classification : byte
+    {
+    }
+}
