@@ -2,6 +2,8 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using CommonServiceLocator;
 using Patching2;
+using EmulatorVariants;
+using ComposedServices;
 using PipeMessages;
 using System;
 using System.Collections.Concurrent;
