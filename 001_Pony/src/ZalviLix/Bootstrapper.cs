@@ -53,6 +53,17 @@ namespace ZalviLix
             container.Register<Native.HookServiceBase, Native.HookService>();
             container.Register<HandHistoryImport2.HandImportWorker, HandHistoryImport2.HandImportWorker>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryImport2.HandImportWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Suprema.ToString());
+            container.Register<RecordReaders.IRecordReader, RecordSinks.RecordSink>();
+            container.Register<rBgpXJcNVtygWTsRg59.IHtHandImporter, HandImport.HandHistoryBuilder>();
+            container.Register<HtHandImport.HtHandImporter, HtHandImport.HtHandImporter>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HtHandImport.HtHandImporter>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.HiTea.ToString());
+            container.Register<Replays2.ConverterBase, PokerHandImport.HandConverter2>();
+            container.Register<global::App.HandHistoryCapture.HandHistoryWorker, global::App.HandHistoryCapture.HandHistoryWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<global::App.HandHistoryCapture.HandHistoryWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Pokerrrr2.ToString());
+            container.Register<IFMZAgsFrbpcj6kwDdG.PacketCodec, ResponseDecoding.Base64ResponseDecoder>();
+            container.Register<HandProviders.IHandProvider, HandHistoryConversion.RdPackageConverter>();
+            container.Register<HandHistoryRelay.PacketProcessor, HandHistoryRelay.PacketProcessor>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryRelay.PacketProcessor>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RedDragon.ToString());
             container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, SettingsService.SettingsService2>();
             // The tracker configuration steps, by the database's name (which serves which is not written in the
             // tree; matched by what each edits).
@@ -88,6 +99,9 @@ namespace ZalviLix
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
             eventSource.Bind<HandCapture.HandCaptureWorker>();
             eventSource.Bind<HandHistoryImport2.HandImportWorker>();
+            eventSource.Bind<HtHandImport.HtHandImporter>();
+            eventSource.Bind<global::App.HandHistoryCapture.HandHistoryWorker>();
+            eventSource.Bind<HandHistoryRelay.PacketProcessor>();
             eventSource.Bind<PokerPacketCapture.PokerPacketMonitor>();
             eventSource.Bind<PpPokerRelay.PackageQueueProcessor>();
             ServiceLocator.Current.GetInstance<NetworkCapture.CaptureService>().EnqueueFilter<PokerPacketCapture.PokerPacketMonitor>();
