@@ -1,17 +1,17 @@
 namespace App.FolderPairs
 {
     /// <summary>
-    /// A folder name with the full path it stands for under a root.
+    /// A folder name with its full path.
     /// </summary>
-    internal class FolderPair<TName, TPath>
+    internal sealed class FolderPair<TName, TPath>
     {
-        private readonly TName name;
+        public readonly TName folder;
 
         public readonly TPath ldFolder;
 
-        public FolderPair(TName name, TPath ldFolder)
+        public FolderPair(TName folder, TPath ldFolder)
         {
-            this.name = name;
+            this.folder = folder;
             this.ldFolder = ldFolder;
         }
     }
