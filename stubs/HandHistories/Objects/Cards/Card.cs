@@ -61,5 +61,15 @@ namespace HandHistories.Objects.Cards
         {
             return Rank + Suit;
         }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Card other && other.ToString() == ToString();
+        }
+
+        public override int GetHashCode()
+        {
+            return ToString().GetHashCode();
+        }
     }
 }
