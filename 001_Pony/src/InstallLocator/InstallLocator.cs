@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 
 namespace InstallLocator
@@ -20,6 +21,15 @@ namespace InstallLocator
         public static bool ConfigExists(int instance)
         {
             return File.Exists(Resources4.StringTable.Decode(149302));
+        }
+    
+
+        /// <summary>
+        /// Whether the client whose file ConfigExists looks for is running.
+        /// </summary>
+        public static bool IsProcessRunning(int instance)
+        {
+            return Process.GetProcessesByName(Path.GetFileNameWithoutExtension(Resources4.StringTable.Decode(149302))).Length > 0;
         }
     }
 }

@@ -35,6 +35,7 @@ namespace ZalviLix
         {
             base.OnStartup(e);
             Bootstrapper.Run();
+            OldFileCleanup.OldLogCleaner.DeleteOldLogs();
             await CheckForUpdateAsync();
         }
 
