@@ -145,6 +145,7 @@ namespace Pony.Tests
             finally
             {
                 tracker.Kill();
+                tracker.WaitForExit();
             }
         }
 
