@@ -7,7 +7,6 @@ using System.Reactive.Linq;
 using System.Xml;
 using ConfirmationNotifications;
 using Dialogs;
-using HandHistories.Objects.Hand;
 using Xunit;
 using ZalviLix.Common.Resources;
 using ZalviLix.Entities;
@@ -25,17 +24,6 @@ namespace Pony.Tests
         private readonly List<MessageDialog> shown = new List<MessageDialog>();
         private readonly string trackerXml;
         private readonly ZalviLix.ServiceContainer container;
-
-        // The code's unlicensed path: the reparse notice is not shown.
-        private sealed class Unlicensed : LicenseSources.ILicenseChecker
-        {
-            public IEnumerable<FeatureFlags.FeatureFlag> Features => new FeatureFlags.FeatureFlag[0];
-            public bool IsTrial => false;
-            public bool IsUpgradable => false;
-            public bool IsLicensed() => false;
-            public bool IsValidKey(string key, string customerinfo) => false;
-            public bool IsHandAllowed(HandHistory hand) => false;
-        }
 
         // The import folder lies beside the entry assembly, which the test host lacks: the folder is the test's.
         private sealed class TrackerStep : AutoImportConfiguration.AutoImportInstaller
@@ -56,7 +44,6 @@ namespace Pony.Tests
             trackerXml = Path.Combine(home, "Roaming", "uninstall.exe");
             Directory.CreateDirectory(Path.GetDirectoryName(trackerXml));
             container = ZalviLix.Bootstrapper.Run();
-            container.Register<LicenseSources.ILicenseChecker>(() => new Unlicensed());
         }
 
         public void Dispose()
@@ -87,7 +74,7 @@ namespace Pony.Tests
             Assert.Equal(OutputFormat.AsianPokerClubs, saved.OutputFormat);
             Assert.Equal(vm.IsNoxEnabled, saved.IsNoxEnabled);
             Assert.Equal("pp_", saved.PrefixSuffixSettings.Single(x => x.PokerSite == EnumPokerSites.PPPoker).Prefix);
-            // H2N's installer (NotificationInstaller) answers with its notice, which Apply shows.
+            // H2N's installer (NotificationInstaller) answers with its notice, which Apply shows; unlicensed, no reparse notice follows.
             Assert.Equal(CommonResourceManager.Instance.GetResourceString("AHC_PokerOffline"), shown.Single().Notification);
         }
 

@@ -22,6 +22,7 @@ namespace ZalviLix
         {
             container.Register<IEventAggregator, EventAggregator>();
             container.Register<EventRegistry.IEventSource, TaskTracking.TaskMonitor>();
+            container.Register<ViewModels.IUpdateViewModel, ViewModels.UpdateViewModel>();
             container.Register<NetworkCapture.CaptureService, NetworkCapture.CaptureService>();
             container.Register<kWZGqL0x04yrGyWWebY.IPayloadDecoder, Decoding.PayloadDecoder>();
             container.Register<wuJ9IrHt8ndNkwE7keG.IHandDecoder, TextDecoding.TextDecoder>();
@@ -45,6 +46,23 @@ namespace ZalviLix
             container.Register<Prerequisites2.DatabaseInstaller, InstallNotifications.NotificationInstaller>(Entities.DatabaseType.H2N.ToString());
             container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.VersionCheck.VersionPrerequisite>(Entities.DatabaseType.WH.ToString());
             container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.None.ToString());
+            container.Register<FileParsing.IHandValidator, PPPokerHandImporter.PPPokerPackageImporter>();
+            container.Register<PokerPacketCapture.PokerPacketMonitor, PokerPacketCapture.PokerPacketMonitor>();
+            container.Register<PpPokerRelay.PackageQueueProcessor, PpPokerRelay.PackageQueueProcessor>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<PpPokerRelay.PackageQueueProcessor>(ServiceLocator.Current.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.PPPoker.ToString());
+            container.Register<LicenseSources.ILicenseChecker, LicenseManagement.LicenseChecker>();
+            container.Register<global::App.Licensing.ILicenseService, TrialLicensing.TrialLicenseProvider>(Licensing.LicenseType.Trial.ToString());
+            container.Register<global::App.Licensing.ILicenseService, SecureLicensing.SecureLicenseProvider>(Licensing.LicenseType.Normal.ToString());
+            container.Register<Coupons2.IVoucherService, Coupons.CouponCatalog>();
+            container.Register<LoggingConfiguration.IViewPresenter, EncryptedLogging.EncryptedFileLogger>();
+            container.Register<Storage.IEntityRepository, Storage.EntityRepository>();
+            container.Register<HandSinks.IHandSink, HandHistoryImport5.UpHandHistoryParser>();
+            container.Register<HandCapture.HandCaptureWorker, HandCapture.HandCaptureWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandCapture.HandCaptureWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.PokerBros.ToString());
+            container.Register<vfXofQsH6dfSXFT5JF1.IHandEvaluator, HandHistoryImport3.UPHandHistoryConverter>();
+            container.Register<Native.HookServiceBase, Native.HookService>();
+            container.Register<HandHistoryImport2.HandImportWorker, HandHistoryImport2.HandImportWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryImport2.HandImportWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Suprema.ToString());
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -64,6 +82,11 @@ namespace ZalviLix
         {
             eventSource.Bind<NetworkCapture.CaptureService>();
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
+            eventSource.Bind<HandCapture.HandCaptureWorker>();
+            eventSource.Bind<HandHistoryImport2.HandImportWorker>();
+            eventSource.Bind<PokerPacketCapture.PokerPacketMonitor>();
+            eventSource.Bind<PpPokerRelay.PackageQueueProcessor>();
+            ServiceLocator.Current.GetInstance<NetworkCapture.CaptureService>().EnqueueFilter<PokerPacketCapture.PokerPacketMonitor>();
         }
     }
 }
