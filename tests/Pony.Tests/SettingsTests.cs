@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reactive.Linq;
@@ -23,11 +22,16 @@ namespace Pony.Tests
         private readonly string oldConfigHome = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
         private readonly List<MessageDialog> shown = new List<MessageDialog>();
         private readonly string trackerXml;
-        private readonly ZalviLix.ServiceContainer container;
+        private readonly TrackerStep tracker = new TrackerStep();
 
         // The import folder lies beside the entry assembly, which the test host lacks: the folder is the test's.
+        // Whether the tracker runs is set by the test (the scan of all processes throws when one ends meanwhile).
         private sealed class TrackerStep : AutoImportConfiguration.AutoImportInstaller
         {
+            public bool Running;
+
+            protected override bool IsTargetProcessRunning() => Running;
+
             protected override PathEntries.PathEntry[] CreateDefaultFolders()
             {
                 var folder = new PathEntries.PathEntry { Path = ImportFolder };
@@ -43,7 +47,7 @@ namespace Pony.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
             trackerXml = Path.Combine(home, "Roaming", "uninstall.exe");
             Directory.CreateDirectory(Path.GetDirectoryName(trackerXml));
-            container = ZalviLix.Bootstrapper.Run();
+            ZalviLix.Bootstrapper.Run().Register<Prerequisites2.DatabaseInstaller>(() => tracker, DatabaseType.HM3.ToString());
         }
 
         public void Dispose()
@@ -83,7 +87,6 @@ namespace Pony.Tests
         {
             File.WriteAllText(trackerXml, "<ApplicationSettings><SettingOptionInfo Select=\"AutoAutomationList\" SettingOption=\"C:\\HH\" />"
                 + "<SettingOptionInfo Select=\"ShowAppMessageHistory\" SettingOption=\"" + ImportFolder + "|D:\\Skip\" /></ApplicationSettings>");
-            container.Register<Prerequisites2.DatabaseInstaller>(() => new TrackerStep(), DatabaseType.HM3.ToString());
             var vm = new DBSelectionViewModel();
             bool closed = false;
             vm.Closed += (s, e) => closed = true;
@@ -105,35 +108,18 @@ namespace Pony.Tests
         public void FirstLaunchChoiceAsksWhileTheTrackerRunsAndCancelKeepsEverything()
         {
             File.WriteAllText(trackerXml, "<ApplicationSettings><SettingOptionInfo Select=\"AutoAutomationList\" SettingOption=\"C:\\HH\" /></ApplicationSettings>");
-            string exe = Path.Combine(home, "UnlimitedClient");
-            File.Copy("/bin/sleep", exe);
-            Process.Start("chmod", "+x " + exe).WaitForExit();
-            var tracker = Process.Start(new ProcessStartInfo(exe, "30") { UseShellExecute = false });
-            try
-            {
-                // Until exec the child still bears the test host's name.
-                for (int i = 0; i < 100 && tracker.ProcessName != "UnlimitedClient"; i++, tracker.Refresh())
-                {
-                    System.Threading.Thread.Sleep(20);
-                }
+            tracker.Running = true;
+            var vm = new DBSelectionViewModel();
+            bool closed = false;
+            vm.Closed += (s, e) => closed = true;
+            vm.Configure(null);
+            vm.NotificationRequest.Raised += (s, e) => { Show(s, e); shown.Last().Answer(false); };
+            vm.SelectCommand.Execute(DatabaseType.HM3).Subscribe();
 
-                var vm = new DBSelectionViewModel();
-                bool closed = false;
-                vm.Closed += (s, e) => closed = true;
-                vm.Configure(null);
-                vm.NotificationRequest.Raised += (s, e) => { Show(s, e); shown.Last().Answer(false); };
-                vm.SelectCommand.Execute(DatabaseType.HM3).Subscribe();
-
-                Assert.Equal(CommonResourceManager.Instance.GetResourceString("RapidBarNotification_Hint_32"), shown.Single().Notification);
-                Assert.Contains("SettingOption=\"C:\\HH\"", File.ReadAllText(trackerXml));
-                Assert.Equal(DatabaseType.DH, new SettingsService.SettingsService2().GetSettings().Database);
-                Assert.False(closed);
-            }
-            finally
-            {
-                tracker.Kill();
-                tracker.WaitForExit();
-            }
+            Assert.Equal(CommonResourceManager.Instance.GetResourceString("RapidBarNotification_Hint_32"), shown.Single().Notification);
+            Assert.Contains("SettingOption=\"C:\\HH\"", File.ReadAllText(trackerXml));
+            Assert.Equal(DatabaseType.DH, new SettingsService.SettingsService2().GetSettings().Database);
+            Assert.False(closed);
         }
 
         private static string ImportFolder => Path.Combine(Path.GetTempPath(), "Back01.Tuh7qNk/");
