@@ -36,16 +36,6 @@ namespace ZalviLix
             container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
             container.Register<Sessions2.IPageCache, PageCaching.XmlPageCache>();
             container.Register<JTUF6i4hqlPoZwd3sy0.LogTargetBase, JTUF6i4hqlPoZwd3sy0.LogTargetBase>();
-            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, SettingsService.SettingsService2>();
-            // The tracker configuration steps, by the database's name (which serves which is not written in the
-            // tree; matched by what each edits).
-            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.DH.ToString());
-            container.Register<Prerequisites2.DatabaseInstaller, SiteConfigInstaller.RedirectInstaller>(Entities.DatabaseType.HM2.ToString());
-            container.Register<Prerequisites2.DatabaseInstaller, AutoImportConfiguration.AutoImportInstaller>(Entities.DatabaseType.HM3.ToString());
-            container.Register<Prerequisites2.DatabaseInstaller, PokerInstallers.PokerClientInstaller>(Entities.DatabaseType.PT4.ToString());
-            container.Register<Prerequisites2.DatabaseInstaller, InstallNotifications.NotificationInstaller>(Entities.DatabaseType.H2N.ToString());
-            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.VersionCheck.VersionPrerequisite>(Entities.DatabaseType.WH.ToString());
-            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.None.ToString());
             container.Register<FileParsing.IHandValidator, PPPokerHandImporter.PPPokerPackageImporter>();
             container.Register<PokerPacketCapture.PokerPacketMonitor, PokerPacketCapture.PokerPacketMonitor>();
             container.Register<PpPokerRelay.PackageQueueProcessor, PpPokerRelay.PackageQueueProcessor>();
@@ -63,6 +53,31 @@ namespace ZalviLix
             container.Register<Native.HookServiceBase, Native.HookService>();
             container.Register<HandHistoryImport2.HandImportWorker, HandHistoryImport2.HandImportWorker>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryImport2.HandImportWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Suprema.ToString());
+            container.Register<RecordReaders.IRecordReader, RecordSinks.RecordSink>();
+            container.Register<rBgpXJcNVtygWTsRg59.IHtHandImporter, HandImport.HandHistoryBuilder>();
+            container.Register<HtHandImport.HtHandImporter, HtHandImport.HtHandImporter>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HtHandImport.HtHandImporter>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.HiTea.ToString());
+            container.Register<Replays2.ConverterBase, PokerHandImport.HandConverter2>();
+            container.Register<global::App.HandHistoryCapture.HandHistoryWorker, global::App.HandHistoryCapture.HandHistoryWorker>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<global::App.HandHistoryCapture.HandHistoryWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Pokerrrr2.ToString());
+            container.Register<IFMZAgsFrbpcj6kwDdG.PacketCodec, ResponseDecoding.Base64ResponseDecoder>();
+            container.Register<HandProviders.IHandProvider, HandHistoryConversion.RdPackageConverter>();
+            container.Register<HandHistoryRelay.PacketProcessor, HandHistoryRelay.PacketProcessor>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryRelay.PacketProcessor>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RedDragon.ToString());
+            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, SettingsService.SettingsService2>();
+            // The tracker configuration steps, by the database's name (which serves which is not written in the
+            // tree; matched by what each edits).
+            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.DH.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, SiteConfigInstaller.RedirectInstaller>(Entities.DatabaseType.HM2.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, AutoImportConfiguration.AutoImportInstaller>(Entities.DatabaseType.HM3.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, PokerInstallers.PokerClientInstaller>(Entities.DatabaseType.PT4.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, InstallNotifications.NotificationInstaller>(Entities.DatabaseType.H2N.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.VersionCheck.VersionPrerequisite>(Entities.DatabaseType.WH.ToString());
+            container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.None.ToString());
+            container.Register<Mailing.ISupportService, Mailing.SupportService>();
+            container.Register<Labels2.IAttachmentLocator, DiagnosticsCollection.DiagnosticsCollector>();
+            container.Register<Messaging4.IPppLauncherService, Messaging4.PppLauncherService>();
+            container.Register<Workers2.IInstallationChecker, Workers2.InstallationChecker>();
             // The hand writers, by the name HandImporterBase builds from the database and output format:
             // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
             // PokerStars text files.
@@ -84,6 +99,9 @@ namespace ZalviLix
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
             eventSource.Bind<HandCapture.HandCaptureWorker>();
             eventSource.Bind<HandHistoryImport2.HandImportWorker>();
+            eventSource.Bind<HtHandImport.HtHandImporter>();
+            eventSource.Bind<global::App.HandHistoryCapture.HandHistoryWorker>();
+            eventSource.Bind<HandHistoryRelay.PacketProcessor>();
             eventSource.Bind<PokerPacketCapture.PokerPacketMonitor>();
             eventSource.Bind<PpPokerRelay.PackageQueueProcessor>();
             ServiceLocator.Current.GetInstance<NetworkCapture.CaptureService>().EnqueueFilter<PokerPacketCapture.PokerPacketMonitor>();
