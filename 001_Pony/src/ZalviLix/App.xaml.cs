@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows;
 using AppInfoLoading;
+using CommonServiceLocator;
 using SelfUpdate;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Utils;
@@ -36,7 +37,25 @@ namespace ZalviLix
             base.OnStartup(e);
             Bootstrapper.Run();
             OldFileCleanup.OldLogCleaner.DeleteOldLogs();
+            // The licences are read before the window shows the licence text; with none the user is asked
+            // for a key.
+            bool licensed = ServiceLocator.Current.GetInstance<LicenseSources.ILicenseChecker>().IsLicensed();
+            MainWindow mainWindow = new MainWindow();
+            MainWindow = mainWindow;
+            mainWindow.Show();
+            ViewModels.MainWindowViewModel viewModel = mainWindow.ViewModel;
+            if (!licensed)
+            {
+                viewModel.ShowRegistrationPopup();
+            }
+
+            viewModel.CheckAndShowDBSelection();
+            viewModel.CheckDBConfiguration();
             await CheckForUpdateAsync();
+            if (pendingUpdateInfo != null)
+            {
+                viewModel.ShowUpdateView();
+            }
         }
 
         public bool SignalExternalCommandLineArgs(IList<string> args)

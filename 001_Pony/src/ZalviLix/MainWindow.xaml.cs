@@ -1,15 +1,40 @@
 using System.Windows;
+using ZalviLix.Common.Wpf.Actions;
+using ZalviLix.ViewModels;
+using ZalviLix.Views;
 
 namespace ZalviLix
 {
     /// <summary>
-    /// The main window: the emulator list, version, licence text and the commands of its view model.
+    /// The main window: the emulator list, version, licence text and the commands of its view model; each of
+    /// the view model's requests opens its popup.
     /// </summary>
     public partial class MainWindow : Window
     {
         public MainWindow()
         {
             InitializeComponent();
+            ViewModel = new MainWindowViewModel();
+            DataContext = ViewModel;
+            Closing += ViewModel.OnClosing;
+            PopupWindowAction.Attach(this, ViewModel.NotificationRequest, () => new NotificationViewModel(), vm => new NotificationView(vm));
+            PopupWindowAction.Attach(this, ViewModel.SettingsNotificationRequest, () => new SettingsViewModel(), vm => new SettingsView(vm));
+            PopupWindowAction.Attach(this, ViewModel.RegistrationNotificationRequest, () => new RegistrationViewModel(), vm => new RegistrationView(vm));
+            PopupWindowAction.Attach(this, ViewModel.UpdateNotificationRequest, () => new UpdateViewModel(), vm => new UpdateView(vm));
+            PopupWindowAction.Attach(this, ViewModel.DBSelectionRequest, () => new DBSelectionViewModel(), vm => Loaded(new DBSelectionView { DataContext = vm }));
+            PopupWindowAction.Attach(this, ViewModel.PerformNotWellNotificationRequest, () => new PerformNotWellViewModel(), vm => new PerformNotWellView(vm));
+            PopupWindowAction.Attach(this, ViewModel.PPPLauncherNotificationRequest, () => new PPPLauncherViewModel(), vm => new PPPLauncherView(vm));
+            PopupWindowAction.Attach(this, ViewModel.CouponRenewalNotificationRequest, () => new CouponRenewalViewModel(), vm => Loaded(new CouponRenewalView { DataContext = vm }));
+            PopupWindowAction.Attach(this, ViewModel.SupportNotificationRequest, () => new SupportViewModel(), vm => new SupportView(vm));
+        }
+
+        public MainWindowViewModel ViewModel { get; }
+
+        // The views without code of their own are built from their XAML here.
+        private static T Loaded<T>(T view) where T : System.Windows.Markup.IComponentConnector
+        {
+            view.InitializeComponent();
+            return view;
         }
     }
 }

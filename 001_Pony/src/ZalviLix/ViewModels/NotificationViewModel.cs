@@ -1,5 +1,4 @@
 using System.Reactive;
-using ConfirmationNotifications;
 using Dialogs;
 using ReactiveUI;
 using ZalviLix.Common.Wpf.Mvvm;
@@ -29,7 +28,7 @@ namespace ZalviLix.ViewModels
 
         public override void Configure(object viewModelInfo)
         {
-            dialog = (viewModelInfo as ConfirmationNotification)?.Content as MessageDialog;
+            dialog = viewModelInfo as MessageDialog;
             OnInitialized();
         }
 

@@ -7,7 +7,7 @@ namespace ZalviLix.Common.Wpf.Actions
 {
     /// <summary>
     /// Opens a view in a modal popup window each time an interaction request is raised: the view model is
-    /// configured with the request's notification, the window closes when the view model closes, and the
+    /// configured with the notification's content, the window closes when the view model closes, and the
     /// request's callback runs after it.
     /// </summary>
     public static class PopupWindowAction
@@ -27,7 +27,7 @@ namespace ZalviLix.Common.Wpf.Actions
                     WindowStartupLocation = WindowStartupLocation.CenterOwner
                 };
                 viewModel.Closed += (s, args) => window.Close();
-                viewModel.Configure(e.Context);
+                viewModel.Configure(e.Context?.Content);
                 window.ShowDialog();
                 e.Callback?.Invoke();
             };
