@@ -11,6 +11,7 @@ using mfm2864sPkMHpODXTQI;
 using PageRequests;
 using Resources4;
 using TSr99p4oAoEbPAxVspA;
+using StatusCodes;
 
 namespace NativeDependencies
 {

@@ -2,6 +2,7 @@ using System.IO;
 using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using TSr99p4oAoEbPAxVspA;
+using StatusCodes;
 using PageDocuments;
 
 namespace PageRequests

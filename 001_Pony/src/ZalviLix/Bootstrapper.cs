@@ -34,6 +34,9 @@ namespace ZalviLix
             container.Register<global::App.Buffers.IBufferReader<Packets.PackageRecord>, PpPokerPacketParsing.PacketReader>();
             container.Register<ListSources.IFilterSource<Packets.PackageRecord>, PpPokerStreamParsing.PpPokerStreamParser>();
             container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
+            container.Register<global::App.Launching.IProcessLauncher, ProcessLookup.ProcessFinder>();
+            container.Register<global::App.Records.IRecordSink, ProcessHandles.ProcessHandleProvider>();
+            container.Register<mfm2864sPkMHpODXTQI.ILocalizer, NativeDependencies.NativeLibraryExtractor>();
             container.Register<Sessions2.IPageCache, PageCaching.XmlPageCache>();
             container.Register<JTUF6i4hqlPoZwd3sy0.LogTargetBase, JTUF6i4hqlPoZwd3sy0.LogTargetBase>();
             container.Register<FileParsing.IHandValidator, PPPokerHandImporter.PPPokerPackageImporter>();
