@@ -5,6 +5,6 @@ namespace Messaging4
         /// <summary>
         /// Returns nothing, so callers get no result back from emitting a value.
         /// </summary>
-        void Emit(int value);
+        void Launch(int value);
     }
 }

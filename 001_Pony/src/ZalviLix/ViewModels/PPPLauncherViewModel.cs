@@ -13,7 +13,9 @@ namespace ZalviLix.ViewModels
     using ZalviLix.Entities;
     using ZalviLix.Settings;
     using Dialogs;
-    using Workers2;
+    using Messaging4;
+    using ConfirmationNotifications;
+    using DPhK8orRA0UXaGm4wCB;
 
     /// <summary>
     /// PPP런처 화면에 대한 ViewModel입니다.
