@@ -1,4 +1,5 @@
 using ZalviLix.ViewModels;
+using EmulatorModels;
 using System;
 using System.Globalization;
 using System.Windows;
