@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using System.IO;
 using Utilities;
@@ -63,6 +64,13 @@ namespace EmulatorModels
 
         public void SetCachedPath(string value) => cachedPath = value;
 
-        public System.IntPtr GetWindowHandle() => inspector.GetProcessHandle(Process, out _);
+        private IntPtr windowHandle;
+
+        /// <summary>
+        /// The emulator window the process draws its tables in: the handler's, or the one set.
+        /// </summary>
+        public IntPtr GetWindowHandle() => inspector != null ? inspector.GetProcessHandle(Process, out _) : windowHandle;
+
+        public void SetWindowHandle(IntPtr value) => windowHandle = value;
     }
 }

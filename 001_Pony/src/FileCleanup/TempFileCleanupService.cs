@@ -14,6 +14,8 @@ using HandConversion2;
 using App.Services;
 using App.FolderPairs;
 using Scheduling2;
+using ComposedServices;
+using EmulatorVariants;
 
 namespace FileCleanup
 {

@@ -3,7 +3,7 @@ namespace Messaging4
     internal interface IPppLauncherService
     {
         /// <summary>
-        /// Returns nothing, so callers get no result back from emitting a value.
+        /// Starts the client value times; returns nothing, so callers get no result back.
         /// </summary>
         void Launch(int value);
     }

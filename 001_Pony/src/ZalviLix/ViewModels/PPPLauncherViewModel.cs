@@ -13,6 +13,7 @@ namespace ZalviLix.ViewModels
     using ZalviLix.Entities;
     using ZalviLix.Settings;
     using Dialogs;
+    using Workers2;
     using Messaging4;
     using ConfirmationNotifications;
     using DPhK8orRA0UXaGm4wCB;

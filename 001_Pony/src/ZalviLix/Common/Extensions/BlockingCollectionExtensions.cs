@@ -5,7 +5,7 @@ namespace ZalviLix.Common.Extensions
     public static class BlockingCollectionExtensions
     {
         /// <summary>
-        /// Takes out every item queued now.
+        /// Takes out every item the collection holds now.
         /// </summary>
         public static void Clear<T>(this BlockingCollection<T> collection)
         {
