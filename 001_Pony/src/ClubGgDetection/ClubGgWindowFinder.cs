@@ -3,6 +3,7 @@ namespace ClubGgDetection
     using ZalviLix.Common.Extensions;
     using ZalviLix.Common.Log;
     using BaseMessages;
+    using StatusCodes;
     using Resources4;
     using System;
     using TSr99p4oAoEbPAxVspA;

@@ -6,6 +6,8 @@ using Prism.Events;
 using ZalviLix.Common.Resources;
 using ZalviLix.Properties;
 using PermissionModels;
+using Game.Events;
+using MessagePayloads;
 
 namespace ZalviLix.ViewModels
 {
