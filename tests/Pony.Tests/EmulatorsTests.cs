@@ -156,5 +156,35 @@ namespace Pony.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void AGuestIsActiveOnlyWhenItsStoredSeatIsTheSeatInItsKeyName()
+        {
+            string root = @"Software\PonyTests\" + Guid.NewGuid().ToString("N");
+            try
+            {
+                GuestModels.IPlayerInfo Guest(string name, object seat)
+                {
+                    var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(root + @"\" + name);
+                    key.SetValue(StringTable.Decode(48480), "nick");
+                    if (seat != null) key.SetValue(StringTable.Decode(48506), seat, Microsoft.Win32.RegistryValueKind.DWord);
+                    return new RegistryEntries.RegistryEntry(name, key);
+                }
+                string prefix = "Guest" + StringTable.Decode(4296);
+                var active = Guest(prefix + "2", 2);
+                Assert.True(active.IsActive);
+                Assert.Equal(2, active.SeatNumber);
+                Assert.Equal(prefix + "2", active.DisplayName);
+                Assert.False(Guest(prefix + "3", 1).IsActive);
+                var unset = Guest(prefix + "4", null);
+                Assert.False(unset.IsActive);
+                ((RegistryEntries.RegistryEntry)unset).Disconnect();
+                Assert.True(unset.IsActive);
+            }
+            finally
+            {
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(root, false);
+            }
+        }
     }
 }
