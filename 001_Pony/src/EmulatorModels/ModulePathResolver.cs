@@ -16,6 +16,11 @@ namespace EmulatorModels
 
         public int ProcessId => Process.Id;
 
+        /// <summary>
+        /// What the user must do for this emulator, shown while its status is ActionRequired.
+        /// </summary>
+        public string GenericGameTypeString { get; set; }
+
         private bool inspectable;
 
         private IProcessHelper inspector;
