@@ -1,10 +1,19 @@
+using System.Linq;
+
 namespace PatchModel
 {
     /// <summary>
-    /// What the seat layout check found.
+    /// The checks a client patch is made of; the client is patched when every one holds.
     /// </summary>
-    internal interface PatchState
+    internal class PatchState
     {
-        bool AllChecksPassed();
+        private readonly bool[] checks;
+
+        public PatchState(params bool[] checks)
+        {
+            this.checks = checks;
+        }
+
+        public bool AllChecksPassed() => checks.All(x => x);
     }
 }
