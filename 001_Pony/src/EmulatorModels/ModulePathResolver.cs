@@ -77,10 +77,5 @@ namespace EmulatorModels
         public IntPtr GetWindowHandle() => inspector != null ? inspector.GetProcessHandle(Process, out _) : windowHandle;
 
         public void SetWindowHandle(IntPtr value) => windowHandle = value;
-
-        /// <summary>
-        /// What the emulator's row shows as its tooltip while an action is required.
-        /// </summary>
-        public string GenericGameTypeString { get; set; }
     }
 }

@@ -68,6 +68,8 @@ namespace ZalviLix
             container.Register<HandHistoryRelay.PacketProcessor, HandHistoryRelay.PacketProcessor>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryRelay.PacketProcessor>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RedDragon.ToString());
             container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, SettingsService.SettingsService2>();
+            container.Register<Patching2.IShellController, Patching2.BlueStacksStandIn>();
+            container.Register<EmulatorVariants.EmulatorVariant, Patching2.BlueStacksStandIn>();
             // The tracker configuration steps, by the database's name (which serves which is not written in the
             // tree; matched by what each edits).
             container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.DH.ToString());
