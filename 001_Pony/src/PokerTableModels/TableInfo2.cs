@@ -134,7 +134,7 @@ namespace PokerTableModels
 		/// Returns the live list rather than a copy, so callers add and remove seats directly. The
 		/// field is readonly, so the list instance is never replaced.
 		/// </summary>
-		public List<PonyMessage> GetSeats()
+		public List<PonyMessage> GetMessages()
 		{
 			return seats;
 		}

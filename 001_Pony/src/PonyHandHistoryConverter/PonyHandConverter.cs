@@ -1057,7 +1057,7 @@ namespace PonyHandHistoryConverter
 
                 // PlayerName holds the numeric uid as text. Every later lookup, action and
                 // winnings entry matches players by this string, not by nickname.
-                var playerData = new Player
+                var playerData = new HandHistories.Objects.Players.Player
                 {
                     PlayerId = (int)player.GetNumericId()
 
@@ -1430,7 +1430,7 @@ namespace PonyHandHistoryConverter
 
             HandHistoryUtils.CalculateBets(hand);
 
-            HandHistoryUtils.CalculateUncalledBets(hand);
+            HandHistoryUtils.CalculateUncalledBets(hand, false);
 
             HandHistoryUtils.CalculateTotalPot(hand);
 

@@ -64,6 +64,9 @@ namespace ZalviLix
             container.Register<HandProviders.IHandProvider, HandHistoryConversion.RdPackageConverter>();
             container.Register<HandHistoryRelay.PacketProcessor, HandHistoryRelay.PacketProcessor>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryRelay.PacketProcessor>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RedDragon.ToString());
+            container.Register<PonyHandHistoryConverter.IPokerMessageHandler, PonyHandHistoryConverter.PonyHandConverter>();
+            container.Register<PonyHandImport.PonyHandImporter, PonyHandImport.PonyHandImporter>();
+            container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<PonyHandImport.PonyHandImporter>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RenvoFen.ToString());
             container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, SettingsService.SettingsService2>();
             // The tracker configuration steps, by the database's name (which serves which is not written in the
             // tree; matched by what each edits).
@@ -102,6 +105,7 @@ namespace ZalviLix
             eventSource.Bind<HtHandImport.HtHandImporter>();
             eventSource.Bind<global::App.HandHistoryCapture.HandHistoryWorker>();
             eventSource.Bind<HandHistoryRelay.PacketProcessor>();
+            eventSource.Bind<PonyHandImport.PonyHandImporter>();
             eventSource.Bind<PokerPacketCapture.PokerPacketMonitor>();
             eventSource.Bind<PpPokerRelay.PackageQueueProcessor>();
             ServiceLocator.Current.GetInstance<NetworkCapture.CaptureService>().EnqueueFilter<PokerPacketCapture.PokerPacketMonitor>();
