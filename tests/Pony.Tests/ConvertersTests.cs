@@ -128,6 +128,10 @@ namespace Pony.Tests
             var lines = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
             Assert.Equal(expected, lines.Where(expected.Contains));
 
+            // The buffer went with the hand: a result with no game start before it gives none.
+            Assert.True(PonyMessages.PonyMessage.TryParseWhole(frames.Last(), out var again));
+            Assert.False(converter.TryParseHand(again, key, out hand));
+
             // Through the pipe under the room's name to the bound worker: the hand reaches the licence check (76178).
             var writer = new Writer();
             var settings = new ZalviLix.Settings.SettingsModel { Database = ZalviLix.Entities.DatabaseType.HM2, OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars };
