@@ -105,13 +105,21 @@ namespace Pony.Tests
             }
         }
 
+        private sealed class Guest : GuestModels.IPlayerInfo
+        {
+            public string DisplayName { get; set; }
+            public int SeatNumber => 0;
+            public bool IsActive { get; set; }
+            public void SetNickname(string nickname) { }
+        }
+
         private sealed class Shell : EmulatorVariants.EmulatorVariant, global::App.Environment.IAppEnvironment
         {
             public string DataDir { get; set; }
             public string InstallDir => null;
-            public IEnumerable<GuestModels.IPlayerInfo> Guests => Enumerable.Empty<GuestModels.IPlayerInfo>();
+            public IEnumerable<GuestModels.IPlayerInfo> Guests { get; set; } = new GuestModels.IPlayerInfo[0];
             public int Version => 5;
-            public global::App.Environment.IAppEnvironment Environment => DataDir == null ? null : this;
+            public global::App.Environment.IAppEnvironment Environment => DataDir == null && !Guests.Any() ? null : this;
             public bool IsReady() => false;
             public RangeSummaries.RangeSummary GetOptions() => null;
             public void Start() { }
@@ -185,6 +193,35 @@ namespace Pony.Tests
             {
                 Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(root, false);
             }
+        }
+
+        [Fact]
+        public void BlueStacksGuestsThatAreInactiveOrShareANameBringThePatchPrompt()
+        {
+            bool Prompted(params Guest[] guests)
+            {
+                var container = new ZalviLix.ServiceContainer();
+                container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => new BlueStacksSettings());
+                container.Register<EventRegistry.IEventSource, TaskTracking.TaskMonitor>();
+                container.Register<Prism.Events.IEventAggregator, Prism.Events.EventAggregator>();
+                container.Register<Patching2.IShellController>(() => new Shell { Guests = guests });
+                container.Register<EmulatorVariants.EmulatorVariant>(() => new Shell());
+                ServiceLocator.SetLocatorProvider(() => container);
+                var main = new ZalviLix.ViewModels.MainWindowViewModel();
+                bool raised = false;
+                main.NotificationRequest.Raised += (s, e) => raised = true;
+                main.CheckBlueStacksInstallation();
+                return raised;
+            }
+            Assert.False(Prompted(new Guest { DisplayName = "A", IsActive = true }, new Guest { DisplayName = "B", IsActive = true }));
+            Assert.True(Prompted(new Guest { DisplayName = "A", IsActive = true }, new Guest { DisplayName = "A", IsActive = true }));
+            Assert.True(Prompted(new Guest { DisplayName = "A", IsActive = true }, new Guest { DisplayName = "B", IsActive = false }));
+        }
+
+        private sealed class BlueStacksSettings : DPhK8orRA0UXaGm4wCB.ISettingsService
+        {
+            public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { IsBlueStacksEnabled = true };
+            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) { }
         }
     }
 }

@@ -16,11 +16,6 @@ namespace EmulatorModels
 
         public int ProcessId => Process.Id;
 
-        /// <summary>
-        /// What the user must do for this emulator, shown while its status is ActionRequired.
-        /// </summary>
-        public string GenericGameTypeString { get; set; }
-
         private bool inspectable;
 
         private IProcessHelper inspector;
