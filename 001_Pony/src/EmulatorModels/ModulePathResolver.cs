@@ -72,5 +72,10 @@ namespace EmulatorModels
         public IntPtr GetWindowHandle() => inspector != null ? inspector.GetProcessHandle(Process, out _) : windowHandle;
 
         public void SetWindowHandle(IntPtr value) => windowHandle = value;
+
+        /// <summary>
+        /// What the user must do for this emulator, shown while its status is ActionRequired.
+        /// </summary>
+        public string GenericGameTypeString { get; set; }
     }
 }
