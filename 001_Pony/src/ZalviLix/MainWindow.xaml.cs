@@ -26,6 +26,9 @@ namespace ZalviLix
             PopupWindowAction.Attach(this, ViewModel.PPPLauncherNotificationRequest, () => new PPPLauncherViewModel(), vm => new PPPLauncherView(vm));
             PopupWindowAction.Attach(this, ViewModel.CouponRenewalNotificationRequest, () => new CouponRenewalViewModel(), vm => Loaded(new CouponRenewalView { DataContext = vm }));
             PopupWindowAction.Attach(this, ViewModel.SupportNotificationRequest, () => new SupportViewModel(), vm => new SupportView(vm));
+            PopupWindowAction.Attach(this, ViewModel.PatchBlueStacksNotificationRequest, () => new PatchBlueStacksViewModel(), vm => new PatchBlueStacksView(vm));
+            PopupWindowAction.Attach(this, ViewModel.LDPlayer4PersmissionsNotificationRequest, () => new LDPlayer4PermissionsViewModel(), vm => Loaded(new LDPlayer4PermissionsView { DataContext = vm }));
+            PopupWindowAction.Attach(this, ViewModel.LDPlayer9PersmissionsNotificationRequest, () => new LDPlayer4PermissionsViewModel(), vm => new LDPlayer9PermissionsView(vm));
         }
 
         public MainWindowViewModel ViewModel { get; }

@@ -37,6 +37,23 @@ namespace ZalviLix.Common.Wpf.Mvvm
             return StartAsyncOperation(work, completed, exception => LogProvider.Log.Error(this, exception.Message, exception));
         }
 
+        /// <summary>
+        /// Runs the work and then hands the callback the exception it threw, or null when it succeeded.
+        /// </summary>
+        protected IAsyncOperation StartAsyncOperation(Action work, Action<Exception> completed)
+        {
+            return StartAsyncOperation(work, () => completed(null), completed);
+        }
+
+        /// <summary>
+        /// Runs the work and hands its result to the callback.
+        /// </summary>
+        protected IAsyncOperation StartAsyncOperation<T>(Func<T> work, Action<T> completed)
+        {
+            T result = default(T);
+            return StartAsyncOperation(() => { result = work(); }, () => completed(result));
+        }
+
         protected IAsyncOperation StartAsyncOperation(Action work, Action completed, Action<Exception> failed)
         {
             return new AsyncOperation(Task.Run(work).ContinueWith(task =>
