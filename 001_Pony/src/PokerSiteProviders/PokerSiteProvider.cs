@@ -15,13 +15,13 @@ namespace PokerSiteProviders
             // The base conversion must run first; only the returned document gets its output
             // folder overridden.
             PageDocuments.PageDocument document = base.ConvertHandHistory(handHistory);
-            document.SetOutputFolder(Path.Combine(Resources4.StringTable.Decode(33688), siteInfo.FolderName()));
+            document.Tag = Path.Combine(Resources4.StringTable.Decode(33688), siteInfo.FolderName);
             return document;
         }
 
         protected override Hand2NoteMessages.HandHistoryTextFormatter CreateFormatter(ImportData.HandHistoryData handHistory)
         {
-            return new Hand2NoteMessages.HandHistoryTextFormatter(PokerSiteInfo.GetBySite(handHistory.PokerSite).FileName());
+            return new Hand2NoteMessages.HandHistoryTextFormatter(PokerSiteInfo.GetBySite(handHistory.PokerSite).FileName);
         }
 
         protected override TableStates.AttachedOverlayHost CreateOverlayWindow(PokerRoomSettings.PokerRoomInfo roomInfo)
@@ -30,7 +30,7 @@ namespace PokerSiteProviders
             // this provider only.
             TableStates.AttachedOverlayHost overlayHost = new TableStates.AttachedOverlayHost(Labels.LabelText.GetFirstLabel());
             overlayHost.SetAspectLocked(roomInfo.NeedsDefaultParsing());
-            overlayHost.SetAspectRatio(0.9732);
+            overlayHost.SetWidthRatio(0.9732);
             return overlayHost;
         }
     }
