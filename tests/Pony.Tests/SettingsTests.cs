@@ -63,6 +63,18 @@ namespace Pony.Tests
         }
 
         [Fact]
+        public void FirstLaunchChoiceIsShownOnceByTheMainWindow()
+        {
+            var main = new MainWindowViewModel();
+            int requests = 0;
+            main.DBSelectionRequest.Raised += (sender, e) => requests++;
+            main.CheckAndShowDBSelection();
+            main.CheckAndShowDBSelection();
+            Assert.Equal(1, requests);
+            Assert.False(new SettingsService.SettingsService2().GetSettings().IsFirstLaunch);
+        }
+
+        [Fact]
         public void ApplySavesTheChangesToConfigXmlAndRunsTheNewDatabasesInstaller()
         {
             var vm = new SettingsViewModel();

@@ -32,6 +32,12 @@ namespace Pony.Tests
             }
 
             Assert.False(viewModel.IsRunning);
+
+            // The settings command asks the view for the settings popup.
+            bool settingsRequested = false;
+            viewModel.SettingsNotificationRequest.Raised += (sender, e) => settingsRequested = true;
+            ((System.Windows.Input.ICommand)viewModel.SettingsCommand).Execute(null);
+            Assert.True(settingsRequested);
         }
     }
 }
