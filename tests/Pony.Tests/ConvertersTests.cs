@@ -33,39 +33,6 @@ namespace Pony.Tests
             return Enumerable.Reverse(BitConverter.GetBytes(rest.Count)).Concat(rest).ToArray();
         }
 
-        private sealed class Writer : ImportData.ITableClient
-        {
-            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Ids = new System.Collections.Concurrent.ConcurrentQueue<string>();
-            public bool IsVisible { get; set; }
-            public void Import(ImportData.HandHistoryData handHistoryData) => Ids.Enqueue("import");
-            public void SendMessage(IntPtr[] windowHandles) { }
-            public void SendMessage(IntPtr windowHandle, string title) { }
-            public void Notify(IntPtr windowHandle, string title) { }
-            public void Log(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
-            public void LogWarning(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
-            public void Flush() { }
-        }
-
-        // Stands for the emulator watcher: every process is window 77.
-        private sealed class Emulators : Resources2.IConnectionSource, Scheduling2.ILogSource
-        {
-            public bool IsRunning { get; private set; }
-            public event EventHandler StatusChanged;
-            public void Start() => IsRunning = true;
-            public void Stop() => StatusChanged?.Invoke(this, EventArgs.Empty);
-            public void Dispose() { }
-            public IntPtr AllocateHandle(int size) => new IntPtr(77);
-            public EmulatorModels.ModulePathResolver GetItem(int index) => new EmulatorModels.ModulePathResolver();
-            public bool TryLookup(int id, out string value, string key) { value = null; return false; }
-        }
-
-        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
-        {
-            public ZalviLix.Settings.SettingsModel Model;
-            public ZalviLix.Settings.SettingsModel GetSettings() => Model;
-            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) => Model = settings;
-        }
-
         private static int C(int rank, int suit) => suit * 0x100 + rank;
 
         private static TexasGameActionS2A Act(int seat, TexasActionKind action, long chips) => new TexasGameActionS2A { SeatId = seat, Action = action, ActionChips = chips };
@@ -133,29 +100,7 @@ namespace Pony.Tests
             Assert.False(converter.TryParseHand(again, key, out hand));
 
             // Through the pipe under the room's name to the bound worker: the hand reaches the licence check (76178).
-            var writer = new Writer();
-            var settings = new ZalviLix.Settings.SettingsModel { Database = ZalviLix.Entities.DatabaseType.HM2, OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars };
-            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => new Settings { Model = settings });
-            container.Register<ImportData.ITableClient>(() => writer, OutputNaming.OutputFileNamer.FormatFileName(settings.Database, settings.OutputFormat));
-            var emulators = new Emulators();
-            container.Register<Emulators>(() => emulators);
-            container.GetInstance<EventRegistry.IEventSource>().Bind<Emulators>();
-            emulators.Start();
-            var worker = container.GetInstance<PonyHandImport.PonyHandImporter>();
-            worker.Start();
-            try
-            {
-                for (int i = 0; i < 100 && !worker.IsRunning; i++) System.Threading.Thread.Sleep(50);
-                var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.RenvoFen.ToString());
-                foreach (var frame in frames)
-                    pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = 5, Data = frame });
-                for (int i = 0; i < 100 && writer.Ids.IsEmpty; i++) System.Threading.Thread.Sleep(50);
-                Assert.Equal(new[] { S(76178) }, writer.Ids.ToArray());
-            }
-            finally
-            {
-                worker.Stop();
-            }
+            Assert.Equal(new[] { S(76178) }, RoomWorkers.Run<PonyHandImport.PonyHandImporter>(container, Game.Poker.PokerRoomKind.RenvoFen, frames, S(76178)));
         }
     }
 }

@@ -32,69 +32,6 @@ namespace Pony.Tests
         private static string[] Lines(HandHistory hand, string[] expected) =>
             new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand).Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains).ToArray();
 
-        // Records the ids the worker reports a table and a hand with.
-        private sealed class Writer : ImportData.ITableClient
-        {
-            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Ids = new System.Collections.Concurrent.ConcurrentQueue<string>();
-            public bool IsVisible { get; set; }
-            public void Import(ImportData.HandHistoryData handHistoryData) => Ids.Enqueue("import");
-            public void SendMessage(IntPtr[] windowHandles) { }
-            public void SendMessage(IntPtr windowHandle, string title) { }
-            public void Notify(IntPtr windowHandle, string title) { }
-            public void Log(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
-            public void LogWarning(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
-            public void Flush() { }
-        }
-
-        // Stands for the emulator watcher (EmulatorPatcher, not in the build): every process is window 77.
-        private sealed class Emulators : Resources2.IConnectionSource, Scheduling2.ILogSource
-        {
-            public bool IsRunning { get; private set; }
-            public event EventHandler StatusChanged;
-            public void Start() => IsRunning = true;
-            public void Stop() => StatusChanged?.Invoke(this, EventArgs.Empty);
-            public void Dispose() { }
-            public IntPtr AllocateHandle(int size) => new IntPtr(77);
-            public EmulatorModels.ModulePathResolver GetItem(int index) => new EmulatorModels.ModulePathResolver();
-            public bool TryLookup(int id, out string value, string key) { value = null; return false; }
-        }
-
-        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
-        {
-            public ZalviLix.Settings.SettingsModel Model = new ZalviLix.Settings.SettingsModel { Database = ZalviLix.Entities.DatabaseType.HM2, OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars };
-            public ZalviLix.Settings.SettingsModel GetSettings() => Model;
-            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) => Model = settings;
-        }
-
-        // Runs the room's bound worker, sends the payloads through the pipe handler registered under the
-        // room's name and returns what it reported once a hand has met the licence check.
-        private string[] RunWorker<TWorker>(Game.Poker.PokerRoomKind room, IEnumerable<byte[]> payloads, string last = null) where TWorker : App.Services.IService
-        {
-            var settings = new Settings();
-            var writer = new Writer();
-            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => settings);
-            container.Register<ImportData.ITableClient>(() => writer, OutputNaming.OutputFileNamer.FormatFileName(settings.Model.Database, settings.Model.OutputFormat));
-            var emulators = new Emulators();
-            container.Register<Emulators>(() => emulators);
-            container.GetInstance<EventRegistry.IEventSource>().Bind<Emulators>();
-            emulators.Start();
-            var worker = container.GetInstance<TWorker>();
-            worker.Start();
-            try
-            {
-                for (int i = 0; i < 100 && !worker.IsRunning; i++) System.Threading.Thread.Sleep(50);
-                var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(room.ToString());
-                foreach (var payload in payloads)
-                    pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = 5, Data = payload });
-                for (int i = 0; i < 100 && !writer.Ids.Contains(last ?? S(76178)); i++) System.Threading.Thread.Sleep(50);
-                return writer.Ids.ToArray();
-            }
-            finally
-            {
-                worker.Stop();
-            }
-        }
-
         private static byte[] Ht(string cmd, object data) => Pack(System.Text.Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new { cmd, data })));
 
         private static object Card(int num, string tag) => new { num, tag };
@@ -149,7 +86,7 @@ namespace Pony.Tests
             Assert.False(builder.TryParseHand(messages.Last(), new IntPtr(77), out hand));
 
             // Through the running worker: the table is seen (75732) and the hand is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<HtHandImport.HtHandImporter>(Game.Poker.PokerRoomKind.HiTea, payloads));
+            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<HtHandImport.HtHandImporter>(container, Game.Poker.PokerRoomKind.HiTea, payloads, S(76178)));
         }
     
 
@@ -211,7 +148,7 @@ namespace Pony.Tests
             Assert.False(converter.TryReadHand(entries.Last(), new IntPtr(77), out hand));
 
             // Through the running worker: the table is seen (75732) and the hand is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<global::App.HandHistoryCapture.HandHistoryWorker>(Game.Poker.PokerRoomKind.Pokerrrr2, payloads));
+            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<global::App.HandHistoryCapture.HandHistoryWorker>(container, Game.Poker.PokerRoomKind.Pokerrrr2, payloads, S(76178)));
         }
     
 
@@ -303,7 +240,7 @@ namespace Pony.Tests
 
             // Through the running worker: the room is seen and the hand is refused by the licence check.
             var refused = "检查到您的Race已收手牌, 但因为保险数据缺少, 功能将受限制";
-            Assert.Equal(new[] { "找到Race游戏并写入数据", refused }, RunWorker<HandHistoryRelay.PacketProcessor>(Game.Poker.PokerRoomKind.RedDragon, payloads, refused));
+            Assert.Equal(new[] { "找到Race游戏并写入数据", refused }, RoomWorkers.Run<HandHistoryRelay.PacketProcessor>(container, Game.Poker.PokerRoomKind.RedDragon, payloads, refused));
         }
 
         private static PackageFiles.PackageFile PackageOf(IFMZAgsFrbpcj6kwDdG.PacketCodec codec, byte[] payload)

@@ -66,75 +66,6 @@ namespace Pony.Tests
             return new Interop2.HandleKey { Address = new IntPtr(77), ModuleName = labels.Item1, ProcessName = labels.Item2 };
         }
 
-        // The writer the worker reports tables and hands to: records the message ids of Log and LogWarning.
-        private sealed class Writer : ImportData.ITableClient
-        {
-            public readonly System.Collections.Concurrent.ConcurrentQueue<string> Ids = new System.Collections.Concurrent.ConcurrentQueue<string>();
-            public bool IsVisible { get; set; }
-            public void Import(ImportData.HandHistoryData handHistoryData) => Ids.Enqueue("import");
-            public void SendMessage(IntPtr[] windowHandles) { }
-            public void SendMessage(IntPtr windowHandle, string title) { }
-            public void Notify(IntPtr windowHandle, string title) { }
-            public void Log(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
-            public void LogWarning(string messageId, IntPtr windowHandle, params object[] args) => Ids.Enqueue(messageId);
-            public void Flush() { }
-        }
-
-        // Stands for the emulator watcher (EmulatorPatcher, not in the build): every process is window 77.
-        private sealed class Emulators : Resources2.IConnectionSource, Scheduling2.ILogSource
-        {
-            public bool IsRunning { get; private set; }
-            public event EventHandler StatusChanged;
-            public void Start() => IsRunning = true;
-            public void Stop() => StatusChanged?.Invoke(this, EventArgs.Empty);
-            public void Dispose() { }
-            public IntPtr AllocateHandle(int size) => new IntPtr(77);
-            public EmulatorModels.ModulePathResolver GetItem(int index)
-            {
-                var resolver = new EmulatorModels.ModulePathResolver();
-                resolver.SetWindowHandle(new IntPtr(77));
-                return resolver;
-            }
-            public bool TryLookup(int id, out string value, string key) { value = null; return false; }
-        }
-
-        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
-        {
-            public ZalviLix.Settings.SettingsModel Model = new ZalviLix.Settings.SettingsModel { Database = ZalviLix.Entities.DatabaseType.HM2, OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars };
-            public ZalviLix.Settings.SettingsModel GetSettings() => Model;
-            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) => Model = settings;
-        }
-
-        // Runs the room's bound worker and sends each frame through the pipe handler registered under the
-        // room's name, as the hook sends it (AES with the program's key, base64); returns what the worker
-        // reported once the last frame's hand has been through the licence check.
-        private string[] RunWorker<TWorker>(Game.Poker.PokerRoomKind room, IEnumerable<byte[]> frames) where TWorker : App.Services.IService
-        {
-            var settings = new Settings();
-            var writer = new Writer();
-            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => settings);
-            container.Register<ImportData.ITableClient>(() => writer, OutputNaming.OutputFileNamer.FormatFileName(settings.Model.Database, settings.Model.OutputFormat));
-            var emulators = new Emulators();
-            container.Register<Emulators>(() => emulators);
-            container.GetInstance<EventRegistry.IEventSource>().Bind<Emulators>();
-            emulators.Start();
-            var worker = container.GetInstance<TWorker>();
-            worker.Start();
-            try
-            {
-                for (int i = 0; i < 100 && !worker.IsRunning; i++) System.Threading.Thread.Sleep(50);
-                var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(room.ToString());
-                foreach (var frame in frames)
-                    pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = 5, Data = Encrypt(frame) });
-                for (int i = 0; i < 100 && !writer.Ids.Contains(S(76178)); i++) System.Threading.Thread.Sleep(50);
-                return writer.Ids.ToArray();
-            }
-            finally
-            {
-                worker.Stop();
-            }
-        }
-
         private static byte[] Encrypt(byte[] plain)
         {
             using (var aes = System.Security.Cryptography.Aes.Create())
@@ -176,7 +107,7 @@ namespace Pony.Tests
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
 
             // Through the running worker: the table is seen (75732) and the hand, once parsed, is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<HandCapture.HandCaptureWorker>(Game.Poker.PokerRoomKind.PokerBros, frames));
+            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<HandCapture.HandCaptureWorker>(container, Game.Poker.PokerRoomKind.PokerBros, frames.Select(Encrypt), S(76178)));
         }
 
         // A Suprema record (kind 4, 3-byte length, the skipped byte) holding a Pomelo frame (kind
@@ -249,7 +180,7 @@ namespace Pony.Tests
 
             // Through the running worker (its converter knows the table from above): the table is reported (75732) and the
             // parsed hand is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RunWorker<HandHistoryImport2.HandImportWorker>(Game.Poker.PokerRoomKind.Suprema, frames));
+            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<HandHistoryImport2.HandImportWorker>(container, Game.Poker.PokerRoomKind.Suprema, frames.Select(Encrypt), S(76178)));
         }
 
         [Fact]
