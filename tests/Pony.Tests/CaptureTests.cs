@@ -163,7 +163,8 @@ namespace Pony.Tests
             Assert.Equal(52000, record.Length);
         }
 
-        private static PacketInfo Segment(byte[] payload, uint sequence)
+        // A TCP segment from a PPPoker server port (4001) to this machine, as the sniffer hands it on.
+        internal static PacketInfo Segment(byte[] payload, uint sequence)
         {
             var info = new PacketInfo { Source = new IPEndPoint(IPAddress.Parse("10.0.0.9"), 4001) };
             info.SetDestinationEndpoint(new IPEndPoint(IPAddress.Parse("10.0.0.2"), 52000));

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
-using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -242,15 +241,6 @@ namespace Pony.Tests
             Assert.Equal(PokerStarsHand, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Skip(1).ToArray());
         }
 
-        private static PacketInfo Segment(byte[] payload, uint sequence)
-        {
-            var info = new PacketInfo { Source = new IPEndPoint(IPAddress.Parse("10.0.0.9"), 4001) };
-            info.SetDestinationEndpoint(new IPEndPoint(IPAddress.Parse("10.0.0.2"), 52000));
-            info.SetPayload(payload);
-            info.SetLength(sequence);
-            return info;
-        }
-
         [Fact]
         public void SniffedSegmentsOfAWholeHandBecomeThePokerStarsHandThatTheLicenceGateThenRefuses()
         {
@@ -263,7 +253,7 @@ namespace Pony.Tests
             uint sequence = 1000;
             foreach (var segment in segments)
             {
-                monitor.ProcessMessage(Segment(segment, sequence));
+                monitor.ProcessMessage(CaptureTests.Segment(segment, sequence));
                 sequence += (uint)segment.Length;
             }
             WaitFor(() => writer.Calls.Contains("LogWarning " + Table));

@@ -21,20 +21,20 @@ namespace ZalviLix
             PopupWindowAction.Attach(this, ViewModel.SettingsNotificationRequest, () => new SettingsViewModel(), vm => new SettingsView(vm));
             PopupWindowAction.Attach(this, ViewModel.RegistrationNotificationRequest, () => new RegistrationViewModel(), vm => new RegistrationView(vm));
             PopupWindowAction.Attach(this, ViewModel.UpdateNotificationRequest, () => new UpdateViewModel(), vm => new UpdateView(vm));
-            PopupWindowAction.Attach(this, ViewModel.DBSelectionRequest, () => new DBSelectionViewModel(), vm => Loaded(new DBSelectionView { DataContext = vm }));
+            PopupWindowAction.Attach(this, ViewModel.DBSelectionRequest, () => new DBSelectionViewModel(), vm => FromXaml(new DBSelectionView { DataContext = vm }));
             PopupWindowAction.Attach(this, ViewModel.PerformNotWellNotificationRequest, () => new PerformNotWellViewModel(), vm => new PerformNotWellView(vm));
             PopupWindowAction.Attach(this, ViewModel.PPPLauncherNotificationRequest, () => new PPPLauncherViewModel(), vm => new PPPLauncherView(vm));
-            PopupWindowAction.Attach(this, ViewModel.CouponRenewalNotificationRequest, () => new CouponRenewalViewModel(), vm => Loaded(new CouponRenewalView { DataContext = vm }));
+            PopupWindowAction.Attach(this, ViewModel.CouponRenewalNotificationRequest, () => new CouponRenewalViewModel(), vm => FromXaml(new CouponRenewalView { DataContext = vm }));
             PopupWindowAction.Attach(this, ViewModel.SupportNotificationRequest, () => new SupportViewModel(), vm => new SupportView(vm));
             PopupWindowAction.Attach(this, ViewModel.PatchBlueStacksNotificationRequest, () => new PatchBlueStacksViewModel(), vm => new PatchBlueStacksView(vm));
-            PopupWindowAction.Attach(this, ViewModel.LDPlayer4PersmissionsNotificationRequest, () => new LDPlayer4PermissionsViewModel(), vm => Loaded(new LDPlayer4PermissionsView { DataContext = vm }));
+            PopupWindowAction.Attach(this, ViewModel.LDPlayer4PersmissionsNotificationRequest, () => new LDPlayer4PermissionsViewModel(), vm => FromXaml(new LDPlayer4PermissionsView { DataContext = vm }));
             PopupWindowAction.Attach(this, ViewModel.LDPlayer9PersmissionsNotificationRequest, () => new LDPlayer4PermissionsViewModel(), vm => new LDPlayer9PermissionsView(vm));
         }
 
         public MainWindowViewModel ViewModel { get; }
 
         // The views without code of their own are built from their XAML here.
-        private static T Loaded<T>(T view) where T : System.Windows.Markup.IComponentConnector
+        private static T FromXaml<T>(T view) where T : System.Windows.Markup.IComponentConnector
         {
             view.InitializeComponent();
             return view;
