@@ -189,6 +189,34 @@ namespace Pony.Tests
         }
 
         [Fact]
+        public void OldLogsOutsideTheFiveNewestDaysAreDeletedAtStart()
+        {
+            // The cleaner's patterns are hidden names, one file each; a wildcard stands in their place so the day rule sees several days.
+            var patterns = typeof(OldFileCleanup.OldLogCleaner).GetField("logFilePatterns", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object hidden = patterns.GetValue(null);
+            var dir = Directory.CreateDirectory(StringTable.Decode(41980));
+            string[] names = Enumerable.Range(0, 8).Select(i => "day" + i + ".log").ToArray();
+            for (int i = 0; i < names.Length; i++)
+            {
+                File.WriteAllText(Path.Combine(dir.FullName, names[i]), "");
+                File.SetLastWriteTime(Path.Combine(dir.FullName, names[i]), DateTime.Now.AddDays(-2 * i));
+            }
+            File.WriteAllText(Path.Combine(dir.FullName, "day1b.log"), "");
+            File.SetLastWriteTime(Path.Combine(dir.FullName, "day1b.log"), DateTime.Now.AddDays(-2));
+            try
+            {
+                patterns.SetValue(null, new[] { "*.log" });
+                OldFileCleanup.OldLogCleaner.DeleteOldLogs();
+                Assert.Equal(new[] { "day0.log", "day1.log", "day1b.log", "day2.log", "day3.log", "day4.log" }, dir.GetFiles().Select(f => f.Name).OrderBy(n => n));
+            }
+            finally
+            {
+                patterns.SetValue(null, hidden);
+                dir.Delete(true);
+            }
+        }
+
+        [Fact]
         public void CggLauncherStartsTheClientOrReportsItMissing()
         {
             string started = Path.GetFullPath("cgg-started");
