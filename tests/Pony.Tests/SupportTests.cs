@@ -189,6 +189,20 @@ namespace Pony.Tests
         }
 
         [Fact]
+        public void ClosingAsksOnceAndAYesOpensThePerformNotWellPopup()
+        {
+            File.Delete("config.xml");
+            var main = new MainWindowViewModel();
+            int asked = 0, popups = 0;
+            main.NotificationRequest.Raised += (s, e) => { asked++; ((Dialogs.MessageDialog)e.Context.Content).Answer(true); };
+            main.PerformNotWellNotificationRequest.Raised += (s, e) => popups++;
+            main.OnClosing(null, new System.ComponentModel.CancelEventArgs());
+            main.OnClosing(null, new System.ComponentModel.CancelEventArgs());
+            Assert.Equal(1, asked);
+            Assert.Equal(1, popups);
+        }
+
+        [Fact]
         public void OldLogsOutsideTheFiveNewestDaysAreDeletedAtStart()
         {
             // The cleaner's patterns are hidden names, one file each; a wildcard stands in their place so the day rule sees several days.
