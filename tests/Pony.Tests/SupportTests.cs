@@ -231,27 +231,33 @@ namespace Pony.Tests
         }
 
         [Fact]
-        public void CggLauncherStartsTheClientOrReportsItMissing()
+        public void LaunchersStartTheClientOrReportItMissing()
         {
-            string started = Path.GetFullPath("cgg-started");
-            File.Delete(started);
-            var launcher = new PPPLauncherViewModel { NumberOfCGGInstances = 2 };
+            File.Delete("config.xml");
+            var launcher = new PPPLauncherViewModel { NumberOfCGGInstances = 2, NumberOfPPPInstances = 2 };
             launcher.Configure(null);
-            string reported = null;
-            launcher.NotificationRequest.Raised += (s, e) => reported = ((Dialogs.MessageDialog)e.Context.Content).Notification;
+            var reported = new System.Collections.Generic.List<string>();
+            launcher.NotificationRequest.Raised += (s, e) => reported.Add(((Dialogs.MessageDialog)e.Context.Content).Notification);
+            string Resource(string key) => ZalviLix.Common.Resources.CommonResourceManager.Instance.GetResourceString(key);
 
-            launcher.LaunchCGGInstancesCommand.Execute().Subscribe();
-            Assert.Equal("The ClubGG client is not installed", reported);
-            Assert.False(File.Exists(started));
+            foreach (var (id, launch, missing) in new[] { (143998, launcher.LaunchCGGInstancesCommand, "The ClubGG client is not installed"), (149302, launcher.LaunchPPPInstancesCommand, Resource("PPPLauncherIsNotUnpackedWarning")) })
+            {
+                string started = Path.GetFullPath("started");
+                File.Delete(started);
+                reported.Clear();
+                launch.Execute().Subscribe();
+                Assert.Equal(missing, reported.Last());
+                Assert.False(File.Exists(started));
 
-            string client = Tool(143998, "echo started >> " + started);
-            reported = null;
-            launcher.LaunchCGGInstancesCommand.Execute().Subscribe();
-            for (int i = 0; i < 100 && (!File.Exists(started) || File.ReadAllLines(started).Length < 2); i++) Thread.Sleep(50);
-            File.Delete(client);
-            Assert.Null(reported);
-            Assert.Equal(2, File.ReadAllLines(started).Length);
-            File.Delete(started);
+                string client = Tool(id, "echo started >> " + started);
+                reported.Clear();
+                launch.Execute().Subscribe();
+                for (int i = 0; i < 100 && (!File.Exists(started) || File.ReadAllLines(started).Length < 2); i++) Thread.Sleep(50);
+                File.Delete(client);
+                Assert.Empty(reported);
+                Assert.Equal(2, File.ReadAllLines(started).Length);
+                File.Delete(started);
+            }
         }
     }
 }
