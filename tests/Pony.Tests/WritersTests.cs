@@ -1,5 +1,3 @@
-// Kept behind WRITERS_COMMON until LicenseSources.ILicenseChecker (licensing) lets HandConversion2/HandImporterBase
-// into the build; with it, all five pass.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -141,6 +139,19 @@ namespace Pony.Tests
             Assert.Equal(2, text.Split(new[] { "Dealt to A [Ah Kd]" }, StringSplitOptions.None).Length - 1);
             Assert.Equal(2, text.Split(new[] { "B:  shows [7c 7d]" }, StringSplitOptions.None).Length - 1);
             Assert.DoesNotContain("mucks", text);
+        }
+
+        [Fact]
+        public void AsianPokerClubsHandsAreWrittenAsTextUnderTheClubsBrand()
+        {
+            settings.Database = DatabaseType.PT4;
+            settings.OutputFormat = OutputFormat.AsianPokerClubs;
+
+            new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", "7c7d"));
+
+            string text = File.ReadAllText(Files("*.txt").Single());
+            Assert.StartsWith(Resources4.StringTable.Decode(69988) + " Hand #77", text);
+            Assert.Contains("Dealt to A [Ah Kd]", text);
         }
 
         [Fact]

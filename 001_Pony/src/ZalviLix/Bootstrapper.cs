@@ -87,8 +87,8 @@ namespace ZalviLix
             container.Register<Messaging4.IPppLauncherService, Messaging4.PppLauncherService>();
             container.Register<Workers2.IInstallationChecker, Workers2.InstallationChecker>();
             // The hand writers, by the name HandImporterBase builds from the database and output format:
-            // the DH importer and Hand2Note take every format, the other trackers read iPoker XML or
-            // PokerStars text files.
+            // the DH importer and Hand2Note take every format, the other trackers read iPoker XML,
+            // PokerStars text files, or the clubs' text under one brand name (the default the settings pick).
             foreach (Entities.OutputFormat format in new[] { Entities.OutputFormat.IPoker, Entities.OutputFormat.PokerStars, Entities.OutputFormat.AsianPokerClubs, Entities.OutputFormat.None })
             {
                 container.Register<ImportData.ITableClient, HandImport2.HandHistoryClient>(OutputNaming.OutputFileNamer.FormatFileName(Entities.DatabaseType.DH, format));
@@ -98,6 +98,7 @@ namespace ZalviLix
             {
                 container.Register<ImportData.ITableClient, PokerImport.TableOverlayImporter>(OutputNaming.OutputFileNamer.FormatFileName(database, Entities.OutputFormat.IPoker));
                 container.Register<ImportData.ITableClient, HandHistoryImport.HandHistoryImporter>(OutputNaming.OutputFileNamer.FormatFileName(database, Entities.OutputFormat.PokerStars));
+                container.Register<ImportData.ITableClient, AlternateProviders.AlternateSiteProvider>(OutputNaming.OutputFileNamer.FormatFileName(database, Entities.OutputFormat.AsianPokerClubs));
             }
         }
 
