@@ -39,7 +39,8 @@ namespace ZalviLix
             OldFileCleanup.OldLogCleaner.DeleteOldLogs();
             // The licences are read before the window shows the licence text; with none the user is asked
             // for a key.
-            bool licensed = ServiceLocator.Current.GetInstance<LicenseSources.ILicenseChecker>().IsLicensed();
+            LicenseSources.ILicenseChecker licenseChecker = ServiceLocator.Current.GetInstance<LicenseSources.ILicenseChecker>();
+            bool licensed = licenseChecker.IsLicensed();
             MainWindow mainWindow = new MainWindow();
             MainWindow = mainWindow;
             mainWindow.Show();
@@ -47,6 +48,15 @@ namespace ZalviLix
             if (!licensed)
             {
                 viewModel.ShowRegistrationPopup();
+            }
+
+            // A lapsed paid licence is offered a renewal coupon from the coupon feed.
+            Coupons2.IVoucherService coupons = ServiceLocator.Current.GetInstance<Coupons2.IVoucherService>();
+            coupons.Apply();
+            Services.Coupon coupon = coupons.GetCoupon(licenseChecker);
+            if (coupon != null)
+            {
+                viewModel.ShowCouponPopup(coupon);
             }
 
             viewModel.CheckAndShowDBSelection();
