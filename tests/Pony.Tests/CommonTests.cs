@@ -53,7 +53,7 @@ namespace Pony.Tests
             Assert.Equal("b", "a[b]c".TakeBetween("[", "]"));
             Assert.Equal("]c", "a[b]c".TakeBetween("b", string.Empty));
             Assert.Equal(string.Empty, "abc".TakeBetween("x", string.Empty));
-            Assert.Equal("XIV", 14.ToRoman());
+            Assert.Equal("XIV", ZalviLix.Common.Utils.NumberExtensions.ToRoman(14));
             Assert.True("Hello".ContainsIgnoreCase("ELL"));
             Assert.Equal(0, new int[0].MaxOrDefault());
             Assert.Equal(new[] { "aa", "b" }, new[] { "aa", "cc", "b" }.DistinctBy(x => x.Length).ToArray());

@@ -63,30 +63,5 @@ namespace ZalviLix.Common.Extensions
             char[] invalid = Path.GetInvalidFileNameChars();
             return new string(fileName.Where(x => !invalid.Contains(x)).ToArray());
         }
-
-        /// <summary>
-        /// The number in Roman numerals (1..3999); the plain number otherwise.
-        /// </summary>
-        public static string ToRoman(this int number)
-        {
-            if (number < 1 || number > 3999)
-            {
-                return number.ToString();
-            }
-
-            int[] values = { 1000, 900, 500, 400, 100, 90, 50, 40, 10, 9, 5, 4, 1 };
-            string[] numerals = { "M", "CM", "D", "CD", "C", "XC", "L", "XL", "X", "IX", "V", "IV", "I" };
-            System.Text.StringBuilder result = new System.Text.StringBuilder();
-            for (int i = 0; i < values.Length; i++)
-            {
-                while (number >= values[i])
-                {
-                    result.Append(numerals[i]);
-                    number -= values[i];
-                }
-            }
-
-            return result.ToString();
-        }
     }
 }
