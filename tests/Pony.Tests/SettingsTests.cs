@@ -134,6 +134,50 @@ namespace Pony.Tests
             Assert.False(closed);
         }
 
+        // The tracker's own set-up prompts (Yes/No), by their text.
+        private string[] Asked() => shown.Where(d => d.Buttons == System.Windows.Forms.MessageBoxButtons.YesNo).Select(d => d.Notification).ToArray();
+
+        private static string[] Texts(params string[] keys) => keys.Select(CommonResourceManager.Instance.GetResourceString).ToArray();
+
+        [Fact]
+        public void FirstLaunchTrackerStepsAreAskedUntilAYesRunsThem()
+        {
+            var vm = new DBSelectionViewModel();
+            bool closed = false;
+            vm.Closed += (s, e) => closed = true;
+            vm.Configure(null);
+            vm.NotificationRequest.Raised += (s, e) => { Show(s, e); shown.Last().Answer(true); };
+            vm.SelectCommand.Execute(DatabaseType.PT4).Subscribe();
+            Assert.Equal(Texts("rm_iPokerDatabaseErrorMessageAnpa", "rm_iPokerDatabaseErrorMessageAnpd"), Asked());
+            Assert.True(closed);
+
+            // Asked again, both steps are done: no prompt.
+            shown.Clear();
+            vm.SelectCommand.Execute(DatabaseType.PT4).Subscribe();
+            Assert.Empty(Asked());
+
+            vm.SelectCommand.Execute(DatabaseType.HM2).Subscribe();
+            Assert.Equal(Texts("rm_PTDatabaseErrorMessage"), Asked());
+            Assert.Equal(DatabaseType.HM2, new SettingsService.SettingsService2().GetSettings().Database);
+        }
+
+        [Fact]
+        public void ApplyToPT4OrHM2SavesAndAsksForTheTrackersSteps()
+        {
+            foreach (var database in new[] { DatabaseType.PT4, DatabaseType.HM2 })
+            {
+                shown.Clear();
+                var vm = new SettingsViewModel();
+                vm.Configure(null);
+                vm.NotificationRequest.Raised += Show;
+                vm.Database = database;
+                vm.ApplyCommand.Execute().Subscribe();
+
+                Assert.Equal(database, new SettingsService.SettingsService2().GetSettings().Database);
+                Assert.Equal(database == DatabaseType.PT4 ? Texts(ZalviLix.Common.Constants.PokerStarsPlayerBlockingNotOkay, ZalviLix.Common.Constants.PlayerBlockingUnnecessary) : Texts(ZalviLix.Common.Constants.StringPatcherNotOkay), Asked());
+            }
+        }
+
         private static string ImportFolder => Path.Combine(Path.GetTempPath(), "Back01.Tuh7qNk/");
     }
 }

@@ -82,6 +82,8 @@ namespace ZalviLix
             container.Register<Prerequisites2.DatabaseInstaller, InstallNotifications.NotificationInstaller>(Entities.DatabaseType.H2N.ToString());
             container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.VersionCheck.VersionPrerequisite>(Entities.DatabaseType.WH.ToString());
             container.Register<Prerequisites2.DatabaseInstaller, Prerequisites.NullCheck.NullPrerequisite>(Entities.DatabaseType.None.ToString());
+            container.Register<Prerequisites2.IRetryPolicy, Prerequisites2.PokerTrackerSetupStandIn>();
+            container.Register<Prerequisites2.ITimerPolicy, Prerequisites2.HoldemManagerSetupStandIn>();
             container.Register<Mailing.ISupportService, Mailing.SupportService>();
             container.Register<Labels2.IAttachmentLocator, DiagnosticsCollection.DiagnosticsCollector>();
             container.Register<Messaging4.IPppLauncherService, Messaging4.PppLauncherService>();
