@@ -99,8 +99,8 @@ namespace Pony.Tests
             Assert.True(PonyMessages.PonyMessage.TryParseWhole(frames.Last(), out var again));
             Assert.False(converter.TryParseHand(again, key, out hand));
 
-            // Through the pipe under the room's name to the bound worker: the hand reaches the licence check (76178).
-            Assert.Equal(new[] { S(76178) }, RoomWorkers.Run<PonyHandImport.PonyHandImporter>(container, Game.Poker.PokerRoomKind.RenvoFen, frames, S(76178)));
+            // Through the pipe under the room's name to the bound worker: the hand is logged (68490), refused by the licence check (76070) and shown (76178).
+            Assert.Equal(new[] { S(68490), S(76070), S(76178) }, RoomWorkers.Run<PonyHandImport.PonyHandImporter>(container, Game.Poker.PokerRoomKind.RenvoFen, frames, S(76178)));
         }
     }
 }

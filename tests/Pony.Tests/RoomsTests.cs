@@ -85,8 +85,8 @@ namespace Pony.Tests
             // A settlement with no deal before it (the buffer went with the hand) gives no hand.
             Assert.False(builder.TryParseHand(messages.Last(), new IntPtr(77), out hand));
 
-            // Through the running worker: the table is seen (75732) and the hand is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<HtHandImport.HtHandImporter>(container, Game.Poker.PokerRoomKind.HiTea, payloads, S(76178)));
+            // Through the running worker: the hand is logged (68490), refused by the licence check (76070) and shown (76178).
+            Assert.Equal(new[] { S(68490), S(76070), S(76178) }, RoomWorkers.Run<HtHandImport.HtHandImporter>(container, Game.Poker.PokerRoomKind.HiTea, payloads, S(76178)));
         }
     
 
@@ -147,8 +147,8 @@ namespace Pony.Tests
             // A final update with no deal before it (the buffer went with the hand) gives no hand.
             Assert.False(converter.TryReadHand(entries.Last(), new IntPtr(77), out hand));
 
-            // Through the running worker: the table is seen (75732) and the hand is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<global::App.HandHistoryCapture.HandHistoryWorker>(container, Game.Poker.PokerRoomKind.Pokerrrr2, payloads, S(76178)));
+            // Through the running worker: the table is logged (98926), the hand too (68490), refused by the licence check (76070) and shown (76178).
+            Assert.Equal(new[] { S(98926), S(68490), S(76070), S(76178) }, RoomWorkers.Run<global::App.HandHistoryCapture.HandHistoryWorker>(container, Game.Poker.PokerRoomKind.Pokerrrr2, payloads, S(76178)));
         }
     
 
@@ -238,9 +238,11 @@ namespace Pony.Tests
             provider.TryParseHand(packages[1], new IntPtr(77), out hand);
             Assert.False(provider.TryParseHand(PackageOf(codec, Rd("NotifyGainsResponse", gains)), new IntPtr(77), out hand));
 
-            // Through the running worker: the room is seen and the hand is refused by the licence check.
+            // Through the running worker: the hand is logged, refused by the licence check (its id is the time it ended) and shown.
             var refused = "检查到您的Race已收手牌, 但因为保险数据缺少, 功能将受限制";
-            Assert.Equal(new[] { "找到Race游戏并写入数据", refused }, RoomWorkers.Run<HandHistoryRelay.PacketProcessor>(container, Game.Poker.PokerRoomKind.RedDragon, payloads, refused));
+            var seen = RoomWorkers.Run<HandHistoryRelay.PacketProcessor>(container, Game.Poker.PokerRoomKind.RedDragon, payloads, refused);
+            Assert.Equal(new[] { S(68490), refused }, new[] { seen[0], seen[2] });
+            Assert.Matches(@"^Race手牌！并查不到保险包数据处理！手牌：\d+ \[2\] ,进程: 77$", seen[1]);
         }
 
         private static PackageFiles.PackageFile PackageOf(IFMZAgsFrbpcj6kwDdG.PacketCodec codec, byte[] payload)

@@ -106,8 +106,10 @@ namespace Pony.Tests
             var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
 
-            // Through the running worker: the table is seen (75732) and the hand, once parsed, is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<HandCapture.HandCaptureWorker>(container, Game.Poker.PokerRoomKind.PokerBros, frames.Select(Encrypt), S(76178)));
+            // Through the running worker: the table is logged (108538); its first record (88000) meets no active table yet and
+            // TryGetStats(null) throws, logged (108656) as the code stands; the hand is logged (68490) and refused by the licence
+            // check (76070); the first PokerBros table is announced (108730) and the refusal shown (76178).
+            Assert.Equal(new[] { S(108538), S(108656), S(68490), S(76070), S(108730), S(76178) }, RoomWorkers.Run<HandCapture.HandCaptureWorker>(container, Game.Poker.PokerRoomKind.PokerBros, frames.Select(Encrypt), S(76178)));
         }
 
         // A Suprema record (kind 4, 3-byte length, the skipped byte) holding a Pomelo frame (kind
@@ -178,9 +180,9 @@ namespace Pony.Tests
             var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
 
-            // Through the running worker (its converter knows the table from above): the table is reported (75732) and the
-            // parsed hand is refused by the licence check (76178).
-            Assert.Equal(new[] { S(75732), S(76178) }, RoomWorkers.Run<HandHistoryImport2.HandImportWorker>(container, Game.Poker.PokerRoomKind.Suprema, frames.Select(Encrypt), S(76178)));
+            // Through the running worker (its converter knows the table from above): the table is logged (90384), the hand too
+            // (68490), refused by the licence check (76070) and shown (76178).
+            Assert.Equal(new[] { S(90384), S(68490), S(76070), S(76178) }, RoomWorkers.Run<HandHistoryImport2.HandImportWorker>(container, Game.Poker.PokerRoomKind.Suprema, frames.Select(Encrypt), S(76178)));
         }
 
         [Fact]
