@@ -8,11 +8,12 @@ namespace ZalviLix.Common.Wpf.Actions
     /// <summary>
     /// Opens a view in a modal popup window each time an interaction request is raised: the view model is
     /// configured with the notification's content, the window closes when the view model closes, and the
-    /// request's callback runs after it.
+    /// request's callback runs after it. The opened step, when given, runs on the configured view model and
+    /// its window before the window shows (there the popup's own requests are attached to it).
     /// </summary>
     public static class PopupWindowAction
     {
-        public static void Attach<TViewModel>(Window owner, InteractionRequest<INotification> request, Func<TViewModel> createViewModel, Func<TViewModel, FrameworkElement> createView)
+        public static void Attach<TViewModel>(Window owner, InteractionRequest<INotification> request, Func<TViewModel> createViewModel, Func<TViewModel, FrameworkElement> createView, Action<TViewModel, Window> opened = null)
             where TViewModel : PopupWindowViewModel
         {
             request.Raised += (sender, e) =>
@@ -28,6 +29,7 @@ namespace ZalviLix.Common.Wpf.Actions
                 };
                 viewModel.Closed += (s, args) => window.Close();
                 viewModel.Configure(e.Context?.Content);
+                opened?.Invoke(viewModel, window);
                 window.ShowDialog();
                 e.Callback?.Invoke();
             };
