@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Wpf.Events;
@@ -7,7 +8,8 @@ namespace ZalviLix.Common.Wpf.Mvvm
 {
     /// <summary>
     /// Base of the view models shown in a popup: configured with what the opener raised, it tells its view
-    /// when it is ready (Initialized) and when it is done (Closed), and runs long work off the UI thread.
+    /// when it is ready (Initialized) and when it is done (Closed), and runs long work off the UI thread (its
+    /// completion runs back on the UI thread, where the popup's prompts can open).
     /// </summary>
     public abstract class PopupWindowViewModel : ViewModelBase
     {
@@ -66,7 +68,7 @@ namespace ZalviLix.Common.Wpf.Mvvm
                 {
                     completed();
                 }
-            }));
+            }, SynchronizationContext.Current != null ? TaskScheduler.FromCurrentSynchronizationContext() : TaskScheduler.Default));
         }
 
         private class AsyncOperation : IAsyncOperation
