@@ -27,9 +27,12 @@ namespace EmulatorModels
         private string cachedPath;
 
         /// <summary>
-        /// True for a process whose tables the sniffer leaves alone. Nothing in the build sets it yet.
+        /// True for a process whose tables the sniffer leaves alone: a client found by a window finder
+        /// (Ppp, ClubGG) rather than an emulator with an adb device; the emulator monitor sets it.
         /// </summary>
         public bool IsInspectable() => inspectable;
+
+        public void SetInspectable(bool value) => inspectable = value;
 
         /// <summary>
         /// The handler of the emulator kind this process was found by.
@@ -63,6 +66,43 @@ namespace EmulatorModels
         }
 
         public void SetCachedPath(string value) => cachedPath = value;
+
+        /// <summary>
+        /// The emulator monitor's adb key: the tool path, set when the process is taken. Emulators that share
+        /// one adb are polled, and their bridge restarted, as one group.
+        /// </summary>
+        public string SerialNumber { get; set; }
+
+        /// <summary>
+        /// 1 while the emulator's device answered the monitor's current poll; reset to 0 before each scan.
+        /// </summary>
+        public int Status { get; set; }
+
+        private int adbPort;
+
+        /// <summary>
+        /// The emulator's adb port, as its handler reads it from the process and the process it owns
+        /// (CompareProcesses); 0 when not found. Kept once found.
+        /// </summary>
+        public int GetAdbPort()
+        {
+            if (adbPort == 0)
+            {
+                inspector.GetProcessHandle(Process, out Process owner);
+                adbPort = inspector.CompareProcesses(Process, owner);
+            }
+            return adbPort;
+        }
+
+        /// <summary>
+        /// States the monitor's unused predicates read (IsAttachable, IsPausedAndNotLoaded, IsRunningAndReady);
+        /// nothing in the tree sets them, so they stay false.
+        /// </summary>
+        public bool GetIsLoaded() => false;
+
+        public bool GetIsPaused() => false;
+
+        public bool mXfON9IANIS() => false;
 
         private IntPtr windowHandle;
 

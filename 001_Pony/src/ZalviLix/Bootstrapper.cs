@@ -23,6 +23,7 @@ namespace ZalviLix
             container.Register<IEventAggregator, EventAggregator>();
             container.Register<EventRegistry.IEventSource, TaskTracking.TaskMonitor>();
             container.Register<ViewModels.IUpdateViewModel, ViewModels.UpdateViewModel>();
+            container.Register<global::App.EmulatorMonitor.EmulatorPatcher, global::App.EmulatorMonitor.EmulatorPatcher>();
             container.Register<NetworkCapture.CaptureService, NetworkCapture.CaptureService>();
             container.Register<kWZGqL0x04yrGyWWebY.IPayloadDecoder, Decoding.PayloadDecoder>();
             container.Register<wuJ9IrHt8ndNkwE7keG.IHandDecoder, TextDecoding.TextDecoder>();
@@ -104,6 +105,8 @@ namespace ZalviLix
 
         private static void BindWorkers(EventRegistry.IEventSource eventSource)
         {
+            // First: the event source starts its services in order, and the room workers look emulators up in it.
+            eventSource.Bind<global::App.EmulatorMonitor.EmulatorPatcher>();
             eventSource.Bind<NetworkCapture.CaptureService>();
             eventSource.Bind<ProcessMonitoring2.ProcessKiller>();
             eventSource.Bind<HandCapture.HandCaptureWorker>();

@@ -3,7 +3,7 @@ using ZalviLix.Entities;
 using ZalviLix.Importers;
 using App.Services;
 using BackgroundProcessing;
-using Emulators2;
+using Resources2;
 using Newtonsoft.Json;
 using Scheduling2;
 using System;
@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 
 namespace App.EmulatorMonitor
 {
-    internal partial class EmulatorPatcher : EmulatorLogParser, IConnectionSource, ILogSource, IService, IDisposable, IEmulatorLogcatLogger
+    internal partial class EmulatorPatcher : BackgroundService, IConnectionSource, ILogSource, IService, IDisposable, IEmulatorLogcatLogger
     {
         #region Fields
 

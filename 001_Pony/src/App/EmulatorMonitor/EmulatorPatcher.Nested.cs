@@ -74,7 +74,7 @@ namespace App.EmulatorMonitor
             {
                 // This is not the negation of HasMissingOrUnmanagedAdb, because that one also
                 // tests GetIsPaused.
-                return !x.IsInspectable() && string.IsNullOrEmpty(x.z9BONOW1qxo());
+                return !x.IsInspectable() && string.IsNullOrEmpty(x.GetModulePath());
             }
 
             internal int GetEmulatorProcessId(ModulePathResolver emulator)
@@ -140,7 +140,7 @@ namespace App.EmulatorMonitor
                 return e.GetInspector() is EmulatorProcessFinder;
             }
 
-            internal string WrapMatch(Match match)
+            internal string WrapMatch(System.Text.RegularExpressions.Match match)
             {
                 // The matched text is wrapped between two decoded table strings. Only match.Value
                 // is used, not groups.
@@ -157,7 +157,7 @@ namespace App.EmulatorMonitor
             {
                 // This is true when any one of the three conditions holds, unlike the conjunction
                 // in IsUnattachedEmulator.
-                return !string.IsNullOrEmpty(x.z9BONOW1qxo()) || !x.GetIsPaused() || x.IsInspectable();
+                return !string.IsNullOrEmpty(x.GetModulePath()) || !x.GetIsPaused() || x.IsInspectable();
             }
 
             internal string WrapValue(string x)
@@ -185,7 +185,7 @@ namespace App.EmulatorMonitor
                 // The primary identifier is stored first and the additional one second. Either may
                 // be null when no process record was matched.
                 emulator.EmulatorInfo.SetModuleName(emulator.AdbIdentifier);
-                emulator.EmulatorInfo.uCIONUxppUB(emulator.AdditionalAdbIdentifier);
+                emulator.EmulatorInfo.SetFileName(emulator.AdditionalAdbIdentifier);
             }
 
             internal void AttachEmulatorProcess(AdbDeviceIdentity<ModulePathResolver, string, string> emulator)
@@ -194,16 +194,16 @@ namespace App.EmulatorMonitor
                 attachContext.Emulator = emulator;
                 // The inspector is called before the port is read at line 179, so it sees the
                 // emulator before anything is logged or matched.
-                attachContext.Emulator.EmulatorInfo.GetInspector().FEHar4AcQK0(attachContext.Emulator.EmulatorInfo);
+                attachContext.Emulator.EmulatorInfo.GetInspector().Initialize(attachContext.Emulator.EmulatorInfo);
                 AHCLogExtensions.Info(LogProvider.Log, this.Owner, string.Format("[{0}] Try get ADB identifier of {1}. PID is {2}", new object[]
                 {
-                    attachContext.Emulator.EmulatorInfo.t7PONYPSEO5(),
+                    attachContext.Emulator.EmulatorInfo.GetAdbPort(),
                     attachContext.Emulator.EmulatorInfo.GetInspector().GetLabel(),
                     attachContext.Emulator.EmulatorInfo.Process.Id
                 }));
                 // The candidate lookup only runs when this value is positive. Zero or a negative
                 // value leaves the emulator unchanged.
-                if (attachContext.Emulator.EmulatorInfo.t7PONYPSEO5() > 0)
+                if (attachContext.Emulator.EmulatorInfo.GetAdbPort() > 0)
                 {
                     // The first candidate whose Port equals the emulator's value wins, and any
                     // later duplicates are ignored. If nothing matches, nothing is assigned.
@@ -219,7 +219,7 @@ namespace App.EmulatorMonitor
                             AHCLogExtensions.Info(LogProvider.Log, this.Owner, string.Format("[{0}] PID过滤命中，目标进程: {1}, 命令行: {2}", new object[]
                             {
                                 c.ProcessId,
-                                attachContext.Emulator.EmulatorInfo.t7PONYPSEO5(),
+                                attachContext.Emulator.EmulatorInfo.GetAdbPort(),
                                 attachContext.Emulator.EmulatorInfo.GetInspector().GetLabel(),
                                 attachContext.Emulator.EmulatorInfo.Process.Id,
                                 commandLine
@@ -238,7 +238,7 @@ namespace App.EmulatorMonitor
                         // The matched record's package and activity names replace whatever the
                         // emulator held before, including a null activity.
                         attachContext.Emulator.EmulatorInfo.SetModuleName(c.PackageName);
-                        attachContext.Emulator.EmulatorInfo.uCIONUxppUB(c.ActivityName);
+                        attachContext.Emulator.EmulatorInfo.SetFileName(c.ActivityName);
                     }
                 }
             }
@@ -280,9 +280,9 @@ namespace App.EmulatorMonitor
         {
             internal bool MatchesEmulatorPid(EmulatorPatcher.DeviceRecord p)
             {
-                // The record's Port is compared with the emulator's t7PONYPSEO5 value, not with
+                // The record's Port is compared with the emulator's adb port (GetAdbPort), not with
                 // the emulator's process id.
-                return p.Port == this.Emulator.EmulatorInfo.t7PONYPSEO5();
+                return p.Port == this.Emulator.EmulatorInfo.GetAdbPort();
             }
 
             public AdbDeviceIdentity<ModulePathResolver, string, string> Emulator;

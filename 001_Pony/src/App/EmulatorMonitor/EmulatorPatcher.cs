@@ -11,7 +11,7 @@ using ZalviLix.Importers;
 namespace App.EmulatorMonitor
 
 {
-    partial class EmulatorPatcher : BackgroundProcessing.BackgroundService, Emulators2.IConnectionSource, Scheduling2.ILogSource, App.Services.IService, IDisposable, IEmulatorLogcatLogger
+    partial class EmulatorPatcher : BackgroundProcessing.BackgroundService, Resources2.IConnectionSource, Scheduling2.ILogSource, App.Services.IService, IDisposable, IEmulatorLogcatLogger
     {
 
         #region snippet
@@ -75,11 +75,11 @@ namespace App.EmulatorMonitor
 
             search.ProcessCandidates = NetworkUtils.GetAllTcpConnections()
                 .Where(cache.IsLoopbackConnection)
-                .Join(search.Devices, cache.GetLocalPort, cache.GetDeviceIndex, cache.CreateConnectionDevicePairValue)
+                .Join(search.Devices, cache.GetLocalPort, cache.GetProcessId, cache.CreateConnectionDevicePairValue)
                 .GroupBy(cache.GetPairProcessId, cache.GetPairDeviceInfo)
                 .Select(cache.CreateProcessSerialGroupValue)
-                .Select(cache.CreatePortGroupValue)
-                .Select(cache.BuildDeviceRecord)
+                .Select(cache.SelectDistinctProcessIds)
+                .Select(cache.CreateProcessIdentifier)
                 .ToArray();
 
             if (search.Devices.Count > 0)
@@ -89,10 +89,10 @@ namespace App.EmulatorMonitor
                 if (search.ProcessCandidates.Length == 0 || search.ProcessCandidates.Length < search.Devices.Count)
                 {
                     var fallbackRecords = ActiveEmulators.Values
-                        .Where(cache.IsUnnamedActiveEmulator)
-                        .Join(search.Devices, cache.GetEmulatorPort, cache.GetDeviceCount, cache.CreateEmulatorDevicePairValue)
+                        .Where(cache.IsUnattachedEmulator)
+                        .Join(search.Devices, cache.GetEmulatorPort, cache.GetProcessId, cache.CreateEmulatorDevicePairValue)
                         .GroupBy(cache.GetPairEmulatorProcessId, cache.GetPairEmulatorDevice)
-                        .Select(cache.CreateIntProcessSerialGroupValue)
+                        .Select(cache.CreateProcessSerialGroupValue)
                         .Select(cache.SelectDistinctProcessIds)
                         .Select(cache.CreateProcessIdentifier)
                         .ToArray()
