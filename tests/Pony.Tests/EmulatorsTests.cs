@@ -218,6 +218,134 @@ namespace Pony.Tests
             Assert.True(Prompted(new Guest { DisplayName = "A", IsActive = true }, new Guest { DisplayName = "B", IsActive = false }));
         }
 
+        private static bool Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++) System.Threading.Thread.Sleep(100);
+            return done();
+        }
+
+        [Fact]
+        public void AStartedEmulatorGetsARowInTheMainWindowThatGoesWithItsPipeWhenItEnds()
+        {
+            File.Delete("config.xml");
+            ZalviLix.Bootstrapper.Run();
+            var main = new ZalviLix.ViewModels.MainWindowViewModel();
+            Process emulator = StandInEmulator.Start();
+            main.StartStopCommand.Execute(null);
+            try
+            {
+                Assert.True(Wait(() => main.Emulators.Any(x => x.ProcessId == emulator.Id)));
+                var patcher = ServiceLocator.Current.GetInstance<EventRegistry.IEventSource>().LoadItems<Resources2.IConnectionSource>();
+                var pipes = (System.Collections.Concurrent.ConcurrentDictionary<int, PipeServer.PipeConnectionHandler>)patcher.GetType().GetField("pipes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(patcher);
+                var cancellation = (System.Threading.CancellationTokenSource)typeof(PipeServer.PipeConnectionHandler).GetField("m_CancellationTokenSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pipes[emulator.Id]);
+                Assert.False(cancellation.IsCancellationRequested);
+
+                emulator.Kill();
+                Assert.True(Wait(() => !main.Emulators.Any(x => x.ProcessId == emulator.Id)));
+                Assert.True(cancellation.IsCancellationRequested);
+                Assert.Null(patcher.GetItem(emulator.Id));
+            }
+            finally
+            {
+                main.StartStopCommand.Execute(null);
+                StandInEmulator.Stop(emulator);
+            }
+        }
+
+        private static string S(int id) => StringTable.Decode(id);
+
+        // A PPPoker leave-room response of room 12345 as the hook sends it (framed as PPPokerTests frames it:
+        // BE length, BE name length, "pb." + name, BE room, an empty protobuf), AES-encrypted and in base64.
+        private static byte[] LeaveRoom()
+        {
+            var name = System.Text.Encoding.ASCII.GetBytes("pb." + new string('x', S(103472).Length - 3) + "LeaveRoomRSP");
+            var body = new byte[] { 0, (byte)name.Length }.Concat(name).Concat(new byte[] { 0, 0, 0x30, 0x39 }).ToArray();
+            var frame = new byte[] { 0, 0, 0, (byte)body.Length }.Concat(body).ToArray();
+            using (var aes = System.Security.Cryptography.Aes.Create())
+            using (var encryptor = aes.CreateEncryptor(System.Text.Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j0"), System.Text.Encoding.UTF8.GetBytes("fg47efux5yzu5f72")))
+                return System.Text.Encoding.UTF8.GetBytes(Convert.ToBase64String(encryptor.TransformFinalBlock(frame, 0, frame.Length)));
+        }
+
+        [Fact]
+        public void APipeMessageOfAWatchedEmulatorGoesPastThePPPokerConverterAndOneOfAnUnknownProcessIsDropped()
+        {
+            File.Delete("config.xml");
+            var container = ZalviLix.Bootstrapper.Run();
+            string logs = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            var log = new ZalviLix.Common.Log.FileLog(logs);
+            ZalviLix.Common.Log.LogProvider.Log = log;
+            // What the worker logs after its start line.
+            string[] Worker() => File.Exists(log.LogFilePath) ? File.ReadAllLines(log.LogFilePath).Where(x => x.Contains("PackageQueueProcessor: ")).Skip(1).Select(x => x.Substring(x.IndexOf("PackageQueueProcessor: ") + 23)).ToArray() : new string[0];
+            Process emulator = StandInEmulator.Start();
+            var patcher = container.GetInstance<App.EmulatorMonitor.EmulatorPatcher>();
+            var worker = container.GetInstance<PpPokerRelay.PackageQueueProcessor>();
+            try
+            {
+                patcher.Start();
+                Assert.True(Wait(() => patcher.GetItem(emulator.Id) != null));
+                worker.Start();
+                Assert.True(Wait(() => worker.IsRunning));
+                var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
+
+                pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = int.MaxValue, Data = LeaveRoom() });
+                Assert.True(Wait(() => Worker().Length == 1));
+                // Its emulator's window is a Windows answer (zero here); the converter still reads the packet, and
+                // the table's close (room 12345, window 0) is logged after it.
+                pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = emulator.Id, Data = LeaveRoom() });
+                Assert.True(Wait(() => Worker().Length == 2));
+                Assert.Equal(new[] { S(100380), "12345,0,0" }, Worker());
+            }
+            finally
+            {
+                worker.Stop();
+                patcher.Stop();
+                Wait(() => !worker.IsRunning && !patcher.IsRunning);
+                ZalviLix.Common.Log.LogProvider.Log = null;
+                StandInEmulator.Stop(emulator);
+                Directory.Delete(logs, true);
+            }
+        }
+
+        [Fact]
+        public void TheDiagnosticsZipHoldsTheWatchedEmulatorsDeviceLog()
+        {
+            File.Delete("config.xml");
+            var container = ZalviLix.Bootstrapper.Run();
+            Process emulator = StandInEmulator.Start();
+            var patcher = container.GetInstance<App.EmulatorMonitor.EmulatorPatcher>();
+            Environment.SetEnvironmentVariable("ADB_SERIAL", S(151366));
+            Environment.SetEnvironmentVariable("ADB_SEPARATOR", S(4302));
+            Environment.SetEnvironmentVariable("ADB_REPLY", "device log line");
+            var tmp = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")));
+            try
+            {
+                patcher.Start();
+                Assert.True(Wait(() => patcher.GetItem(emulator.Id) != null));
+                // What Windows gives the monitor (the adb beside the emulator's executable, the device found through
+                // the TCP table) is set here.
+                patcher.GetItem(emulator.Id).SetCachedPath(Adb());
+                patcher.GetItem(emulator.Id).SetModuleName("127.0.0.1:5555");
+
+                // The collection's steps, as SupportTests runs them (the test host gives no entry assembly).
+                var collector = container.GetInstance<Labels2.IAttachmentLocator>();
+                object Step(string name, params object[] args) => collector.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(collector, args);
+                Step("GenerateLogcatLogs");
+                Step("CopyLocalAppDataFiles", tmp.CreateSubdirectory(S(31384)));
+                string zip = (string)Step("CreateZip", tmp);
+                using (var file = new ICSharpCode.SharpZipLib.Zip.ZipFile(zip))
+                    Assert.Equal("device log line\n", new StreamReader(file.GetInputStream(file.GetEntry(S(31384) + "/" + S(42796)))).ReadToEnd());
+                File.Delete(zip);
+            }
+            finally
+            {
+                patcher.Stop();
+                StandInEmulator.Stop(emulator);
+                Environment.SetEnvironmentVariable("ADB_REPLY", null);
+                tmp.Delete(true);
+                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), S(28414), S(42796)));
+            }
+        }
+
         private sealed class BlueStacksSettings : DPhK8orRA0UXaGm4wCB.ISettingsService
         {
             public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { IsBlueStacksEnabled = true };
