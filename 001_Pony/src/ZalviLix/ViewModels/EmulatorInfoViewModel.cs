@@ -33,9 +33,8 @@ namespace ZalviLix.ViewModels
 
             ProcessId = emulatorInfo.Process.Id;
             // The title is read from the emulator's window once, at construction, so later renames
-            // of the window are not reflected here. Without a window (zero) there is no title to read.
-            IntPtr window = emulatorInfo.GetWindowHandle();
-            WindowTitle = window == IntPtr.Zero ? null : WinApi.GetWindowText(window);
+            // of the window are not reflected here.
+            WindowTitle = WinApi.GetWindowText(emulatorInfo.GetWindowHandle());
 
             // An empty window title shows the same "not available" text as a missing process, so
             // the column is never blank.

@@ -27,6 +27,11 @@ namespace ZalviLix.Common.WinApi
 
         public static string GetWindowText(IntPtr hWnd)
         {
+            // No window, no title: what user32 answers for a zero handle, without calling it.
+            if (hWnd == IntPtr.Zero)
+            {
+                return string.Empty;
+            }
             int length = GetWindowTextLength(hWnd);
             StringBuilder text = new StringBuilder(length + 1);
             GetWindowText(hWnd, text, text.Capacity);
