@@ -6,10 +6,6 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
-using App.Services;
-using CommonServiceLocator;
-using ComposedServices;
-using Dr0v9XsO4RnYNjnOxtZ;
 using EventRegistry;
 using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 using PacketDotNet;
@@ -21,72 +17,32 @@ using Xunit;
 namespace Pony.Tests
 {
     [Collection("ServiceLocator")]
-    public class CaptureTests
+    public class CaptureTests : WorkingFolder
     {
         // The AES key as mended in AesDecryptorBase (31 bytes found, a 32nd byte stands in for the lost one).
         private const string Key = "hjfksdfj238rf2g4hj4wtghj4ferh3j0";
         private const string IV = "fg47efux5yzu5f72";
 
-        private sealed class Locator : ServiceLocatorImplBase
-        {
-            public readonly Dictionary<Type, Func<object>> Made = new Dictionary<Type, Func<object>>();
-            protected override object DoGetInstance(Type serviceType, string key) => Made[serviceType]();
-            protected override IEnumerable<object> DoGetAllInstances(Type serviceType) { yield break; }
-        }
+        private readonly ZalviLix.ServiceContainer container = ZalviLix.Bootstrapper.Run();
 
-        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
-        {
-            public static bool PPPoker = true;
-            public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { IsPPPEnabled = PPPoker };
-            public void SaveSettings(ZalviLix.Settings.SettingsModel model) { }
-        }
-
-        // A bound worker that takes pipe messages and captured packets, as the room workers do.
-        private sealed class Worker : IService, ISession, ICaptureHandler
-        {
-            public readonly List<PipeMessage> Queue = new List<PipeMessage>();
-            public readonly List<PacketInfo> Packets = new List<PacketInfo>();
-            public bool IsRunning { get; private set; }
-            public event EventHandler StatusChanged;
-            public void Start() => IsRunning = true;
-            public void Stop() { IsRunning = false; StatusChanged?.Invoke(this, EventArgs.Empty); }
-            public void Dispose() { }
-            public void Configure(PipeMessage message) => Queue.Add(message);
-            public bool HandlePacket(TcpPacket tcpPacket, IPPacket ipPacket) => tcpPacket.DestinationPort == 4001 || tcpPacket.SourcePort == 4001;
-            public void ProcessMessage(PacketInfo packetInfo) => Packets.Add(packetInfo);
-        }
-
+        // Hands a frame to the step each capture device's read loop hands its frames to (no device opens here).
         private sealed class Capture : NetworkCapture.CaptureService
         {
             public void Process(RawCapture raw) => ProcessRawPacket(raw);
         }
 
-        private static TaskTracking.TaskMonitor Start(out Worker worker)
-        {
-            var locator = new Locator();
-            var monitor = new TaskTracking.TaskMonitor();
-            var made = new Worker();
-            locator.Made[typeof(IEventSource)] = () => monitor;
-            locator.Made[typeof(DPhK8orRA0UXaGm4wCB.ISettingsService)] = () => new Settings();
-            locator.Made[typeof(Worker)] = () => made;
-            locator.Made[typeof(NetworkCapture.CaptureService)] = () => new NetworkCapture.CaptureService();
-            ServiceLocator.SetLocatorProvider(() => locator);
-            worker = made;
-            return monitor;
-        }
-
         [Fact]
         public void StartAndStopThroughTheEventSourceRunTheBoundWorkers()
         {
-            var monitor = Start(out var worker);
-            monitor.Bind<Worker>().Bind<NetworkCapture.CaptureService>();
+            var monitor = container.GetInstance<IEventSource>();
+            var capture = container.GetInstance<NetworkCapture.CaptureService>();
+            var worker = container.GetInstance<PokerPacketCapture.PokerPacketMonitor>();
             var changed = new ManualResetEventSlim();
             monitor.Changed += (s, e) => changed.Set();
 
             monitor.Start();
-            var capture = monitor.CreateItem<NetworkCapture.CaptureService>();
             // No capture device opens here: the service logs it and keeps running until stopped.
-            SpinWait.SpinUntil(() => capture.IsRunning, 5000);
+            SpinWait.SpinUntil(() => capture.IsRunning && worker.IsRunning, 5000);
             Assert.True(monitor.IsRunning && worker.IsRunning && capture.IsRunning);
 
             monitor.Stop();
@@ -94,45 +50,47 @@ namespace Pony.Tests
             Assert.False(monitor.IsRunning || worker.IsRunning || capture.IsRunning);
 
             // A worker whose setting is off is not started.
-            Settings.PPPoker = false;
+            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var model = settings.GetSettings();
+            model.IsPPPEnabled = false;
+            settings.SaveSettings(model);
             try { monitor.Start(); Thread.Sleep(300); Assert.False(capture.IsRunning); }
-            finally { Settings.PPPoker = true; monitor.Stop(); }
+            finally { monitor.Stop(); }
         }
 
         [Fact]
         public void PipeMessageReachesTheRunningRoomWorkersQueue()
         {
-            var monitor = Start(out var worker);
-            monitor.Bind<Worker>();
-            var queue = new ServiceForwarding.ForwardingQueue<Worker>(monitor);
-            var message = new PipeMessage { ProcessId = 4242, Data = new byte[] { 1, 2, 3 } };
-            message.SetKind(Game.Poker.PokerRoomKind.PokerBros);
+            var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
+            var message = new PipeMessage { ProcessId = 4242, Data = Encrypt(new byte[] { 1, 2, 3 }) };
 
-            queue.Enqueue(message); // no worker running: dropped
-            monitor.Start();
-            queue.Enqueue(message);
+            pipe.Enqueue(message); // no worker running: dropped
+            var seen = PPPokerTests.Run<PpPokerRelay.PackageQueueProcessor>(container, new PPPokerTests.Windows(), w => pipe.Enqueue(message), o => o.Length > 0);
 
-            Assert.Same(message, Assert.Single(worker.Queue));
+            // The running worker took it once: its payload reads as no PPPoker packet, logged (100300) with the payload.
+            Assert.Equal(new[] { Resources4.StringTable.Decode(100300) + "AQID" }, seen);
         }
 
         [Fact]
         public void CapturedFrameOnAPPPokerPortReachesItsHandler()
         {
-            var monitor = Start(out var worker);
-            monitor.Bind<Worker>();
-            monitor.Start();
             var capture = new Capture();
-            capture.EnqueueFilter<Worker>();
-
-            var tcp = new TcpPacket(52000, 4001) { SequenceNumber = 777, PayloadData = new byte[] { 0, 0, 0, 5 } };
+            capture.EnqueueFilter<PokerPacketCapture.PokerPacketMonitor>();
+            var tcp = new TcpPacket(52000, 80) { SequenceNumber = 777, PayloadData = new byte[] { 0, 0, 0, 5 } };
             var ip = new IPv4Packet(IPAddress.Parse("10.0.0.2"), IPAddress.Parse("10.0.0.9")) { PayloadPacket = tcp };
             var eth = new EthernetPacket(PhysicalAddress("000000000001"), PhysicalAddress("000000000002"), EthernetType.IPv4) { PayloadPacket = ip };
             tcp.UpdateCalculatedValues(); ip.UpdateCalculatedValues();
-            capture.Process(new RawCapture(LinkLayers.Ethernet, new PosixTimeval(DateTime.UtcNow), eth.Bytes));
-            tcp.DestinationPort = 80; // not a watched port: dropped
-            capture.Process(new RawCapture(LinkLayers.Ethernet, new PosixTimeval(DateTime.UtcNow), eth.Bytes));
+            void Send(ushort port)
+            {
+                tcp.DestinationPort = port;
+                capture.Process(new RawCapture(LinkLayers.Ethernet, new PosixTimeval(DateTime.UtcNow), eth.Bytes));
+            }
+            var windows = new PPPokerTests.Windows();
 
-            var packet = Assert.Single(worker.Packets);
+            // Port 80 is not watched: dropped. The PPPoker sniffer takes the other and asks the TCP table whose it is.
+            PPPokerTests.Run<PokerPacketCapture.PokerPacketMonitor>(container, windows, m => { Send(80); Send(4001); }, o => windows.Asked.Any());
+
+            var packet = Assert.Single(windows.Asked);
             Assert.Equal(777u, packet.GetLength());
             Assert.Equal("10.0.0.2:52000 => 10.0.0.9:4001", packet.ToString());
             Assert.Equal(new byte[] { 0, 0, 0, 5 }, packet.GetPayload());
@@ -141,8 +99,6 @@ namespace Pony.Tests
         [Fact]
         public void FrameSplitOverTwoSegmentsBecomesOneIncomingRecord()
         {
-            Start(out _);
-            ((Locator)ServiceLocator.Current).Made[typeof(App.Buffers.IBufferReader<Packets.PackageRecord>)] = () => new PpPokerPacketParsing.PacketReader();
             // The reader skips the hidden prefix's length after "pb."; the name is padded to match.
             var name = Encoding.ASCII.GetBytes("pb." + new string('x', Resources4.StringTable.Decode(103472).Length - 3) + "EnterRoomRSP");
             var body = new List<byte> { 0, (byte)name.Length };
@@ -150,7 +106,7 @@ namespace Pony.Tests
             body.AddRange(new byte[] { 0, 0, 0, 7, 0x08, 0x01 });
             var frame = new List<byte> { 0, 0, 0, (byte)body.Count };
             frame.AddRange(body);
-            var parser = new PpPokerStreamParsing.PpPokerStreamParser();
+            var parser = container.GetInstance<ListSources.IFilterSource<Packets.PackageRecord>>();
 
             Assert.False(parser.TryFilter(Segment(frame.GetRange(0, 12).ToArray(), 100), out _));
             Assert.True(parser.TryFilter(Segment(frame.GetRange(12, frame.Count - 12).ToArray(), 112), out var records));
@@ -176,7 +132,7 @@ namespace Pony.Tests
         [Fact]
         public void RedDragonDecoderSplitsTheKeyFromTheBase64Package()
         {
-            IFMZAgsFrbpcj6kwDdG.PacketCodec codec = new ResponseDecoding.Base64ResponseDecoder();
+            var codec = container.GetInstance<IFMZAgsFrbpcj6kwDdG.PacketCodec>();
             var key = new string('k', 32);
             var package = new byte[] { 1, 2, 3, 250 };
 
@@ -234,7 +190,7 @@ namespace Pony.Tests
         [Fact]
         public void AesDecoderTurnsTheBase64CipherBackAndRefusesABrokenOne()
         {
-            var decoder = new TextDecoding.TextDecoder();
+            var decoder = container.GetInstance<wuJ9IrHt8ndNkwE7keG.IHandDecoder>();
             var plain = Encoding.UTF8.GetBytes("{\"hand\":42}");
 
             Assert.Equal(plain, decoder.Decode(Encrypt(plain)));
@@ -245,7 +201,7 @@ namespace Pony.Tests
         [Fact]
         public void InflaterDecoderDecryptsAndInflatesAndKeepsDataThatDoesNotInflate()
         {
-            EJgv7vE4LMJu8oKZ4aG.Compressor decoder = new Sessions.Session2();
+            var decoder = container.GetInstance<EJgv7vE4LMJu8oKZ4aG.Compressor>();
             var plain = Encoding.UTF8.GetBytes("zlib payload zlib payload zlib payload");
             var zipped = new MemoryStream();
             using (var deflater = new DeflaterOutputStream(zipped)) deflater.Write(plain, 0, plain.Length);

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -8,12 +10,8 @@ using System.Threading;
 using App.Common;
 using Archive.Contracts;
 using Archive.Entries;
-using CommonServiceLocator;
 using EmulatorModels;
 using HandHistories.Objects.Hand;
-using ImportData;
-using LicenseSources;
-using LoggingConfiguration;
 using Models.People;
 using Models.Profiles;
 using Models.Stamps;
@@ -24,116 +22,80 @@ using Protocol.TrackBundles;
 using Protocol.TransferRequests;
 using Xunit;
 using ZalviLix.Common.Extensions;
+using ZalviLix.Common.Log;
 
 namespace Pony.Tests
 {
     [Collection("ServiceLocator")]
-    public class PPPokerTests
+    public class PPPokerTests : WorkingFolder
     {
         private const int Room = 12345;
         private static readonly IntPtr Table = (IntPtr)77;
 
-        private sealed class Locator : ServiceLocatorImplBase
-        {
-            public readonly Dictionary<Type, object> Made = new Dictionary<Type, object>();
-            protected override object DoGetInstance(Type serviceType, string key) => Made[serviceType];
-            protected override IEnumerable<object> DoGetAllInstances(Type serviceType) { yield break; }
-        }
+        private readonly ZalviLix.ServiceContainer container = ZalviLix.Bootstrapper.Run();
 
-        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
+        // Stand-ins for what only Windows answers: the TCP table (every connection is this process's; the packets
+        // asked about are kept) and, until the emulator watcher (EmulatorPatcher) is in the build, the emulator list
+        // (this process, drawing its tables in window 77).
+        internal sealed class Windows : Resources2.IConnectionSource, App.Launching.IProcessLauncher
         {
-            public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel();
-            public void SaveSettings(ZalviLix.Settings.SettingsModel model) { }
-        }
-
-        private sealed class Writer : ITableClient
-        {
-            public readonly List<string> Calls = new List<string>();
-            public bool IsVisible { get; set; }
-            public void Import(HandHistoryData data) => Calls.Add("Import");
-            public void SendMessage(IntPtr[] handles) { }
-            public void SendMessage(IntPtr handle, string title) { }
-            public void Notify(IntPtr handle, string title) { }
-            public void Log(string id, IntPtr handle, params object[] args) => Calls.Add("Log " + handle);
-            public void LogWarning(string id, IntPtr handle, params object[] args) => Calls.Add("LogWarning " + handle);
-            public void Flush() { }
-        }
-
-        private sealed class SessionLog : IViewPresenter
-        {
-            public void Apply(FileLoggerSettings settings) { }
-            public void NavigateTo(string text) { }
-            public void Close() { }
-        }
-
-        // Stand-ins for what only Windows answers: the TCP table (process of a port), the emulator
-        // list (process id to emulator) and the table window.
-        private sealed class Windows : Resources2.IConnectionSource, App.Launching.IProcessLauncher, App.Records.IRecordSink
-        {
+            public readonly ConcurrentQueue<PacketInfo> Asked = new ConcurrentQueue<PacketInfo>();
             public bool IsRunning { get; private set; }
             public event EventHandler StatusChanged;
             public void Start() => IsRunning = true;
-            public void Stop() { IsRunning = false; StatusChanged?.Invoke(this, EventArgs.Empty); }
+            public void Stop() => StatusChanged?.Invoke(this, EventArgs.Empty);
             public void Dispose() { }
             public IntPtr AllocateHandle(int size) => IntPtr.Zero;
-            public ModulePathResolver GetItem(int index) => index == Process.GetCurrentProcess().Id ? new ModulePathResolver { Process = Process.GetCurrentProcess() } : null;
-            public bool TryLookup(int id, out string value, string key) { value = null; return false; }
-            public Process StartProcess(PacketInfo packet) => Process.GetCurrentProcess();
-            public void RunCommand(string command) { }
-            public IntPtr GetRecordSize(ModulePathResolver resolver, PackageRecord record) => Table;
-            public void WriteRecord(ModulePathResolver resolver, PackageRecord record) { }
-        }
-
-        // Keeps what the importer answers the worker, as the worker asks it.
-        private sealed class Importer : FileParsing.IHandValidator
-        {
-            private readonly PPPokerHandImporter.PPPokerPackageImporter importer = new PPPokerHandImporter.PPPokerPackageImporter();
-            public readonly List<HandHistory> Hands = new List<HandHistory>();
-            public bool TryParseHand(PackageRecord package, IntPtr windowHandle, out HandHistory hand)
+            public ModulePathResolver GetItem(int index)
             {
-                bool built = importer.TryParseHand(package, windowHandle, out hand);
-                if (built) Hands.Add(hand);
-                return built;
+                var emulator = new ModulePathResolver { Process = Process.GetCurrentProcess() };
+                emulator.SetWindowHandle(Table);
+                return emulator;
             }
-            public bool IsValid(PackageRecord package) => importer.IsValid(package);
-            public bool IsComplete(PackageRecord package) => importer.IsComplete(package);
+            public bool TryLookup(int id, out string value, string key) { value = null; return false; }
+            public Process StartProcess(PacketInfo packet) { Asked.Enqueue(packet); return Process.GetCurrentProcess(); }
+            public void RunCommand(string command) { }
         }
 
-        private static Locator Services(out Importer importer, out Writer writer)
+        // Runs a PPPoker worker as the start binds it, on the program's settings (HM2, PokerStars text) and with
+        // `windows` registered over the program's TCP-table lookup and bound as the emulator list. Feeds it and
+        // returns, once `done` holds, the worker's lines in the program log after its start line, then the notices
+        // shown (the writer's Log shows nothing, its LogWarning a notice).
+        internal static string[] Run<TWorker>(ZalviLix.ServiceContainer container, Windows windows, Action<TWorker> feed, Func<string[], bool> done) where TWorker : App.Services.IService
         {
-            var locator = new Locator();
-            var windows = new Windows();
-            locator.Made[typeof(EventRegistry.IEventSource)] = new TaskTracking.TaskMonitor();
-            locator.Made[typeof(Prism.Events.IEventAggregator)] = new Prism.Events.EventAggregator();
-            locator.Made[typeof(DPhK8orRA0UXaGm4wCB.ISettingsService)] = new Settings();
-            locator.Made[typeof(ILicenseChecker)] = new LicenseManagement.LicenseChecker(); // no licence: every hand is refused
-            locator.Made[typeof(ITableClient)] = writer = new Writer();
-            locator.Made[typeof(IViewPresenter)] = new SessionLog();
-            locator.Made[typeof(Windows)] = windows;
-            locator.Made[typeof(App.Launching.IProcessLauncher)] = windows;
-            locator.Made[typeof(App.Records.IRecordSink)] = windows;
-            locator.Made[typeof(ListSources.IFilterSource<PackageRecord>)] = new PpPokerStreamParsing.PpPokerStreamParser();
-            locator.Made[typeof(App.Buffers.IBufferReader<PackageRecord>)] = new PpPokerPacketParsing.PacketReader();
-            locator.Made[typeof(kWZGqL0x04yrGyWWebY.IPayloadDecoder)] = new Decoding.PayloadDecoder();
-            locator.Made[typeof(FileParsing.IHandValidator)] = importer = new Importer();
-            ServiceLocator.SetLocatorProvider(() => locator);
-            return locator;
-        }
-
-        private static T Run<T>(Locator locator) where T : App.Services.IService, new()
-        {
-            var worker = new T();
-            locator.Made[typeof(T)] = worker;
-            var events = (EventRegistry.IEventSource)locator.Made[typeof(EventRegistry.IEventSource)];
-            events.Bind<Windows>();
-            events.Bind<T>();
-            events.Start();
-            return worker;
-        }
-
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 150 && !done(); i++) Thread.Sleep(100);
+            string log = ((FileLog)LogProvider.Log).LogFilePath, source = "] " + typeof(TWorker).FullName + ": ";
+            long start = File.Exists(log) ? new FileInfo(log).Length : 0;
+            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var model = settings.GetSettings();
+            model.Database = ZalviLix.Entities.DatabaseType.HM2;
+            model.OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars;
+            settings.SaveSettings(model);
+            var shown = new ConcurrentQueue<string>();
+            container.GetInstance<Prism.Events.IEventAggregator>().GetEvent<Notifications.NotificationEvent>().Subscribe(n => shown.Enqueue(n.Data));
+            container.Register<Windows>(() => windows);
+            container.Register<App.Launching.IProcessLauncher>(() => windows);
+            container.GetInstance<EventRegistry.IEventSource>().Bind<Windows>();
+            windows.Start();
+            var worker = container.GetInstance<TWorker>();
+            worker.Start();
+            string[] Output()
+            {
+                using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite) { Position = start }))
+                    return reader.ReadToEnd().Split('\n').Where(l => l.Contains(source)).SkipWhile(l => !l.Contains(Resources4.StringTable.Decode(68720))).Skip(1).Select(l => l.Substring(l.IndexOf(source) + source.Length).TrimEnd('\r')).Concat(shown).ToArray();
+            }
+            try
+            {
+                SpinWait.SpinUntil(() => worker.IsRunning, 5000);
+                feed(worker);
+                string[] seen = Output();
+                for (int i = 0; i < 150 && !done(seen); i++) { Thread.Sleep(50); seen = Output(); }
+                return seen;
+            }
+            finally
+            {
+                worker.Stop();
+                SpinWait.SpinUntil(() => !worker.IsRunning, 5000);
+            }
         }
 
         // A card as the server sends it: rank + 2 in the low nibble, suit index + 1 in bits 8 to 11.
@@ -241,71 +203,73 @@ namespace Pony.Tests
             Assert.Equal(PokerStarsHand, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Skip(1).ToArray());
         }
 
+        // Each frame a segment from the server, as the sniffer hands them on; `split` cuts the dealer info in two.
+        private static List<PacketInfo> Segments(List<byte[]> frames, bool split = false)
+        {
+            uint sequence = 1000;
+            return frames.SelectMany(f => split && f[13] == 'D' ? new[] { f.Take(20).ToArray(), f.Skip(20).ToArray() } : new[] { f })
+                .Select(f => CaptureTests.Segment(f, (sequence += (uint)f.Length) - (uint)f.Length)).ToList();
+        }
+
+        // The hands the program's stream parser and converter (as the workers resolve them) make of the segments.
+        private List<HandHistory> Hands(List<PacketInfo> segments)
+        {
+            var parser = container.GetInstance<ListSources.IFilterSource<PackageRecord>>();
+            var importer = container.GetInstance<FileParsing.IHandValidator>();
+            return segments.SelectMany(s => parser.TryFilter(s, out var records) ? records : new PackageRecord[0]).Select(r =>
+            {
+                r.Slot = (int)Table;
+                return importer.TryParseHand(r, Table, out var hand) ? hand : null;
+            }).Where(h => h != null).ToList();
+        }
+
+        // What the worker logs and shows for the whole hand at table 77 (a client port of 0 off the pipe): the table
+        // is announced, the hand is built (its id made from the dealer info's label) and refused by the licence gate,
+        // which shows a notice.
+        private static void AssertRefused(string[] seen, int port)
+        {
+            string hand = "HandId 28284484594793159 ";
+            Assert.Equal(new[] { Room + ",发现26141版本以上的牌桌 77 " + port + " ", hand + "TableName s101608 Limit " + Room + " ProcessId " + Process.GetCurrentProcess().Id + " hwnd 77 SeqId " + port + " 是否回放牌局True", hand + "bb 2 已经发送 77 " + port, "定时刷新窗口2" }, seen);
+        }
+
         [Fact]
         public void SniffedSegmentsOfAWholeHandBecomeThePokerStarsHandThatTheLicenceGateThenRefuses()
         {
-            var locator = Services(out var importer, out var writer);
-            var monitor = Run<PokerPacketCapture.PokerPacketMonitor>(locator);
-            WaitFor(() => monitor.IsRunning);
-
             // Every frame is a segment of its own, but the dealer info is split over two segments.
-            var segments = Hand().SelectMany(f => f[13] == 'D' ? new[] { f.Take(20).ToArray(), f.Skip(20).ToArray() } : new[] { f }).ToList();
-            uint sequence = 1000;
-            foreach (var segment in segments)
-            {
-                monitor.ProcessMessage(CaptureTests.Segment(segment, sequence));
-                sequence += (uint)segment.Length;
-            }
-            WaitFor(() => writer.Calls.Contains("LogWarning " + Table));
-            monitor.Stop();
+            var segments = Segments(Hand(), true);
+            AssertPokerStarsHand(Assert.Single(Hands(segments)));
 
-            AssertPokerStarsHand(Assert.Single(importer.Hands));
-            // The table was announced once; the hand was refused by the licence gate, not written.
-            Assert.Equal(new[] { "Log " + Table, "LogWarning " + Table }, writer.Calls);
+            var seen = Run<PokerPacketCapture.PokerPacketMonitor>(container, new Windows(), m => segments.ForEach(m.ProcessMessage), o => o.Contains("定时刷新窗口2"));
+            AssertRefused(seen, 52000);
         }
 
         [Fact]
         public void HandFromTheHooksPipeGoesTheSameWayThroughPackageQueueProcessor()
         {
-            var locator = Services(out var importer, out var writer);
-            var processor = Run<PpPokerRelay.PackageQueueProcessor>(locator);
-            WaitFor(() => processor.IsRunning);
-
-            // The hook sends each frame AES-encrypted (the key as mended in AesDecryptorBase) and in base64.
+            // The hook sends each frame AES-encrypted (the key as mended in AesDecryptorBase) and in base64, under the room's name.
+            var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
             using (var aes = new AesManaged { Key = Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j0"), IV = Encoding.UTF8.GetBytes("fg47efux5yzu5f72") })
             {
-                foreach (var frame in Hand())
+                var seen = Run<PpPokerRelay.PackageQueueProcessor>(container, new Windows(), p => Hand().ForEach(f => pipe.Enqueue(new PipeMessages.PipeMessage
                 {
-                    var cipher = aes.CreateEncryptor().TransformFinalBlock(frame, 0, frame.Length);
-                    processor.Configure(new PipeMessages.PipeMessage { ProcessId = Process.GetCurrentProcess().Id, Data = Encoding.UTF8.GetBytes(Convert.ToBase64String(cipher)) });
-                }
+                    ProcessId = Process.GetCurrentProcess().Id,
+                    Data = Encoding.UTF8.GetBytes(Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(f, 0, f.Length)))
+                })), o => o.Contains("定时刷新窗口2"));
+                AssertRefused(seen, 0);
             }
-            WaitFor(() => writer.Calls.Contains("LogWarning " + Table));
-            processor.Stop();
-
-            AssertPokerStarsHand(Assert.Single(importer.Hands));
-            Assert.Equal(new[] { "Log " + Table, "LogWarning " + Table }, writer.Calls);
         }
 
         [Fact]
         public void PlayerWhoSitsDownBeforeTheDealIsDealtInAndASeatNobodyTookDropsTheHand()
         {
-            Services(out _, out _);
-            var importer = new PPPokerHandImporter.PPPokerPackageImporter();
-            List<HandHistory> Feed(List<byte[]> frames) => frames.Select(f =>
-            {
-                new PpPokerPacketParsing.PacketReader().TryReadPacket(f, 4, out var package);
-                package.Slot = (int)Table;
-                return importer.TryParseHand(package, Table, out var hand) ? hand : null;
-            }).Where(h => h != null).ToList();
             var dan = new StampedRecord { Identifier = 3, Timestamp = 2000 };
 
-            Assert.Empty(Feed(Hand(dan)));
+            Assert.Empty(Hands(Segments(Hand(dan))));
 
             var frames = Hand(dan);
             frames.Insert(2, Frame("SitDownBRC", new Events2.EventRecord { Code = 3, Person = new PersonRecord { Id = 1004, Name = "Dan" } }));
             frames.Insert(7, Frame("ActionBRC", Act(3, StatusKind.Fold, 0)));
-            var player = Assert.Single(Feed(frames)).Players.Last();
+            var player = Assert.Single(Hands(Segments(frames))).Players.Last();
             Assert.Equal(new object[] { "1004", "Dan", 4, 20m }, new object[] { player.PlayerName, player.PlayerNick, player.SeatNumber, player.StartingStack });
         }
     }

@@ -31,6 +31,7 @@ namespace Pony.Tests
             return path;
         }
 
+        // Stands for the diagnostics collector, which makes its folder beside the entry assembly that the test host doesn't give.
         private sealed class Archive : Labels2.IAttachmentLocator
         {
             public string Path;

@@ -24,6 +24,7 @@ namespace Pony.Tests
         private static readonly string ProgramPath = typeof(ApplicationUpdater).Assembly.Location;
         private static readonly string Current = AssemblyName.GetAssemblyName(ProgramPath).Version.ToString();
 
+        // The update server's appinfo download (its address is a hidden string): answers the XML made here.
         private class LocalLoader : ApplicationInfoLoader
         {
             private readonly string xml;
@@ -31,6 +32,7 @@ namespace Pony.Tests
             protected override Task<string> DownloadTextAsync(string pathToUpdatingData) => Task.FromResult(xml);
         }
 
+        // The same server's zip download, and the appinfo kept as SetVersionBeforeUpdate keeps it once it reached the server.
         private class LocalUpdater : ApplicationUpdater
         {
             private readonly string zip;
@@ -38,7 +40,6 @@ namespace Pony.Tests
             public LocalUpdater(string xml, string zip) : base(new LocalLoader(xml))
             {
                 this.zip = zip;
-                // What SetVersionBeforeUpdate does after it has built the (hidden) address.
                 var updates = new LocalLoader(xml).LoadApplicationsAsync(null).Result.ToArray();
                 typeof(ApplicationUpdater).GetField("_updates", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, updates);
                 typeof(ApplicationUpdater).GetField("_versionBeforeUpdateParsed", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(this, true);

@@ -17,8 +17,7 @@ using ZalviLix.Entities;
 using ZalviLix.Settings;
 using HandPlayer = HandHistories.Objects.Players.Player;
 
-// CaptureTests sets the ServiceLocator outside the "ServiceLocator" collection; until it joins it, no two
-// test classes run at once.
+// The tests set the process's ServiceLocator and working folder: no two test classes run at once.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Pony.Tests
@@ -26,44 +25,20 @@ namespace Pony.Tests
     // Hands go through HandImporterBase to the ITableClient that the start registers under the name
     // made from the settings' database and output format.
     [Collection("ServiceLocator")]
-    public class WritersTests : IDisposable
+    public class WritersTests : WorkingFolder
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "writers-" + Guid.NewGuid().ToString("N"));
-        private readonly SettingsModel settings = new SettingsModel { PrefixSuffixSettings = new List<PrefixSuffixSetting>() };
         private readonly ZalviLix.ServiceContainer container = ZalviLix.Bootstrapper.Run();
 
-        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
-        {
-            public SettingsModel Model;
-
-            public SettingsModel GetSettings() => Model;
-
-            public void SaveSettings(SettingsModel settings) => Model = settings;
-        }
-
-        // A room worker cut down to what HandImporterBase asks of it: at 6-max the hero sits in seat 3.
-        private sealed class Worker : HandConversion2.HandImporterBase
+        // The PPPoker sniffer behind its licence gate (which refuses every hand here): the parts go straight to
+        // HandImporterBase's import, which at 6-max puts the hero in seat 3.
+        private sealed class Worker : PokerPacketCapture.PokerPacketMonitor
         {
             private readonly ConcurrentDictionary<long, List<HandHistoryData>> hands = new ConcurrentDictionary<long, List<HandHistoryData>>();
-
-            public override string Name => "writers";
-
-            protected override bool IsEnabled => false;
-
-            protected override void RunLoop()
-            {
-            }
-
-            protected override Dictionary<int, int> GetSeatOffsets() => new Dictionary<int, int> { { 6, 3 } };
-
-            protected override string GetDescriptorId() => null;
-
-            protected override string GetDescriptorVersion() => null;
 
             public void Import(params HandHistory[] parts)
             {
                 ConfigureWriter();
-                Start();
+                cancellationSource = new CancellationTokenSource();
                 foreach (HandHistory part in parts)
                 {
                     ImportHandData(new HandHistoryData { HandHistory = part, LobbyName = "Lobby" }, hands);
@@ -82,18 +57,28 @@ namespace Pony.Tests
 
         public WritersTests()
         {
-            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => new Settings { Model = settings });
             ((PageCaching.XmlPageCache)container.GetInstance<Sessions2.IPageCache>()).PokerStarsAssetDirectory = folder;
             container.GetInstance<JTUF6i4hqlPoZwd3sy0.LogTargetBase>().RootDirectory = folder;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             Environment.SetEnvironmentVariable("HAND2NOTE_API_FOLDER", null);
-            if (Directory.Exists(folder))
+            base.Dispose();
+        }
+
+        // The program's settings (config.xml in the working folder) pick the writer.
+        private void Use(DatabaseType database, OutputFormat format, PrefixSuffixSetting affix = null)
+        {
+            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            SettingsModel model = settings.GetSettings();
+            model.Database = database;
+            model.OutputFormat = format;
+            if (affix != null)
             {
-                Directory.Delete(folder, true);
+                model.PrefixSuffixSettings.Add(affix);
             }
+            settings.SaveSettings(model);
         }
 
         // A (seat 1, hero) and B (seat 2) check it down; each part knows only the cards given.
@@ -125,13 +110,13 @@ namespace Pony.Tests
             return value;
         }
 
-        private string[] Files(string pattern) => Directory.Exists(folder) ? Directory.GetFiles(folder, pattern, SearchOption.AllDirectories) : new string[0];
+        // What the writers made, in the folders below the working one (which holds config.xml).
+        private string[] Files(string pattern) => Directory.GetDirectories(folder).SelectMany(d => Directory.GetFiles(d, pattern, SearchOption.AllDirectories)).ToArray();
 
         [Fact]
         public void TwoPartsOfAHandWithinTwoSecondsAreWrittenWithEachOthersCardsAsPokerStarsText()
         {
-            settings.Database = DatabaseType.HM2;
-            settings.OutputFormat = OutputFormat.PokerStars;
+            Use(DatabaseType.HM2, OutputFormat.PokerStars);
 
             new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", ""), Part(EnumPokerSites.PPPoker, "", "7c7d"));
 
@@ -144,8 +129,7 @@ namespace Pony.Tests
         [Fact]
         public void AsianPokerClubsHandsAreWrittenAsTextUnderTheClubsBrand()
         {
-            settings.Database = DatabaseType.PT4;
-            settings.OutputFormat = OutputFormat.AsianPokerClubs;
+            Use(DatabaseType.PT4, OutputFormat.AsianPokerClubs);
 
             new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", "7c7d"));
 
@@ -157,9 +141,7 @@ namespace Pony.Tests
         [Fact]
         public void IPokerXmlHoldsTheGameWithAffixedNamesTheHeroInItsSeatAndTheActions()
         {
-            settings.Database = DatabaseType.HM3;
-            settings.OutputFormat = OutputFormat.IPoker;
-            settings.PrefixSuffixSettings.Add(new PrefixSuffixSetting(EnumPokerSites.PPPoker) { Prefix = " p_", Suffix = "_s " });
+            Use(DatabaseType.HM3, OutputFormat.IPoker, new PrefixSuffixSetting(EnumPokerSites.PPPoker) { Prefix = " p_", Suffix = "_s " });
 
             new Worker().Import(Part(EnumPokerSites.PPPoker, "AhKd", "7c7d"));
 
@@ -179,7 +161,7 @@ namespace Pony.Tests
         {
             string h2n = Path.Combine(folder, "h2n");
             Environment.SetEnvironmentVariable("HAND2NOTE_API_FOLDER", h2n);
-            settings.Database = DatabaseType.H2N;
+            Use(DatabaseType.H2N, OutputFormat.None);
             Table.Open("Lobby");
 
             new Worker().Import(Part(EnumPokerSites.RD, "AhKd", ""));
