@@ -65,7 +65,7 @@ namespace Pony.Tests
             var message = new PipeMessage { ProcessId = 4242, Data = Encrypt(new byte[] { 1, 2, 3 }) };
 
             pipe.Enqueue(message); // no worker running: dropped
-            var seen = PPPokerTests.Run<PpPokerRelay.PackageQueueProcessor>(container, new PPPokerTests.Windows(), w => pipe.Enqueue(message), o => o.Length > 0);
+            var seen = PPPokerTests.Run<PpPokerRelay.PackageQueueProcessor>(container, new PPPokerTests.Windows(), (w, pid) => pipe.Enqueue(message), o => o.Length > 0);
 
             // The running worker took it once: its payload reads as no PPPoker packet, logged (100300) with the payload.
             Assert.Equal(new[] { Resources4.StringTable.Decode(100300) + "AQID" }, seen);
@@ -88,7 +88,7 @@ namespace Pony.Tests
             var windows = new PPPokerTests.Windows();
 
             // Port 80 is not watched: dropped. The PPPoker sniffer takes the other and asks the TCP table whose it is.
-            PPPokerTests.Run<PokerPacketCapture.PokerPacketMonitor>(container, windows, m => { Send(80); Send(4001); }, o => windows.Asked.Any());
+            PPPokerTests.Run<PokerPacketCapture.PokerPacketMonitor>(container, windows, (m, pid) => { Send(80); Send(4001); }, o => windows.Asked.Any());
 
             var packet = Assert.Single(windows.Asked);
             Assert.Equal(777u, packet.GetLength());

@@ -10,7 +10,6 @@ using System.Threading;
 using App.Common;
 using Archive.Contracts;
 using Archive.Entries;
-using EmulatorModels;
 using HandHistories.Objects.Hand;
 using Models.People;
 using Models.Profiles;
@@ -30,38 +29,25 @@ namespace Pony.Tests
     public class PPPokerTests : WorkingFolder
     {
         private const int Room = 12345;
-        private static readonly IntPtr Table = (IntPtr)77;
 
         private readonly ZalviLix.ServiceContainer container = ZalviLix.Bootstrapper.Run();
 
-        // Stand-ins for what only Windows answers: the TCP table (every connection is this process's; the packets
-        // asked about are kept) and, until the emulator watcher (EmulatorPatcher) is in the build, the emulator list
-        // (this process, drawing its tables in window 77).
-        internal sealed class Windows : Resources2.IConnectionSource, App.Launching.IProcessLauncher
+        // Stand-in for what only Windows answers: the TCP table (iphlpapi, which the program's ProcessFinder reads).
+        // Every connection asked about is the stand-in emulator's; the packets asked about are kept.
+        internal sealed class Windows : App.Launching.IProcessLauncher
         {
             public readonly ConcurrentQueue<PacketInfo> Asked = new ConcurrentQueue<PacketInfo>();
-            public bool IsRunning { get; private set; }
-            public event EventHandler StatusChanged;
-            public void Start() => IsRunning = true;
-            public void Stop() => StatusChanged?.Invoke(this, EventArgs.Empty);
-            public void Dispose() { }
-            public IntPtr AllocateHandle(int size) => IntPtr.Zero;
-            public ModulePathResolver GetItem(int index)
-            {
-                var emulator = new ModulePathResolver { Process = Process.GetCurrentProcess() };
-                emulator.SetWindowHandle(Table);
-                return emulator;
-            }
-            public bool TryLookup(int id, out string value, string key) { value = null; return false; }
-            public Process StartProcess(PacketInfo packet) { Asked.Enqueue(packet); return Process.GetCurrentProcess(); }
+            public Process Emulator;
+            public Process StartProcess(PacketInfo packet) { Asked.Enqueue(packet); return Emulator; }
             public void RunCommand(string command) { }
         }
 
-        // Runs a PPPoker worker as the start binds it, on the program's settings (HM2, PokerStars text) and with
-        // `windows` registered over the program's TCP-table lookup and bound as the emulator list. Feeds it and
-        // returns, once `done` holds, the worker's lines in the program log after its start line, then the notices
-        // shown (the writer's Log shows nothing, its LogWarning a notice).
-        internal static string[] Run<TWorker>(ZalviLix.ServiceContainer container, Windows windows, Action<TWorker> feed, Func<string[], bool> done) where TWorker : App.Services.IService
+        // Runs a PPPoker worker as the start binds it, on the program's settings (HM2, PokerStars text), with a
+        // stand-in emulator process watched by the program's own EmulatorPatcher and `windows` registered over
+        // the program's TCP-table lookup, answering that emulator. Feeds it (with the emulator's process id) and
+        // returns, once `done` holds, the worker's lines in the program log after its start line, then the
+        // notices shown (the writer's Log shows nothing, its LogWarning a notice).
+        internal static string[] Run<TWorker>(ZalviLix.ServiceContainer container, Windows windows, Action<TWorker, int> feed, Func<string[], bool> done) where TWorker : App.Services.IService
         {
             string log = ((FileLog)LogProvider.Log).LogFilePath, source = "] " + typeof(TWorker).FullName + ": ";
             long start = File.Exists(log) ? new FileInfo(log).Length : 0;
@@ -72,12 +58,10 @@ namespace Pony.Tests
             settings.SaveSettings(model);
             var shown = new ConcurrentQueue<string>();
             container.GetInstance<Prism.Events.IEventAggregator>().GetEvent<Notifications.NotificationEvent>().Subscribe(n => shown.Enqueue(n.Data));
-            container.Register<Windows>(() => windows);
             container.Register<App.Launching.IProcessLauncher>(() => windows);
-            container.GetInstance<EventRegistry.IEventSource>().Bind<Windows>();
-            windows.Start();
+            var patcher = container.GetInstance<App.EmulatorMonitor.EmulatorPatcher>();
             var worker = container.GetInstance<TWorker>();
-            worker.Start();
+            var emulator = windows.Emulator = StandInEmulator.Start();
             string[] Output()
             {
                 using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite) { Position = start }))
@@ -85,8 +69,11 @@ namespace Pony.Tests
             }
             try
             {
+                patcher.Start();
+                SpinWait.SpinUntil(() => patcher.GetItem(emulator.Id) != null, 10000);
+                worker.Start();
                 SpinWait.SpinUntil(() => worker.IsRunning, 5000);
-                feed(worker);
+                feed(worker, emulator.Id);
                 string[] seen = Output();
                 for (int i = 0; i < 150 && !done(seen); i++) { Thread.Sleep(50); seen = Output(); }
                 return seen;
@@ -94,7 +81,9 @@ namespace Pony.Tests
             finally
             {
                 worker.Stop();
-                SpinWait.SpinUntil(() => !worker.IsRunning, 5000);
+                patcher.Stop();
+                SpinWait.SpinUntil(() => !worker.IsRunning && !patcher.IsRunning, 5000);
+                StandInEmulator.Stop(emulator);
             }
         }
 
@@ -211,25 +200,27 @@ namespace Pony.Tests
                 .Select(f => CaptureTests.Segment(f, (sequence += (uint)f.Length) - (uint)f.Length)).ToList();
         }
 
-        // The hands the program's stream parser and converter (as the workers resolve them) make of the segments.
+        // The hands the program's stream parser and converter (as the workers resolve them) make of the segments,
+        // in window 0 as the emulator's window is here.
         private List<HandHistory> Hands(List<PacketInfo> segments)
         {
             var parser = container.GetInstance<ListSources.IFilterSource<PackageRecord>>();
             var importer = container.GetInstance<FileParsing.IHandValidator>();
             return segments.SelectMany(s => parser.TryFilter(s, out var records) ? records : new PackageRecord[0]).Select(r =>
             {
-                r.Slot = (int)Table;
-                return importer.TryParseHand(r, Table, out var hand) ? hand : null;
+                r.Slot = 0;
+                return importer.TryParseHand(r, IntPtr.Zero, out var hand) ? hand : null;
             }).Where(h => h != null).ToList();
         }
 
-        // What the worker logs and shows for the whole hand at table 77 (a client port of 0 off the pipe): the table
-        // is announced, the hand is built (its id made from the dealer info's label) and refused by the licence gate,
-        // which shows a notice.
-        private static void AssertRefused(string[] seen, int port)
+        // What the worker logs and shows for the whole hand of the stand-in emulator (a client port of 0 off the pipe).
+        // Its window is a Windows answer, zero here, so the table is not announced (only a non-zero window is); the
+        // hand is built in window 0 (its id made from the dealer info's label) and refused by the licence gate, which
+        // shows a notice.
+        private static void AssertRefused(string[] seen, int port, Process emulator)
         {
             string hand = "HandId 28284484594793159 ";
-            Assert.Equal(new[] { Room + ",发现26141版本以上的牌桌 77 " + port + " ", hand + "TableName s101608 Limit " + Room + " ProcessId " + Process.GetCurrentProcess().Id + " hwnd 77 SeqId " + port + " 是否回放牌局True", hand + "bb 2 已经发送 77 " + port, "定时刷新窗口2" }, seen);
+            Assert.Equal(new[] { hand + "TableName s101608 Limit " + Room + " ProcessId " + emulator.Id + " hwnd 0 SeqId " + port + " 是否回放牌局True", hand + "bb 2 已经发送 0 " + port, "定时刷新窗口2" }, seen);
         }
 
         [Fact]
@@ -239,8 +230,9 @@ namespace Pony.Tests
             var segments = Segments(Hand(), true);
             AssertPokerStarsHand(Assert.Single(Hands(segments)));
 
-            var seen = Run<PokerPacketCapture.PokerPacketMonitor>(container, new Windows(), m => segments.ForEach(m.ProcessMessage), o => o.Contains("定时刷新窗口2"));
-            AssertRefused(seen, 52000);
+            var windows = new Windows();
+            var seen = Run<PokerPacketCapture.PokerPacketMonitor>(container, windows, (m, pid) => segments.ForEach(m.ProcessMessage), o => o.Contains("定时刷新窗口2"));
+            AssertRefused(seen, 52000, windows.Emulator);
         }
 
         [Fact]
@@ -250,12 +242,13 @@ namespace Pony.Tests
             var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
             using (var aes = new AesManaged { Key = Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j0"), IV = Encoding.UTF8.GetBytes("fg47efux5yzu5f72") })
             {
-                var seen = Run<PpPokerRelay.PackageQueueProcessor>(container, new Windows(), p => Hand().ForEach(f => pipe.Enqueue(new PipeMessages.PipeMessage
+                var windows = new Windows();
+                var seen = Run<PpPokerRelay.PackageQueueProcessor>(container, windows, (p, pid) => Hand().ForEach(f => pipe.Enqueue(new PipeMessages.PipeMessage
                 {
-                    ProcessId = Process.GetCurrentProcess().Id,
+                    ProcessId = pid,
                     Data = Encoding.UTF8.GetBytes(Convert.ToBase64String(aes.CreateEncryptor().TransformFinalBlock(f, 0, f.Length)))
                 })), o => o.Contains("定时刷新窗口2"));
-                AssertRefused(seen, 0);
+                AssertRefused(seen, 0, windows.Emulator);
             }
         }
 
