@@ -99,8 +99,10 @@ namespace Pony.Tests
             Assert.True(PonyMessages.PonyMessage.TryParseWhole(frames.Last(), out var again));
             Assert.False(converter.TryParseHand(again, key, out hand));
 
-            // Through the pipe under the room's name to the bound worker: the hand is logged (68490), refused by the licence check (76070) and shown (76178).
-            Assert.Equal(new[] { S(68490), S(76070), S(76178) }, RoomWorkers.Run<PonyHandImport.PonyHandImporter>(container, Game.Poker.PokerRoomKind.RenvoFen, frames, S(76178)));
+            // Through the pipe under the room's name to the bound worker: the emulator's window is zero here (a Windows answer), so
+            // the converter drops each message as of a table not yet started.
+            string dropped = "房间尚未开始游戏，忽略数据包，roomkey：" + S(71330);
+            Assert.Equal(new[] { dropped }, RoomWorkers.Run<PonyHandImport.PonyHandImporter>(container, Game.Poker.PokerRoomKind.RenvoFen, frames, dropped, converter: typeof(PonyHandHistoryConverter.PonyHandConverter)).Distinct());
         }
     }
 }

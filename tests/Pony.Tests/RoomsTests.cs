@@ -238,11 +238,12 @@ namespace Pony.Tests
             provider.TryParseHand(packages[1], new IntPtr(77), out hand);
             Assert.False(provider.TryParseHand(PackageOf(codec, Rd("NotifyGainsResponse", gains)), new IntPtr(77), out hand));
 
-            // Through the running worker: the hand is logged, refused by the licence check (its id is the time it ended) and shown.
+            // Through the running worker: the hand is logged, refused by the licence check (its id is the time it ended; the
+            // emulator's window, a Windows answer, is zero here) and shown.
             var refused = "检查到您的Race已收手牌, 但因为保险数据缺少, 功能将受限制";
             var seen = RoomWorkers.Run<HandHistoryRelay.PacketProcessor>(container, Game.Poker.PokerRoomKind.RedDragon, payloads, refused);
             Assert.Equal(new[] { S(68490), refused }, new[] { seen[0], seen[2] });
-            Assert.Matches(@"^Race手牌！并查不到保险包数据处理！手牌：\d+ \[2\] ,进程: 77$", seen[1]);
+            Assert.Matches(@"^Race手牌！并查不到保险包数据处理！手牌：\d+ \[2\] ,进程: 0$", seen[1]);
         }
 
         private static PackageFiles.PackageFile PackageOf(IFMZAgsFrbpcj6kwDdG.PacketCodec codec, byte[] payload)

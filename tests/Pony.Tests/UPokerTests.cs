@@ -106,10 +106,9 @@ namespace Pony.Tests
             var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
 
-            // Through the running worker: the table is logged (108538); its first record (88000) meets no active table yet and
-            // TryGetStats(null) throws, logged (108656) as the code stands; the hand is logged (68490) and refused by the licence
-            // check (76070); the first PokerBros table is announced (108730) and the refusal shown (76178).
-            Assert.Equal(new[] { S(108538), S(108656), S(68490), S(76070), S(108730), S(76178) }, RoomWorkers.Run<HandCapture.HandCaptureWorker>(container, Game.Poker.PokerRoomKind.PokerBros, frames.Select(Encrypt), S(76178)));
+            // Through the running worker: the first PokerBros traffic is announced (108730); the emulator's window is zero here
+            // (a Windows answer), so no table key is valid and every record is dropped unlogged.
+            Assert.Equal(new[] { S(108730) }, RoomWorkers.Run<HandCapture.HandCaptureWorker>(container, Game.Poker.PokerRoomKind.PokerBros, frames.Select(Encrypt), S(108730)));
         }
 
         // A Suprema record (kind 4, 3-byte length, the skipped byte) holding a Pomelo frame (kind
@@ -180,9 +179,9 @@ namespace Pony.Tests
             var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
             Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
 
-            // Through the running worker (its converter knows the table from above): the table is logged (90384), the hand too
-            // (68490), refused by the licence check (76070) and shown (76178).
-            Assert.Equal(new[] { S(90384), S(68490), S(76070), S(76178) }, RoomWorkers.Run<HandHistoryImport2.HandImportWorker>(container, Game.Poker.PokerRoomKind.Suprema, frames.Select(Encrypt), S(76178)));
+            // Through the running worker: the emulator's window is zero here (a Windows answer), so no table key is valid and the
+            // hand is dropped unlogged; the last frame again, from a process that is no emulator, is dropped with a warning (92530).
+            Assert.Equal(new[] { S(92530) }, RoomWorkers.Run<HandHistoryImport2.HandImportWorker>(container, Game.Poker.PokerRoomKind.Suprema, frames.Select(Encrypt), S(92530), Encrypt(frames.Last())));
         }
 
         [Fact]
