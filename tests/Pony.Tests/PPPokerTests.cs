@@ -64,8 +64,10 @@ namespace Pony.Tests
             var emulator = windows.Emulator = StandInEmulator.Start();
             string[] Output()
             {
+                // The notices first: one shown after the log was read must not stand without the lines logged before it.
+                var notices = shown.ToArray();
                 using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite) { Position = start }))
-                    return reader.ReadToEnd().Split('\n').Where(l => l.Contains(source)).SkipWhile(l => !l.Contains(Resources4.StringTable.Decode(68720))).Skip(1).Select(l => l.Substring(l.IndexOf(source) + source.Length).TrimEnd('\r')).Concat(shown).ToArray();
+                    return reader.ReadToEnd().Split('\n').Where(l => l.Contains(source)).SkipWhile(l => !l.Contains(Resources4.StringTable.Decode(68720))).Skip(1).Select(l => l.Substring(l.IndexOf(source) + source.Length).TrimEnd('\r')).Concat(notices).ToArray();
             }
             try
             {

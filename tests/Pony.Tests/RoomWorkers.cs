@@ -31,8 +31,10 @@ namespace Pony.Tests
             var sources = new[] { typeof(TWorker), converter }.Where(x => x != null).Select(x => "] " + x.FullName + ": ").ToArray();
             string[] Seen()
             {
+                // The notices first: one shown after the log was read must not stand without the lines logged before it.
+                var notices = shown.ToArray();
                 using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite) { Position = start }))
-                    return reader.ReadToEnd().Split('\n').Select(l => sources.Where(l.Contains).Select(x => l.Substring(l.IndexOf(x) + x.Length).TrimEnd('\r')).FirstOrDefault()).Where(l => l != null).Skip(1).Concat(shown).ToArray();
+                    return reader.ReadToEnd().Split('\n').Select(l => sources.Where(l.Contains).Select(x => l.Substring(l.IndexOf(x) + x.Length).TrimEnd('\r')).FirstOrDefault()).Where(l => l != null).Skip(1).Concat(notices).ToArray();
             }
             var patcher = container.GetInstance<App.EmulatorMonitor.EmulatorPatcher>();
             var worker = container.GetInstance<TWorker>();
