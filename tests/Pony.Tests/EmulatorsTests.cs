@@ -4,21 +4,21 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using CommonServiceLocator;
 using Resources4;
 using Xunit;
 
 namespace Pony.Tests
 {
     [Collection("ServiceLocator")]
-    public class EmulatorsTests
+    public class EmulatorsTests : WorkingFolder
     {
-        private static T Handler<T>() where T : new()
+        private readonly ZalviLix.ServiceContainer container = ZalviLix.Bootstrapper.Run();
+        private readonly string root = @"Software\PonyTests\" + Guid.NewGuid().ToString("N");
+
+        public override void Dispose()
         {
-            var container = new ZalviLix.ServiceContainer();
-            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, Settings>();
-            ServiceLocator.SetLocatorProvider(() => container);
-            return new T();
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(root, false);
+            base.Dispose();
         }
 
         private static string Adb()
@@ -31,7 +31,7 @@ namespace Pony.Tests
         [Fact]
         public void AnEmulatorCommandLineGivesItsInstanceNumber()
         {
-            var handler = Handler<Emulators.LdPlayer3.LdPlayer3ProcessHandler>();
+            var handler = new Emulators.LdPlayer3.LdPlayer3ProcessHandler();
             MethodInfo parse = typeof(ProcessMonitor.ProcessLocatorBase).GetMethod("ParseIntArgument", BindingFlags.Instance | BindingFlags.NonPublic);
             string argument = StringTable.Decode(144396);
             Assert.Equal(3, (int?)parse.Invoke(handler, new object[] { "player.exe " + argument + "3|| -x", argument, null }));
@@ -41,7 +41,7 @@ namespace Pony.Tests
         [Fact]
         public void AdbConnectIsReadAsConnected()
         {
-            var handler = Handler<Emulators.Nox.NoxProcessHandler>();
+            var handler = new Emulators.Nox.NoxProcessHandler();
             Environment.SetEnvironmentVariable("ADB_CONNECT", StringTable.Decode(152380));
             Environment.SetEnvironmentVariable("ADB_CONNECTED", StringTable.Decode(152400));
             Assert.True(handler.HasOption(Adb(), 62001));
@@ -52,7 +52,7 @@ namespace Pony.Tests
         [Fact]
         public void AdbCommandAnswersAreReadAndAnOfflineDeviceIsDropped()
         {
-            var handler = Handler<Emulators.Nox.NoxProcessHandler>();
+            var handler = new Emulators.Nox.NoxProcessHandler();
             Environment.SetEnvironmentVariable("ADB_SERIAL", StringTable.Decode(151366));
             Environment.SetEnvironmentVariable("ADB_SEPARATOR", StringTable.Decode(4302));
             Environment.SetEnvironmentVariable("ADB_OFFLINE", "127.0.0.1:62025");
@@ -69,19 +69,6 @@ namespace Pony.Tests
             Assert.False(device.HasModuleName());
         }
 
-        private sealed class Settings : DPhK8orRA0UXaGm4wCB.ISettingsService
-        {
-            public ZalviLix.Entities.DatabaseType Database;
-            public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { Database = Database };
-            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) => Database = settings.Database;
-        }
-
-        // Settings handed in directly, so a locator set by another test class cannot answer.
-        private sealed class Killer : ProcessMonitoring2.ProcessKiller
-        {
-            public Killer(Settings settings) { lazySettings = new Lazy<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => settings); }
-        }
-
         [Fact]
         public void ProcessKillerEndsHand2NoteWhenTheDatabaseIsH2N()
         {
@@ -91,7 +78,11 @@ namespace Pony.Tests
             File.Copy("/bin/sleep", exe);
             Process.Start("chmod", "+x " + exe).WaitForExit();
             var process = Process.Start(new ProcessStartInfo(exe, "30") { UseShellExecute = false });
-            var killer = new Killer(new Settings { Database = ZalviLix.Entities.DatabaseType.H2N });
+            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var model = settings.GetSettings();
+            model.Database = ZalviLix.Entities.DatabaseType.H2N;
+            settings.SaveSettings(model);
+            var killer = container.GetInstance<ProcessMonitoring2.ProcessKiller>();
             try
             {
                 killer.Start();
@@ -105,117 +96,84 @@ namespace Pony.Tests
             }
         }
 
-        private sealed class Guest : GuestModels.IPlayerInfo
-        {
-            public string DisplayName { get; set; }
-            public int SeatNumber => 0;
-            public bool IsActive { get; set; }
-            public void SetNickname(string nickname) { }
-        }
-
-        private sealed class Shell : EmulatorVariants.EmulatorVariant, global::App.Environment.IAppEnvironment
+        // Input of BlueStacks, a host program that can't be had here (the program's stand-in has none): its data folder and guests.
+        private sealed class Shell : Patching2.IShellController, global::App.Environment.IAppEnvironment
         {
             public string DataDir { get; set; }
             public string InstallDir => null;
-            public IEnumerable<GuestModels.IPlayerInfo> Guests { get; set; } = new GuestModels.IPlayerInfo[0];
+            public IEnumerable<GuestModels.IPlayerInfo> Guests { get; set; }
             public int Version => 5;
-            public global::App.Environment.IAppEnvironment Environment => DataDir == null && !Guests.Any() ? null : this;
+            public global::App.Environment.IAppEnvironment Environment => this;
             public bool IsReady() => false;
             public RangeSummaries.RangeSummary GetOptions() => null;
             public void Start() { }
             public void Stop() { }
             public void RegisterPlayer(GuestModels.IPlayerInfo guest) { }
-            public string GetPath() => null;
         }
 
-        private sealed class Cleanup : FileCleanup.TempFileCleanupService
+        // A guest as the program reads one: a registry key (under `parent`) named `name`, with a nickname and, if
+        // given, its stored seat.
+        private GuestModels.IPlayerInfo Guest(string parent, string name, object seat)
         {
-            public void Run() => CleanupTempFiles();
-            protected override string SearchPattern() => "hh_*.tmp";
-            protected override void OnBeforeCleanup() { }
-            public override string Name => "cleanup";
-            protected override bool IsEnabled => true;
-            protected override Dictionary<int, int> GetSeatOffsets() => null;
-            protected override string GetDescriptorId() => null;
-            protected override string GetDescriptorVersion() => null;
+            var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(root + @"\" + parent + @"\" + name);
+            key.SetValue(S(48480), "nick");
+            if (seat != null) key.SetValue(S(48506), seat, Microsoft.Win32.RegistryValueKind.DWord);
+            return new RegistryEntries.RegistryEntry(name, key);
         }
 
         [Fact]
         public void TempCleanupRemovesOnlyMatchingFilesUnderTheShellDataFolders()
         {
-            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            string shared = Path.Combine(dir, StringTable.Decode(71816), StringTable.Decode(71836));
+            string shared = Path.Combine(folder, S(71816), S(71836));
             Directory.CreateDirectory(Path.Combine(shared, "table"));
-            string[] matching = { Path.Combine(shared, "hh_1.tmp"), Path.Combine(shared, "table", "hh_2.tmp") };
-            string[] kept = { Path.Combine(shared, "hh_3.log"), Path.Combine(shared, "table", "other.tmp"), Path.Combine(dir, "hh_4.tmp") };
+            string[] matching = { Path.Combine(shared, "RenvoFen_1.tmp"), Path.Combine(shared, "table", "RenvoFen_2.tmp") };
+            string[] kept = { Path.Combine(shared, "RenvoFen_3.log"), Path.Combine(shared, "table", "other.tmp"), Path.Combine(folder, "RenvoFen_4.tmp") };
             foreach (string file in matching.Concat(kept)) File.WriteAllText(file, "x");
-            var container = new ZalviLix.ServiceContainer();
-            container.Register<Patching2.IShellController>(() => new Shell { DataDir = dir });
-            container.Register<EmulatorVariants.EmulatorVariant>(() => new Shell());
-            ServiceLocator.SetLocatorProvider(() => container);
-            try
-            {
-                new Cleanup().Run();
-                Assert.All(matching, file => Assert.False(File.Exists(file)));
-                Assert.All(kept, file => Assert.True(File.Exists(file)));
-            }
-            finally
-            {
-                Directory.Delete(dir, true);
-            }
+            container.Register<Patching2.IShellController>(() => new Shell { DataDir = folder });
+            // The RenvoFen worker clears its temp files when its loop ends.
+            var worker = container.GetInstance<PonyHandImport.PonyHandImporter>();
+            var stopped = new System.Threading.ManualResetEventSlim();
+            worker.StatusChanged += (s, e) => stopped.Set();
+            worker.Start();
+            Assert.True(Wait(() => worker.IsRunning));
+            worker.Stop();
+            Assert.True(stopped.Wait(10000));
+            Assert.All(matching, file => Assert.False(File.Exists(file)));
+            Assert.All(kept, file => Assert.True(File.Exists(file)));
         }
 
         [Fact]
         public void AGuestIsActiveOnlyWhenItsStoredSeatIsTheSeatInItsKeyName()
         {
-            string root = @"Software\PonyTests\" + Guid.NewGuid().ToString("N");
-            try
-            {
-                GuestModels.IPlayerInfo Guest(string name, object seat)
-                {
-                    var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(root + @"\" + name);
-                    key.SetValue(StringTable.Decode(48480), "nick");
-                    if (seat != null) key.SetValue(StringTable.Decode(48506), seat, Microsoft.Win32.RegistryValueKind.DWord);
-                    return new RegistryEntries.RegistryEntry(name, key);
-                }
-                string prefix = "Guest" + StringTable.Decode(4296);
-                var active = Guest(prefix + "2", 2);
-                Assert.True(active.IsActive);
-                Assert.Equal(2, active.SeatNumber);
-                Assert.Equal(prefix + "2", active.DisplayName);
-                Assert.False(Guest(prefix + "3", 1).IsActive);
-                var unset = Guest(prefix + "4", null);
-                Assert.False(unset.IsActive);
-                ((RegistryEntries.RegistryEntry)unset).Disconnect();
-                Assert.True(unset.IsActive);
-            }
-            finally
-            {
-                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(root, false);
-            }
+            string prefix = "Guest" + S(4296);
+            var active = Guest("g", prefix + "2", 2);
+            Assert.True(active.IsActive);
+            Assert.Equal(2, active.SeatNumber);
+            Assert.Equal(prefix + "2", active.DisplayName);
+            Assert.False(Guest("g", prefix + "3", 1).IsActive);
+            var unset = Guest("g", prefix + "4", null);
+            Assert.False(unset.IsActive);
+            ((RegistryEntries.RegistryEntry)unset).Disconnect();
+            Assert.True(unset.IsActive);
         }
 
         [Fact]
         public void BlueStacksGuestsThatAreInactiveOrShareANameBringThePatchPrompt()
         {
-            bool Prompted(params Guest[] guests)
+            var main = new ZalviLix.ViewModels.MainWindowViewModel();
+            bool raised = false;
+            main.NotificationRequest.Raised += (s, e) => raised = true;
+            bool Prompted(params GuestModels.IPlayerInfo[] guests)
             {
-                var container = new ZalviLix.ServiceContainer();
-                container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService>(() => new BlueStacksSettings());
-                container.Register<EventRegistry.IEventSource, TaskTracking.TaskMonitor>();
-                container.Register<Prism.Events.IEventAggregator, Prism.Events.EventAggregator>();
                 container.Register<Patching2.IShellController>(() => new Shell { Guests = guests });
-                container.Register<EmulatorVariants.EmulatorVariant>(() => new Shell());
-                ServiceLocator.SetLocatorProvider(() => container);
-                var main = new ZalviLix.ViewModels.MainWindowViewModel();
-                bool raised = false;
-                main.NotificationRequest.Raised += (s, e) => raised = true;
+                raised = false;
                 main.CheckBlueStacksInstallation();
                 return raised;
             }
-            Assert.False(Prompted(new Guest { DisplayName = "A", IsActive = true }, new Guest { DisplayName = "B", IsActive = true }));
-            Assert.True(Prompted(new Guest { DisplayName = "A", IsActive = true }, new Guest { DisplayName = "A", IsActive = true }));
-            Assert.True(Prompted(new Guest { DisplayName = "A", IsActive = true }, new Guest { DisplayName = "B", IsActive = false }));
+            // A guest's seat without the key-name marker is 0.
+            Assert.False(Prompted(Guest("1", "A", 0), Guest("1", "B", 0)));
+            Assert.True(Prompted(Guest("1", "A", 0), Guest("2", "A", 0)));
+            Assert.True(Prompted(Guest("1", "A", 0), Guest("1", "B", 1)));
         }
 
         private static bool Wait(Func<bool> done)
@@ -227,15 +185,13 @@ namespace Pony.Tests
         [Fact]
         public void AStartedEmulatorGetsARowInTheMainWindowThatGoesWithItsPipeWhenItEnds()
         {
-            File.Delete("config.xml");
-            ZalviLix.Bootstrapper.Run();
             var main = new ZalviLix.ViewModels.MainWindowViewModel();
             Process emulator = StandInEmulator.Start();
             main.StartStopCommand.Execute(null);
             try
             {
                 Assert.True(Wait(() => main.Emulators.Any(x => x.ProcessId == emulator.Id)));
-                var patcher = ServiceLocator.Current.GetInstance<EventRegistry.IEventSource>().LoadItems<Resources2.IConnectionSource>();
+                var patcher = container.GetInstance<EventRegistry.IEventSource>().LoadItems<Resources2.IConnectionSource>();
                 var pipes = (System.Collections.Concurrent.ConcurrentDictionary<int, PipeServer.PipeConnectionHandler>)patcher.GetType().GetField("pipes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(patcher);
                 var cancellation = (System.Threading.CancellationTokenSource)typeof(PipeServer.PipeConnectionHandler).GetField("m_CancellationTokenSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pipes[emulator.Id]);
                 Assert.False(cancellation.IsCancellationRequested);
@@ -269,8 +225,6 @@ namespace Pony.Tests
         [Fact]
         public void APipeMessageOfAWatchedEmulatorGoesPastThePPPokerConverterAndOneOfAnUnknownProcessIsDropped()
         {
-            File.Delete("config.xml");
-            var container = ZalviLix.Bootstrapper.Run();
             string logs = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             var log = new ZalviLix.Common.Log.FileLog(logs);
             ZalviLix.Common.Log.LogProvider.Log = log;
@@ -309,8 +263,6 @@ namespace Pony.Tests
         [Fact]
         public void TheDiagnosticsZipHoldsTheWatchedEmulatorsDeviceLog()
         {
-            File.Delete("config.xml");
-            var container = ZalviLix.Bootstrapper.Run();
             Process emulator = StandInEmulator.Start();
             var patcher = container.GetInstance<App.EmulatorMonitor.EmulatorPatcher>();
             Environment.SetEnvironmentVariable("ADB_SERIAL", S(151366));
@@ -344,12 +296,6 @@ namespace Pony.Tests
                 tmp.Delete(true);
                 File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), S(28414), S(42796)));
             }
-        }
-
-        private sealed class BlueStacksSettings : DPhK8orRA0UXaGm4wCB.ISettingsService
-        {
-            public ZalviLix.Settings.SettingsModel GetSettings() => new ZalviLix.Settings.SettingsModel { IsBlueStacksEnabled = true };
-            public void SaveSettings(ZalviLix.Settings.SettingsModel settings) { }
         }
     }
 }
