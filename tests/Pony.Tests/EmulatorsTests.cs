@@ -176,28 +176,40 @@ namespace Pony.Tests
             Assert.True(Prompted(Guest("1", "A", 0), Guest("1", "B", 1)));
         }
 
-        private static bool Wait(Func<bool> done)
+        private static bool Wait(Func<bool> done, UiThread ui = null)
         {
-            for (int i = 0; i < 100 && !done(); i++) System.Threading.Thread.Sleep(100);
+            for (int i = 0; i < 100 && !done(); i++) { System.Threading.Thread.Sleep(100); ui?.RunPosted(); }
             return done();
+        }
+
+        // The main window takes its events on the UI thread (ThreadOption.UIThread); here the test's thread is that
+        // thread: the calls posted to it wait until the test runs them while it waits.
+        private sealed class UiThread : System.Threading.SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.ConcurrentQueue<Action> posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(System.Threading.SendOrPostCallback call, object state) => posted.Enqueue(() => call(state));
+            public void RunPosted() { while (posted.TryDequeue(out Action call)) call(); }
         }
 
         [Fact]
         public void AStartedEmulatorGetsARowInTheMainWindowThatGoesWithItsPipeWhenItEnds()
         {
+            var ui = new UiThread();
+            var previous = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(ui);
             var main = new ZalviLix.ViewModels.MainWindowViewModel();
             Process emulator = StandInEmulator.Start();
             main.StartStopCommand.Execute(null);
             try
             {
-                Assert.True(Wait(() => main.Emulators.Any(x => x.ProcessId == emulator.Id)));
+                Assert.True(Wait(() => main.Emulators.Any(x => x.ProcessId == emulator.Id), ui));
                 var patcher = container.GetInstance<EventRegistry.IEventSource>().LoadItems<Resources2.IConnectionSource>();
                 var pipes = (System.Collections.Concurrent.ConcurrentDictionary<int, PipeServer.PipeConnectionHandler>)patcher.GetType().GetField("pipes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(patcher);
                 var cancellation = (System.Threading.CancellationTokenSource)typeof(PipeServer.PipeConnectionHandler).GetField("m_CancellationTokenSource", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pipes[emulator.Id]);
                 Assert.False(cancellation.IsCancellationRequested);
 
                 emulator.Kill();
-                Assert.True(Wait(() => !main.Emulators.Any(x => x.ProcessId == emulator.Id)));
+                Assert.True(Wait(() => !main.Emulators.Any(x => x.ProcessId == emulator.Id), ui));
                 Assert.True(cancellation.IsCancellationRequested);
                 Assert.Null(patcher.GetItem(emulator.Id));
             }
@@ -205,6 +217,7 @@ namespace Pony.Tests
             {
                 main.StartStopCommand.Execute(null);
                 StandInEmulator.Stop(emulator);
+                System.Threading.SynchronizationContext.SetSynchronizationContext(previous);
             }
         }
 
