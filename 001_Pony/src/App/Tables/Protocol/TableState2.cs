@@ -1312,6 +1312,12 @@ namespace App.Tables.Protocol
 			watchCardCost = null;
 		}
 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ShouldSerializeWatchCardCost()
+		{
+			return watchCardCost.HasValue;
+		}
+
 		[ProtoMember(64)]
 		public int WatchCardItemType
 		{
