@@ -94,6 +94,11 @@ namespace Contracts.Race2
             return _raceId.HasValue;
         }
 
+        private bool ShouldSerializeRaceId()
+        {
+            return _raceId.HasValue;
+        }
+
         /// <summary>
         /// Clearing the value makes the field absent, which differs from setting it to 0.
         /// </summary>
