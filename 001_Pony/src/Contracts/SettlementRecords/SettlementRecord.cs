@@ -195,6 +195,12 @@ namespace Contracts.SettlementRecords
 			return this.insuranceEndTime.HasValue;
 		}
 
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private bool ShouldSerializeInsuranceEndTime()
+		{
+			return this.insuranceEndTime.HasValue;
+		}
+
 		/// <summary>
 		/// Clears the value so tag 9 is omitted on the next write and the getter returns 0 again.
 		/// </summary>
