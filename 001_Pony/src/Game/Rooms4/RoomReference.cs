@@ -61,6 +61,12 @@ namespace Game.Rooms4
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool ShouldSerializeRoomId()
+        {
+            return this.ShouldSerializeroomId();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public void ClearRoomId()
         {
             // Unsets the id so that it is not treated as present.
