@@ -83,6 +83,11 @@ namespace Game.Sessions2
 			smallBlind = null;
 		}
 
+		private bool ShouldSerializeSmallBlind()
+		{
+			return ShouldSerializeSb();
+		}
+
 		[ProtoMember(1, IsRequired = true)]
 		public int TableNumber
 		{
