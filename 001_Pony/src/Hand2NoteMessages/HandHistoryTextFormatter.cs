@@ -119,6 +119,7 @@ namespace Hand2NoteMessages
             // depend on the machine's locale. The caller's culture is put back in the finally
             // block.
             CultureInfo temp = Thread.CurrentThread.CurrentCulture;
+            string moneySymbol = _moneySymbol;
 
             try
             {
@@ -127,8 +128,8 @@ namespace Hand2NoteMessages
 
                 if (historyToSerialize.GameDescription.IsTournament)
                 {
-                    // Tournament amounts are chips, so no money symbol is printed. The field stays
-                    // empty for any later hand formatted by the same instance.
+                    // Tournament amounts are chips, so no money symbol is printed. The field is
+                    // put back in the finally block.
                     _moneySymbol = string.Empty;
                     sb.AppendLine(string.Format("{0} Hand #{1} - Tournament #{2} - {3}+{4} USD - {5} - {6} ({7}/{8}) - {9}",
                         _brandName,
@@ -140,8 +141,8 @@ namespace Hand2NoteMessages
                         historyToSerialize.GameDescription.BlindsLevel.ToRoman(),
                         historyToSerialize.GameDescription.Limit.SmallBlind,
                         historyToSerialize.GameDescription.Limit.BigBlind,
-                        historyToSerialize.DateOfHandUtc.ToString("yyyy/MM/dd hh:mm:ss 'ET'")));
-                    sb.AppendLine(string.Format("Table '{0}' {1}-max Seat #{2} is the button",
+                        historyToSerialize.DateOfHandUtc.ToString("yyyy/MM/dd HH:mm:ss 'ET'")));
+                    sb.AppendLine(string.Format("Table '{0} {1}' {2}-max Seat #{3} is the button",
                         historyToSerialize.GameDescription.Tournament.TournamentId,
                         historyToSerialize.TableName,
                         historyToSerialize.GameDescription.SeatType.MaxPlayers,
@@ -156,7 +157,7 @@ namespace Hand2NoteMessages
                         GetGameTypeName(historyToSerialize.GameDescription.GameType),
                         historyToSerialize.GameDescription.Limit.SmallBlind,
                         historyToSerialize.GameDescription.Limit.BigBlind,
-                        historyToSerialize.DateOfHandUtc.ToString("yyyy/MM/dd hh:mm:ss 'ET'")));
+                        historyToSerialize.DateOfHandUtc.ToString("yyyy/MM/dd HH:mm:ss 'ET'")));
                     sb.AppendLine(string.Format("Table '{0}' {1}-max Seat #{2} is the button",
                         historyToSerialize.TableName,
                         historyToSerialize.GameDescription.SeatType.MaxPlayers,
@@ -278,7 +279,7 @@ namespace Hand2NoteMessages
 
                             if (runStreet == Street.Turn)
                             {
-                                sb.AppendLine(String.Format("*** TURN *** [{0}] [{2}]", runDisplayName, showdownCards, runTurnCard));
+                                sb.AppendLine(String.Format("*** {0} RUN *** TURN *** [{1}] [{2}]", runDisplayName, showdownCards, runTurnCard));
                             }
                             if (runStreet == Street.River)
                             {
@@ -298,7 +299,7 @@ namespace Hand2NoteMessages
                                         riverCardsIndex = 0;
                                         break;
                                 }
-                                sb.AppendLine(String.Format("*** RIVER *** [{0}] [{2}] [{3}]", runDisplayName, showdownCards, runTurnCard, runCards[riverCardsIndex]));
+                                sb.AppendLine(String.Format("*** {0} RUN *** RIVER *** [{1}] [{2}] [{3}]", runDisplayName, showdownCards, runTurnCard, runCards[riverCardsIndex]));
                             }
                         }
                     }
@@ -443,6 +444,7 @@ namespace Hand2NoteMessages
             finally
             {
                 Thread.CurrentThread.CurrentCulture = temp;
+                _moneySymbol = moneySymbol;
             }
         }
 
