@@ -108,21 +108,26 @@ namespace HandConversion2
 		{
 			// All copies of one hand share a single list, keyed by hand id.
 			long handId = a.GetHandHistory().HandId;
-			if (!c.TryGetValue(handId, out List<HandHistoryData> list))
+			var created = new List<HandHistoryData>();
+			// Concurrent callers for the same hand id all get the same list from GetOrAdd.
+			List<HandHistoryData> list = c.GetOrAdd(handId, created);
+			if (ReferenceEquals(list, created))
 			{
-				list = new List<HandHistoryData>();
-				// note that it might still not be there due to a race condition but this does not matter
-				c.AddOrUpdate(handId, list, (key, prev) => list);
 				// Only the caller that created the list starts the delayed import, so each hand is
 				// written once per list.
 				Task.Run(() => {
+					List<HandHistoryData> snapshot = null;
 					try
 					{
 						// we wait a bit in case other data for the same hand is coming in later
 						Task.Delay(2000).Wait(cancellationSource.Token);
 						// A snapshot is imported so adds during the import do not change the
 						// enumerated list.
-						ImportHandData(list.ToList());
+						lock (list)
+						{
+							snapshot = list.ToList();
+						}
+						ImportHandData(snapshot);
 					}
 					catch (OperationCanceledException)
 					{
@@ -131,15 +136,31 @@ namespace HandConversion2
 					finally
 					{
 						// The entry is removed even on cancel or failure, so a later copy with the
-						// same id starts fresh.
-						c.TryRemove(handId, out List<HandHistoryData> _);
+						// same id starts fresh; so do copies added during the import.
+						List<HandHistoryData> late;
+						lock (list)
+						{
+							c.TryRemove(handId, out List<HandHistoryData> _);
+							late = snapshot == null ? new List<HandHistoryData>() : list.Skip(snapshot.Count).ToList();
+						}
+						late.ForEach(x => ImportHandData(x, c));
 					}
 				});
 			}
 
 			// Added after the task starts; the 2000 ms wait gives this add time to land before the
 			// list is copied.
-			list.Add(a);
+			lock (list)
+			{
+				if (c.TryGetValue(handId, out List<HandHistoryData> current) && ReferenceEquals(current, list))
+				{
+					list.Add(a);
+					return;
+				}
+			}
+
+			// The list was already taken for import, so this copy starts a new one.
+			ImportHandData(a, c);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void ImportHandData(List<HandHistoryData> a)
