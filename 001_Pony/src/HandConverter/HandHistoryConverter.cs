@@ -429,10 +429,10 @@ namespace HandConverter
 			// message's Offset is used as the buy-in with zero rake.
 			if (GetServices().TryGet2<RecordEnvelope>(c.GetTournament().TournamentId, out RecordEnvelope envelope) && envelope.Record != null && envelope.Record.yEdHcWC4vGr != null)
 			{
-				c.GetTournament().BuyIn = Buyin.FromBuyinRake((decimal)envelope.Record.yEdHcWC4vGr.whNHcKwRfT8, (decimal)envelope.Record.yEdHcWC4vGr.KlXHc002MKp, CurrencyAll, false, decimal.Zero);
+				c.GetTournament().BuyIn = Buyin.FromBuyinRake((decimal)envelope.Record.yEdHcWC4vGr.whNHcKwRfT8 / 100m, (decimal)envelope.Record.yEdHcWC4vGr.KlXHc002MKp / 100m, CurrencyAll, false, decimal.Zero);
 				return;
 			}
-			c.GetTournament().BuyIn = Buyin.FromBuyinRake((decimal)a.Offset, decimal.Zero, CurrencyAll, false, decimal.Zero);
+			c.GetTournament().BuyIn = Buyin.FromBuyinRake((decimal)a.Offset / 100m, decimal.Zero, CurrencyAll, false, decimal.Zero);
 		}
 
 		/// <summary>
@@ -512,14 +512,11 @@ namespace HandConverter
 			HandHistoryUtils.CalculateBets(a);
 			HandHistoryUtils.CalculateTotalPot(a);
 			HandHistoryUtils.RemoveSittingOutPlayers(a, true);
-			// Message amounts are in hundredths. For a tournament, only the buy-in parts are
-			// divided, and chip amounts stay as they are, so the return below skips the rake
-			// calculation. For a cash hand, for example, a 150 call becomes 1.50.
+			// Message amounts are in hundredths. For a tournament, the buy-in parts were already
+			// divided when stored, and chip amounts stay as they are, so the return below skips the
+			// rake calculation. For a cash hand, for example, a 150 call becomes 1.50.
 			if (a.GameDescription.IsTournament)
 			{
-				a.GameDescription.Tournament.BuyIn.PrizePoolValue /= 100m;
-				a.GameDescription.Tournament.BuyIn.Rake /= 100m;
-				a.GameDescription.Tournament.BuyIn.KnockoutValue /= 100m;
 				return;
 			}
 			a.HandActions.ForEach(delegate(HandAction x)
