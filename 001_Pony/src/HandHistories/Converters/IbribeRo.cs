@@ -380,9 +380,13 @@ namespace HandHistories.Converters
             }
             else
             {
-                // Unknown hole cards are written as "rr" placeholders. Only PotLimitOmaha gets
-                // four; every other game type, including five- and six-card Omaha, gets two.
-                var cardsCount = hand.GameDescription.GameType == Objects.GameDescription.GameType.PotLimitOmaha ? 4 : 2;
+                // Unknown hole cards are written as "rr" placeholders. PotLimitOmaha gets four,
+                // five- and six-card Omaha get five and six; every other game type gets two.
+                var gameType = hand.GameDescription.GameType;
+                var cardsCount = gameType == Objects.GameDescription.GameType.PotLimitOmaha ? 4
+                    : gameType == Objects.GameDescription.GameType.FiveCardPotLimitOmaha ? 5
+                    : gameType == Objects.GameDescription.GameType.SixCardPotLimitOmaha ? 6
+                    : 2;
                 return string.Join(" ", Enumerable.Repeat("rr", cardsCount));
             }
         }
