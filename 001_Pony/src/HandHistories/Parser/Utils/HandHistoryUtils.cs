@@ -348,7 +348,7 @@ namespace HandHistories.Parser.Utils
 						//SB
 						if (Math.Abs(action.Amount) > handHistory.GameDescription.Limit.SmallBlind)
 						{
-							var dead = handHistory.GameDescription.Limit.SmallBlind - Math.Abs(action.Amount);
+							var dead = Math.Abs(action.Amount) - handHistory.GameDescription.Limit.SmallBlind;
 							playerAllInActions[action.PlayerName] += dead;
 							deadBets += Math.Abs(action.Amount) - dead;
 						}
