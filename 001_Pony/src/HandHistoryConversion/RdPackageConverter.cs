@@ -514,7 +514,7 @@ namespace HandHistoryConversion
                 };
                 hh.Players.Add(player);
 
-                if (sitInfo.SeatIndex == response.SeatCount)
+                if (sitInfo.SeatIndex == response.SeatCount || response.SeatCount == 0 && sitInfo.SeatIndex == tableInfo.PlayerID)
                 {
                     hh.Hero = player;
                     if (response.Cards != null)
