@@ -966,7 +966,7 @@ internal class HandHistoryConverter : ConverterBase
             HandlePlayersNode(value, handHistory, state, false, true);
             HandHistoryUtils.SortHandActions(handHistory);
             if (handHistory.HandActions.Count(x => x.HandActionType == HandActionType.BIG_BLIND) > 1)
-                handHistory.HandActions.SkipWhile(x => x.HandActionType != HandActionType.BIG_BLIND).Skip(1).ForEach(x => x.HandActionType = HandActionType.POSTS);
+                handHistory.HandActions.SkipWhile(x => x.HandActionType != HandActionType.BIG_BLIND).Skip(1).Where(x => x.HandActionType == HandActionType.BIG_BLIND).ForEach(x => x.HandActionType = HandActionType.POSTS);
         }
     }
 
