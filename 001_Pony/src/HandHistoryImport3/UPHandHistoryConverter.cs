@@ -278,7 +278,10 @@ namespace HandHistoryImport3
             handHistory.BombAnte = record.GetBigBlind() * record.GetDealerSeat();
             // BombPot is appended to the existing table type descriptions rather than replacing
             // them.
-            handHistory.GameDescription.TableType = TableType.FromTableTypeDescriptions(new[] { handHistory.GameDescription.TableType.Descriptions, TableTypeDescription.BombPot });
+            if (handHistory.GameDescription.TableType != null)
+            {
+                handHistory.GameDescription.TableType = TableType.FromTableTypeDescriptions(new[] { handHistory.GameDescription.TableType.Descriptions, TableTypeDescription.BombPot });
+            }
         }
 
         private void FinalizeHandHistory(HandHistory handHistory, HandRecord record)
@@ -598,9 +601,10 @@ namespace HandHistoryImport3
             {
                 record.SetSiteName(field.AsString());
                 // The handId string is kept both as raw text and as a number with the marker text
-                // removed. The number parse throws if anything non-numeric remains.
+                // and everything from the first '_' removed. The number parse throws if anything
+                // non-numeric remains.
                 record.SetHandId(long.Parse(field.AsString()
-                    .Replace("客观", string.Empty)));
+                    .Replace("客观", string.Empty).Split('_')[0]));
             }
 
             if (roomInfo.TryGetValue("tableName", out field) && !field.IsNil)
@@ -780,7 +784,9 @@ namespace HandHistoryImport3
                     record.GetGameType(),
                     Limit.FromSmallBlindBigBlind(record.GetSmallBlind(), record.GetBigBlind(),
                         record.IsTournament() ? Currency.Chips : Currency.All, record.Ante != decimal.Zero, record.Ante),
-                    TableType.FromTableTypeDescriptions(TableTypeDescription.Regular),
+                    handHistory.BombAnte > decimal.Zero
+                        ? TableType.FromTableTypeDescriptions(new[] { TableTypeDescription.Regular, TableTypeDescription.BombPot })
+                        : TableType.FromTableTypeDescriptions(TableTypeDescription.Regular),
                     SeatType.FromMaxPlayers(record.GetSeatCount(), false),
                     record.GetTournament());
 
@@ -824,7 +830,7 @@ namespace HandHistoryImport3
                             continue;
                         }
 
-                        handHistory.HandActions.SkipWhile(x => x.HandActionType != HandActionType.BIG_BLIND).Skip(1).ForEach(p => p.HandActionType = HandActionType.POSTS);
+                        handHistory.HandActions.SkipWhile(x => x.HandActionType != HandActionType.BIG_BLIND).Skip(1).Where(x => x.HandActionType == HandActionType.BIG_BLIND).ForEach(p => p.HandActionType = HandActionType.POSTS);
                         continue;
                     case "sit0":
                         // The sit0 value, in Unix milliseconds, overrides both the hand time and
@@ -1306,11 +1312,11 @@ namespace HandHistoryImport3
 
         private static readonly Dictionary<int, string> CardRanks = new Dictionary<int, string>
         {
-            [10] = "8",
-            [11] = "9",
-            [12] = "J",
-            [13] = "Q",
-            [14] = "K"
+            [10] = "T",
+            [11] = "J",
+            [12] = "Q",
+            [13] = "K",
+            [14] = "A"
         };
 
         private static readonly Dictionary<int, string> CardSuits = new Dictionary<int, string>
@@ -1344,7 +1350,7 @@ namespace HandHistoryImport3
         private string ToCardString(int card)
         {
             // Low four bits give the rank and the remaining high bits give the suit. For example,
-            // 44 (0x2C) yields rank 12 = "J" and suit 2 = "D", so "JD". Ranks without a table
+            // 44 (0x2C) yields rank 12 = "Q" and suit 2 = "D", so "QD". Ranks without a table
             // entry and suits without a table entry fall back to their plain numeric text.
             var rankValue = card - (card >> 4 << 4);
             var suitValue = card >> 4;
