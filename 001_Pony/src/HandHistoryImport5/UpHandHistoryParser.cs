@@ -1105,7 +1105,8 @@ namespace HandHistoryImport5
                 if (hand.HandActions.Count(x => x.HandActionType == HandActionType.BIG_BLIND) > 1)
                 {
                     CollectionExtensions.ForEach(
-                        hand.HandActions.SkipWhile(x => x.HandActionType != HandActionType.BIG_BLIND).Skip(1),
+                        hand.HandActions.SkipWhile(x => x.HandActionType != HandActionType.BIG_BLIND).Skip(1)
+                            .Where(x => x.HandActionType == HandActionType.BIG_BLIND).ToList(),
                         x => x.HandActionType = HandActionType.POSTS);
                 }
             }
