@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Xml;
+using System.Xml.XPath;
 using System.Globalization;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
@@ -239,12 +240,21 @@ namespace PageCaching
         /// <param name="xpath">XPath</param>
         private static void CopyHandValueName(XmlDocument src, XmlDocument dest, string xpath)
         {
-            XmlNode selectSingleNode = src.SelectSingleNode(xpath);
+            XmlNode selectSingleNode;
+            XmlNode selectSingleNode2;
+            try
+            {
+                selectSingleNode = src.SelectSingleNode(xpath);
 
-            XmlNode selectSingleNode2 = dest.SelectSingleNode(xpath);
+                selectSingleNode2 = dest.SelectSingleNode(xpath);
+            }
+            catch (XPathException)
+            {
+                return;
+            }
 
             // Text is copied only when the path exists in both documents and the values differ by
-            // ordinal comparison. A path missing from either side is skipped.
+            // ordinal comparison. A path missing from either side, or not valid XPath, is skipped.
             if (selectSingleNode != null && selectSingleNode2 != null && !selectSingleNode.InnerText.Equals(selectSingleNode2.InnerText, StringComparison.Ordinal))
             {
                 selectSingleNode2.InnerText = selectSingleNode.InnerText;
@@ -259,11 +269,18 @@ namespace PageCaching
         /// <returns></returns>
         private static bool IsGameTitle(XmlDocument document, string title)
         {
-            // The title is placed inside single quotes in the XPath unescaped. The lookup is exact
-            // and case-sensitive.
-            string xpath = string.Format(CultureInfo.CurrentCulture, "//title[@title='{0}']", title);
+            // The title attribute is compared directly rather than placed in the XPath. The lookup
+            // is exact and case-sensitive.
+            foreach (XmlNode node in document.SelectNodes("//title"))
+            {
+                XmlAttribute attribute = node.Attributes == null ? null : node.Attributes["title"];
+                if (attribute != null && string.Equals(attribute.Value, title, StringComparison.Ordinal))
+                {
+                    return true;
+                }
+            }
 
-            return document.SelectSingleNode(xpath) != null;
+            return false;
         }
     }
 }
