@@ -607,6 +607,8 @@ namespace PokerImport
 		{
 			moveHooks.Values.ForEach( moveHook => WinApi.UnhookWinEvent( moveHook ) );
 			closeHooks.Values.ForEach( closeHook => WinApi.UnhookWinEvent( closeHook ) );
+			moveHooks.Clear();
+			closeHooks.Clear();
 		}
 
 		/// <summary>
