@@ -122,8 +122,8 @@ namespace PokerInstallers
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
         private string GetRoamingFolder()
         {
-            // The next three methods chain to <AppData>\Roaming\PokerStars.EN\HandConv.
-            return Path.Combine(GetAppDataFolder(), "Roaming");
+            // The next three methods chain to <AppData>\PokerStars.EN\HandConv.
+            return GetAppDataFolder();
         }
         [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
         private string GetClientFolder()
@@ -151,7 +151,7 @@ namespace PokerInstallers
             [MethodImpl(methodImplOptions: MethodImplOptions.NoInlining)]
             protected override string GetHostsFilePath()
             {
-                return Path.Combine(basePath, "HandConv", "uninstall.exe");
+                return Path.Combine(basePath, "uninstall.exe");
             }
         }
     }
