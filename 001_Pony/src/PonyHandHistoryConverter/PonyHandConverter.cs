@@ -483,10 +483,7 @@ namespace PonyHandHistoryConverter
 
                     // Mixed games take their game type from MixGameInfoUpdateS2A, so the type is
                     // not mapped here when the table is live.
-                    if (chooseGameS2C.GameKind == CardGameKind.MixGame)
-                    {
-                        ponyRoom.SetIsLive(true);
-                    }
+                    ponyRoom.SetIsLive(chooseGameS2C.GameKind == CardGameKind.MixGame);
 
                     ponyRoom.RoomName = chooseGameS2C.CashGameDesc.GameName;
 
