@@ -369,13 +369,13 @@ namespace PonyStreamParsing
             Buffer.CheckTimeout();
             while (i < src.Length)
             {
-                if (i + 4 > src.Length)
+                if (i + 4 > src.Length && Buffer.IsEmpty())
                 {
                     return result.Count > 0;
                 }
 
                 var length_bytes = new byte[4];
-                Array.Copy(src, i, length_bytes, 0, 4);
+                Array.Copy(src, i, length_bytes, 0, Math.Min(4, src.Length - i));
                 Array.Reverse(length_bytes);
                 var proto_length = BitConverter.ToInt32(length_bytes, 0);
 
