@@ -78,7 +78,7 @@ namespace Prerequisites.VersionCheck
                 // Registry text with three parts such as "1.6.3167" parses with Revision -1; it is
                 // rebuilt as 1.6.1.3167 so the build number lands in the last part, where
                 // RequiredVersion keeps it.
-                if (installedVersion.Revision <= 0)
+                if (installedVersion.Revision < 0)
                 {
                     installedVersion = new Version(installedVersion.Major, installedVersion.Minor, 1, installedVersion.Build);
                 }
