@@ -29,6 +29,11 @@ namespace RaceRewardModels
 			return this.rewardName != null;
 		}
 
+		private bool ShouldSerializeRewardName()
+		{
+			return this.ShouldSerializerewardName();
+		}
+
 		public void ResetRewardName()
 		{
 			this.rewardName = null;
@@ -52,6 +57,11 @@ namespace RaceRewardModels
 		public bool ShouldSerializerewardNum()
 		{
 			return this.rewardNum != null;
+		}
+
+		private bool ShouldSerializeRewardNum()
+		{
+			return this.ShouldSerializerewardNum();
 		}
 
 		public void ResetRewardNum()
