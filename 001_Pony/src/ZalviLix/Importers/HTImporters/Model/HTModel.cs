@@ -73,7 +73,7 @@ namespace ZalviLix.Importers.HTImporters.Model
 
 		/// <summary>
 		/// Builds rank text plus suit text. A rank with no table entry falls back to its digits, so
-		/// 9 with tag "s" gives "9s", and 10 gives "A", not "T".
+		/// 9 with tag "s" gives "9s", and 10 gives "T".
 		/// </summary>
 		public string GetCardToString()
 		{
@@ -99,7 +99,7 @@ namespace ZalviLix.Importers.HTImporters.Model
 		/// </summary>
 		private static readonly Dictionary<int, string> _num2str = new Dictionary<int, string>()
 		{
-			{ 10, "A" },
+			{ 10, "T" },
 			{ 11, "J" },
 			{ 12, "Q" },
 			{ 13, "K" },
