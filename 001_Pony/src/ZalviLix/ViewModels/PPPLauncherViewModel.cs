@@ -8,6 +8,7 @@ namespace ZalviLix.ViewModels
     using CommonServiceLocator;
     using Prism.Interactivity.InteractionRequest;
     using ReactiveUI;
+    using ZalviLix.Common.Log;
     using ZalviLix.Common.Resources;
     using ZalviLix.Common.Wpf.Mvvm;
     using ZalviLix.Entities;
@@ -240,19 +241,29 @@ namespace ZalviLix.ViewModels
                 return;
             }
 
-            // Set before the work starts so the commands disable for the whole launch.
-            this.LaunchingInstances = true;
-            var pppFileHelper = ServiceLocator.Current.GetInstance<IPppLauncherService>();
-            this.LaunchPPPInstancesErrorMessage = CommonResourceManager.Instance.GetResourceString(ResourceStringKeys.PPPLauncherDecryptingInstances);
+            try
+            {
+                // Set before the work starts so the commands disable for the whole launch.
+                this.LaunchingInstances = true;
+                var pppFileHelper = ServiceLocator.Current.GetInstance<IPppLauncherService>();
+                this.LaunchPPPInstancesErrorMessage = CommonResourceManager.Instance.GetResourceString(ResourceStringKeys.PPPLauncherDecryptingInstances);
 
-            // Runs on a worker thread to keep the screen responsive; the count is read when the
-            // task runs, not when the command fires.
-            await Task.Run(() => pppFileHelper.Launch(this.NumberOfPPPInstances));
-
-            // Not in a finally block: if the launch throws, the flag stays set and the commands
-            // stay disabled.
-            this.LaunchingInstances = false;
-            this.LaunchPPPInstancesErrorMessage = string.Empty;
+                // Runs on a worker thread to keep the screen responsive; the count is read when the
+                // task runs, not when the command fires.
+                await Task.Run(() => pppFileHelper.Launch(this.NumberOfPPPInstances));
+            }
+            catch (Exception ex)
+            {
+                // Logged here: thrown out of this async void handler, it would end the program.
+                LogProvider.Log.Error(this, "PPP launch failed.", ex);
+            }
+            finally
+            {
+                // In a finally block so the flag is restored and the commands re-enable even when
+                // the launch throws.
+                this.LaunchingInstances = false;
+                this.LaunchPPPInstancesErrorMessage = string.Empty;
+            }
         }
 
         /// <summary>
