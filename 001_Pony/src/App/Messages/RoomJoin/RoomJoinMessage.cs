@@ -31,6 +31,9 @@ namespace App.Messages.RoomJoin
         public bool ShouldSerializeroomId() => roomId != null;
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private bool ShouldSerializeRoomId() => roomId != null;
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
         public void ResetRoomId() => roomId = null;
 
         private int? roomId;
