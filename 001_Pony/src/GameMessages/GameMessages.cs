@@ -224,6 +224,8 @@ namespace GameMessages
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool ShouldSerializeroomId() => __pbn__RoomId != null;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private bool ShouldSerializeRoomId() => __pbn__RoomId != null;
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ResetRoomId() => __pbn__RoomId = null;
 
         [global::ProtoBuf.ProtoMember(20)]
