@@ -56,6 +56,9 @@ namespace Login
     [global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public bool ShouldSerializeroomId()
       => this.roomId != null;
+    [global::System.Runtime.CompilerServices.MethodImpl (global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private bool ShouldSerializeRoomId()
+      => this.roomId != null;
     /// <summary>
     /// Makes RoomId absent again, so it reads as 0.
     /// </summary>
