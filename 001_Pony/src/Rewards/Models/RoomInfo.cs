@@ -177,6 +177,12 @@ internal class RoomInfo : IExtensible
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
+    private bool ShouldSerializeRoomId()
+    {
+        return roomId.HasValue;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public RoomInfo()
     {
         // The property has no setter, so the list must exist before deserialization. Incoming
