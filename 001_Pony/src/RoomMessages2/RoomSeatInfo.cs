@@ -64,6 +64,8 @@ namespace RoomMessages2
 		/// </summary>
 		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeroomId() { return this.roomId != null; }
+		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool ShouldSerializeRoomId() { return this.roomId != null; }
 		/// <summary>
 		/// Clears presence, so afterwards RoomId reads 0 and ShouldSerializeroomId returns false.
 		/// </summary>
