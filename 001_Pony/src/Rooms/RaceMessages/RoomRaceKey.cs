@@ -35,6 +35,11 @@ namespace Rooms.RaceMessages {
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private bool ShouldSerializeRoomId() {
+            return this.roomId != null;
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ResetRoomId() {
             // This clears presence, not just the value; RoomId reads 0 again afterwards.
             this.roomId = null;
@@ -53,6 +58,11 @@ namespace Rooms.RaceMessages {
         private int? raceId;
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool ShouldSerializeraceId() {
+            return this.raceId != null;
+        }
+        
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private bool ShouldSerializeRaceId() {
             return this.raceId != null;
         }
         
