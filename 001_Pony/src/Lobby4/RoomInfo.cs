@@ -97,6 +97,8 @@ namespace Lobby4
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeraceId() { return this.raceId != null; }
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool ShouldSerializeRaceId() { return this.raceId != null; }
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public void ResetRaceId() { this.raceId = null; }
 		private int? raceId;
 		[ProtoMember(24)]
