@@ -249,6 +249,10 @@ namespace P5cD6SlYZVHZpWxFcXY
         {
             return watchHandCardNeedCost.HasValue;
         }
+        private bool ShouldSerializeWatchHandCardNeedCost()
+        {
+            return watchHandCardNeedCost.HasValue;
+        }
         public void ResetWatchHandCardNeedCost()
         {
             watchHandCardNeedCost = null;
