@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using Contracts.Race2;
+using Contracts.SettlementRecords;
+using Game.Rooms4;
+using Game.Sessions2;
 using PonyMessages;
 using PonyStreamParsing;
+using RaceRewardModels;
 using Xunit;
 using ZalviLix.Common.Extensions;
 
@@ -60,6 +65,26 @@ namespace Pony.Tests
 
             // Bytes that hold no "pony." frame at all are refused as a whole.
             Assert.False(PonyStreamParser.TryReadMessages(Frame("poker.TexasGameActionS2A", new byte[0]), out _));
+        }
+
+        [Fact]
+        public void ExplicitZeroStaysPresentAfterARoundTrip()
+        {
+            // An optional field set to 0 (or "") must still be written, so the reader can tell it
+            // from a field that was never set.
+            Assert.True(RoundTrip(new RaceConnection { Host = "h", InCode = "c", RaceId = 0 }).ShouldSerializeraceId());
+            Assert.True(RoundTrip(new SettlementRecord { InsuranceEndTime = 0 }).ShouldSerializeinsuranceEndTime());
+            Assert.True(RoundTrip(new RoomReference { Name = "r", RoomId = 0 }).ShouldSerializeroomId());
+            Assert.True(RoundTrip(new SessionReport { SmallBlind = 0 }).ShouldSerializeSb());
+            var reward = RoundTrip(new RaceReward { RewardName = "", RewardNum = 0 });
+            Assert.True(reward.ShouldSerializerewardName() && reward.ShouldSerializerewardNum());
+            Assert.True(RoundTrip(new App.Tables.Protocol.TableState2 { WatchCardCost = 0 }).ShouldSerializewatchHandCardNeedCost());
+        }
+
+        private static T RoundTrip<T>(T sent)
+        {
+            Assert.True(SerializationHelper.Serialize(sent).TryDeserialize(out T read));
+            return read;
         }
     }
 }
