@@ -119,6 +119,18 @@ namespace Pony.Tests
             Assert.Equal(52000, record.Length);
         }
 
+        [Fact]
+        public void PonyFrameWhoseLastTwoBytesComeInTheNextReadIsReadWhole()
+        {
+            // Big-endian length, type-name length and sequence number, "pony.Hi", an empty payload between 0x24 0x00 markers.
+            var frame = new byte[] { 0, 0, 0, 17, 0, 7, 0, 0, 0, 9 }.Concat(Encoding.ASCII.GetBytes("pony.Hi")).Concat(new byte[] { 0x24, 0, 0x24, 0 }).ToArray();
+
+            Assert.True(PonyStreamParsing.PonyStreamParser.TryReadMessages(frame.Take(frame.Length - 2).ToArray(), out var first));
+            Assert.Empty(first);
+            Assert.True(PonyStreamParsing.PonyStreamParser.TryReadMessages(frame.Skip(frame.Length - 2).ToArray(), out var messages));
+            Assert.Equal("pony.Hi", Assert.Single(messages).Name);
+        }
+
         // A TCP segment from a PPPoker server port (4001) to this machine, as the sniffer hands it on.
         internal static PacketInfo Segment(byte[] payload, uint sequence)
         {
