@@ -134,6 +134,31 @@ namespace Pony.Tests
             Assert.False(closed);
         }
 
+        // PT4's step, with the import folder and the process scan given as for the HM3 step above.
+        private sealed class ClientStep : PokerInstallers.PokerClientInstaller
+        {
+            protected override bool IsTargetProcessRunning() => false;
+
+            protected override PathEntries.PathEntry[] CreateDefaultFolders() => new[] { new PathEntries.PathEntry { Path = ImportFolder } };
+        }
+
+        [Fact]
+        public void FirstLaunchPT4ChoiceAddsTheFoldersToTheConverterXmlUnderTheRoamingData()
+        {
+            string converterXml = Path.Combine(home, "PokerStars.EN", "HandConv", "HandConverter.exe");
+            Directory.CreateDirectory(Path.GetDirectoryName(converterXml));
+            File.WriteAllText(converterXml, "<ApplicationSettings><SettingOptionInfo Select=\"AutoAutomationList\" SettingOption=\"C:\\HH\" /></ApplicationSettings>");
+            ZalviLix.Bootstrapper.Run().Register<Prerequisites2.DatabaseInstaller>(() => new ClientStep(), DatabaseType.PT4.ToString());
+            var vm = new DBSelectionViewModel();
+            vm.Configure(null);
+            vm.NotificationRequest.Raised += (s, e) => { Show(s, e); shown.Last().Answer(true); };
+            vm.SelectCommand.Execute(DatabaseType.PT4).Subscribe();
+
+            var doc = new XmlDocument();
+            doc.Load(converterXml);
+            Assert.StartsWith("C:\\HH|", doc.SelectSingleNode("ApplicationSettings/SettingOptionInfo[@Select='AutoAutomationList']/@SettingOption").Value);
+        }
+
         // The tracker's own set-up prompts (Yes/No), by their text.
         private string[] Asked() => shown.Where(d => d.Buttons == System.Windows.Forms.MessageBoxButtons.YesNo).Select(d => d.Notification).ToArray();
 
