@@ -260,5 +260,27 @@ namespace Pony.Tests
                 File.Delete(started);
             }
         }
+
+        [Fact]
+        public void PPPLaunchThatCannotStartTheClientLeavesTheLauncherUsable()
+        {
+            File.Delete("config.xml");
+            var launcher = new PPPLauncherViewModel();
+            launcher.Configure(null);
+            // The client's file is there, as the launch checks, but it can't be started.
+            string client = Path.GetFullPath(StringTable.Decode(149302));
+            File.WriteAllText(client, "");
+            try
+            {
+                launcher.LaunchPPPInstancesCommand.Execute().Subscribe();
+                for (int i = 0; i < 100 && launcher.LaunchingInstances; i++) Thread.Sleep(50);
+                Assert.False(launcher.LaunchingInstances);
+                Assert.True(launcher.CancelCommand.CanExecute.FirstAsync().Wait());
+            }
+            finally
+            {
+                File.Delete(client);
+            }
+        }
     }
 }
