@@ -101,5 +101,20 @@ namespace Pony.Tests
                 "Seat 2: B (small blind) : showed [7c 7d]",
                 ""), text);
         }
+
+        [Fact]
+        public void FormatterPrintsATournamentTableAndAnAfternoonTime()
+        {
+            var hand = BetAndShortAllIn(7.5m);
+            hand.DateOfHandUtc = new DateTime(2026, 1, 2, 15, 4, 5);
+            hand.GameDescription = new GameDescriptor(PokerFormat.Tournament, ZalviLix.Entities.EnumPokerSites.PPPoker, GameType.NoLimitHoldem,
+                Limit.FromSmallBlindBigBlind(1, 2, Currency.Chips), TableType.FromTableTypeDescriptions(TableTypeDescription.Regular), SeatType.FromMaxPlayers(6),
+                new TournamentDescriptor { TournamentId = "55", BuyIn = Buyin.FromBuyinRake(10, 1) }) { BlindsLevel = 1 };
+
+            var lines = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+
+            Assert.Equal(new[] { "PokerStars Hand #1 - Tournament #55 - 10+1 USD - Hold'em No Limit - I (1/2) - 2026/01/02 15:04:05 ET", "Table '55 T' 6-max Seat #1 is the button" },
+                lines.Take(2));
+        }
     }
 }
