@@ -111,6 +111,28 @@ namespace Pony.Tests
             Assert.Equal(new[] { S(108730) }, RoomWorkers.Run<HandCapture.HandCaptureWorker>(container, Game.Poker.PokerRoomKind.PokerBros, frames.Select(Encrypt), S(108730)));
         }
 
+        [Fact]
+        public void PokerBrosStraddleBesideASecondBigBlindStaysAStraddle()
+        {
+            var sink = container.GetInstance<HandSinks.IHandSink>();
+            var records = new[]
+            {
+                PokerBrosFrame(88000, M(88474, M(88618, "5004", 11544, "Room", 88626, M(88644, 6, 88684, 1, 88706, 2, 88722, 1))), M(88486, M(88542, 101))),
+                PokerBrosFrame(88040, M(89190, M(89458, 0), 89248, 1700000000000L, 89226, Players(P(101, 100, 0, 0, 0, 0), P(202, 99, 1, 1, 1, 102), P(303, 98, 2, 2, 2, 103), P(404, 96, 4, 4, 3, 103)))),
+                PokerBrosFrame(88062, M(89190, M(), 89226, Players(P(101, 100, 0, 0, 0, 41)))),
+                PokerBrosFrame(88062, M(89190, M(), 89226, Players(P(202, 99, 0, 1, 1, 41)))),
+                PokerBrosFrame(88062, M(89190, M(), 89226, Players(P(303, 98, 0, 2, 2, 41)))),
+                PokerBrosFrame(88020, M(106748, M(88240, M("a", M(87974, 404, 88432, 4, 88446, new[] { 7.0 }))))),
+            }.Select(PokerBros).ToList();
+            var key = KeyOf(sink, records[0]);
+
+            HandHistory hand = null;
+            Assert.Equal(new[] { false, false, false, false, false, true }, records.Select(r => sink.TryParseHand(r, key, out hand)));
+            var expected = new[] { "202: posts small blind $1", "303: posts big blind $2", "404: straddle $2", "404: posts big blind $2", "101: folds", "404 collected $7 from pot" };
+            var text = new Hand2NoteMessages.HandHistoryTextFormatter(true).FormatHand(hand);
+            Assert.Equal(expected, text.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Where(expected.Contains));
+        }
+
         // A Suprema record (kind 4, 3-byte length, the skipped byte) holding a Pomelo frame (kind
         // Identified, id 1) whose payload is the MessagePack batch: app name and the group map, whose
         // text names the table.
@@ -182,6 +204,27 @@ namespace Pony.Tests
             // Through the running worker: the emulator's window is zero here (a Windows answer), so no table key is valid and the
             // hand is dropped unlogged; the last frame again, from a process that is no emulator, is dropped with a warning (92530).
             Assert.Equal(new[] { S(92530) }, RoomWorkers.Run<HandHistoryImport2.HandImportWorker>(container, Game.Poker.PokerRoomKind.Suprema, frames.Select(Encrypt), S(92530), Encrypt(frames.Last())));
+        }
+
+        [Fact]
+        public void SupremaTensAndAcesAreReadAsTheirRanks()
+        {
+            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var batches = new[]
+            {
+                Suprema("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6002", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
+                Suprema("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
+                Suprema("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x1E, 0x4A }))),
+                Suprema("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),
+                Suprema("endhand", "handcards", M("base", M("a", M("pid", 202, "win", 2, "scoreList", new[] { 3.0 })))),
+            };
+            var window = new App.Windowing.WindowReference();
+            window.SetHandle(new IntPtr(77));
+            window.SetName(evaluator.GetHandSummary(batches[0]));
+
+            HandHistory hand = null;
+            Assert.Equal(new[] { false, false, false, false, true }, batches.Select(b => evaluator.TryParseHand(b, window, out hand)));
+            Assert.Equal("Ac Ts", hand.Hero.HoleCards.ToString(" "));
         }
 
         [Fact]
