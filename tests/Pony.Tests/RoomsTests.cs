@@ -90,6 +90,34 @@ namespace Pony.Tests
         }
     
 
+        [Fact]
+        public void HiTeaPokerTenIsReadAsATen()
+        {
+            var payloads = new[]
+            {
+                Ht("GetRoomInfo", new { roomInfo = new { roomId = 7002, roomName = "Room", posMax = 6, roomType = 1, anti = 0, blind = new[] { 1, 2 } } }),
+                Ht("RefreshPlayerData", new { playerId = 101 }),
+                Ht("RoomPlayInfo", new { playInfo = new[] { 101, 202 }.Select(id => new { playerId = id, nickname = "n", takeEmoney = 0, nowEmoney = 100 }) }),
+                Ht("PlayerGetPoker", new { timestamp = "2023-11-14T22:13:20Z", dinnerPos = 0, getCardPos = new[] { 0, 1 }, blindInfo = new[] { new { uid = 101, val = 1 }, new { uid = 202, val = 2 } } }),
+                Ht("PlayerSetEmoney", new { payInfo = new { uid = 101, type = 2, val = 1 } }),
+                Ht("PlayerPass", new { passInfo = 202 }),
+                Ht("GetCommonPoker", new { cardInfo = new[] { Card(10, "c"), Card(3, "s"), Card(4, "c") } }),
+                Ht("PlayerGiveUp", new { giveUpInfo = 101 }),
+                Ht("BattleSettlement", new { settlementInfo = new[] { new { id = 202, emoneyChangeNum = 4 } } }),
+            };
+            var reader = container.GetInstance<RecordReaders.IRecordReader>();
+            var builder = container.GetInstance<rBgpXJcNVtygWTsRg59.IHtHandImporter>();
+
+            HandHistory hand = null;
+            foreach (var payload in payloads)
+            {
+                Assert.True(ZalviLix.Importers.HTImporters.Model.HTMessageList.TryParse(reader.Decode(payload), out var list));
+                builder.TryParseHand(list.Messages.Single(), new IntPtr(77), out hand);
+            }
+
+            Assert.Equal("Tc 3s 4c", hand.CommunityCards.ToString(" "));
+        }
+
         // Pokerrrr2: an RPC response (room, cards), a command (the user name) or an events envelope whose
         // entries are named by the hidden table; the event and action names are read through it too.
         private static byte[] Kkp(object json) => Pack(System.Text.Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(json)));
