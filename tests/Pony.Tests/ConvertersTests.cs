@@ -104,5 +104,22 @@ namespace Pony.Tests
             string dropped = "房间尚未开始游戏，忽略数据包，roomkey：" + S(71330);
             Assert.Equal(new[] { dropped }, RoomWorkers.Run<PonyHandImport.PonyHandImporter>(container, Game.Poker.PokerRoomKind.RenvoFen, frames, dropped, converter: typeof(PonyHandHistoryConverter.PonyHandConverter)).Distinct());
         }
+
+        [Fact]
+        public void PonyHoldemTableAfterAMixedGameTakesItsOwnGameType()
+        {
+            var mixed = Frame(new ChooseGameS2C { RoomId = 9, GameKind = CardGameKind.MixGame, CashGameDesc = new TexasCashGameDesc { GameName = "R", SmallBlind = 100, BigBlind = 200, TableSize = 6, GameKind = CardGameKind.MixGame } });
+            var frames = new[] { mixed }.Concat(PonyHand()).ToArray();
+            var converter = container.GetInstance<PonyHandHistoryConverter.IPokerMessageHandler>();
+            var key = new TableSeatKeys.TableSeatKey(new IntPtr(77), 6);
+            HandHistory hand = null;
+            foreach (var f in frames)
+            {
+                Assert.True(PonyMessages.PonyMessage.TryParseWhole(f, out var message));
+                converter.TryParseHand(message, key, out hand);
+            }
+
+            Assert.Equal(HandHistories.Objects.GameDescription.GameType.NoLimitHoldem, hand.GameDescription.GameType);
+        }
     }
 }
