@@ -19,7 +19,7 @@ namespace Pony.Tests
     [Collection("ServiceLocator")]
     public class CaptureTests : WorkingFolder
     {
-        // The AES key as mended in AesDecryptorBase (31 bytes found, a 32nd byte stands in for the lost one).
+        // The AES key that AesDecryptorBase uses (31 bytes found, a 32nd byte stands in for the lost one).
         private const string Key = "hjfksdfj238rf2g4hj4wtghj4ferh3j0";
         private const string IV = "fg47efux5yzu5f72";
 

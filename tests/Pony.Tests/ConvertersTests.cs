@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Pony.Tests
 {
-    // Converters of the rooms joined by issue 12, fed hands made here in each room's own format.
+    // The rooms' converters, fed hands made here in each room's own format.
     [Collection("ServiceLocator")]
     public class ConvertersTests
     {
