@@ -26,9 +26,7 @@ namespace Pony
 			get
 			{
 				// Unset reads as 0; ShouldSerializeLength tells that apart from an explicit zero.
-				long? num = length;
-				long valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return length.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -44,9 +42,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeLength()
 		{
-			long? num = length;
-			bool result = num.HasValue;
-			return result;
+			return length.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

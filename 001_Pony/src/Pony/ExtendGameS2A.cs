@@ -31,9 +31,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				long? num = uid;
-				long valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return uid.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -45,9 +43,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeUid()
 		{
-			long? num = uid;
-			bool result = num.HasValue;
-			return result;
+			return uid.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -62,9 +58,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				long? num = length;
-				long valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return length.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -80,9 +74,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeLength()
 		{
-			long? num = length;
-			bool result = num.HasValue;
-			return result;
+			return length.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -32,9 +32,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				int? num = roomId;
-				int valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return roomId.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -46,9 +44,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeRoomId()
 		{
-			int? num = roomId;
-			bool result = num.HasValue;
-			return result;
+			return roomId.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,8 +63,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				RetCode? num = code;
-				return num.GetValueOrDefault(RetCode.RetCodeSucc);
+				return code.GetValueOrDefault(RetCode.RetCodeSucc);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -84,9 +79,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeCode()
 		{
-			RetCode? num = code;
-			bool result = num.HasValue;
-			return result;
+			return code.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

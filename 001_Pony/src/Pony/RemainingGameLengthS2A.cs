@@ -28,9 +28,7 @@ namespace Pony
 			{
 				// An unset field reads as 0, so 0 cannot tell "not sent" from "zero seconds left";
 				// use ShouldSerializeRemainingSeconds for that.
-				int? num = remainingSeconds;
-				int valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return remainingSeconds.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -42,9 +40,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeRemainingSeconds()
 		{
-			int? num = remainingSeconds;
-			bool result = num.HasValue;
-			return result;
+			return remainingSeconds.HasValue;
 		}
 
 		/// <summary>

@@ -27,9 +27,7 @@ namespace Pony
 			{
 				// Unset reads as 0; ShouldSerializeChips separates a missing amount from a request
 				// for zero chips.
-				long? num = chips;
-				long valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return chips.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -41,9 +39,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeChips()
 		{
-			long? num = chips;
-			bool result = num.HasValue;
-			return result;
+			return chips.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -33,8 +33,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				long? num = chips;
-				return num.GetValueOrDefault(0L);
+				return chips.GetValueOrDefault(0L);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -46,9 +45,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeChips()
 		{
-			long? num = chips;
-			bool result = num.HasValue;
-			return result;
+			return chips.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -67,8 +64,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				RetCode? num = code;
-				return num.GetValueOrDefault(RetCode.RetCodeSucc);
+				return code.GetValueOrDefault(RetCode.RetCodeSucc);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -83,9 +79,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeCode()
 		{
-			RetCode? num = code;
-			bool result = num.HasValue;
-			return result;
+			return code.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

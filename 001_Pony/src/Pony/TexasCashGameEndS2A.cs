@@ -46,9 +46,7 @@ namespace Pony
 			get
 			{
 				// Unset reads as false, the same as an explicit "not cancelled".
-				bool? num = cancel;
-				bool valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return cancel.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -60,9 +58,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeCancel()
 		{
-			bool? num = cancel;
-			bool result = num.HasValue;
-			return result;
+			return cancel.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

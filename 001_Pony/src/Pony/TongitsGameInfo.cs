@@ -47,8 +47,7 @@ namespace Pony
 		{
 			get
 			{
-				int? num = remainingAmount;
-				return num.GetValueOrDefault();
+				return remainingAmount.GetValueOrDefault();
 			}
 			set
 			{
@@ -107,8 +106,7 @@ namespace Pony
 		{
 			get
 			{
-				bool? num = canFight;
-				return num.GetValueOrDefault();
+				return canFight.GetValueOrDefault();
 			}
 			set
 			{

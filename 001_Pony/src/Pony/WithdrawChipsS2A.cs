@@ -34,9 +34,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				int? num = seatId;
-				int valueOrDefault = num.GetValueOrDefault();
-				return valueOrDefault;
+				return seatId.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -48,9 +46,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeSeatId()
 		{
-			int? num = seatId;
-			bool result = num.HasValue;
-			return result;
+			return seatId.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -70,8 +66,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				long? num = chips;
-				return num.GetValueOrDefault(0L);
+				return chips.GetValueOrDefault(0L);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -83,9 +78,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeChips()
 		{
-			long? num = chips;
-			bool result = num.HasValue;
-			return result;
+			return chips.HasValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -105,8 +98,7 @@ namespace Pony
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				RetCode? num = code;
-				return num.GetValueOrDefault(RetCode.RetCodeSucc);
+				return code.GetValueOrDefault(RetCode.RetCodeSucc);
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -118,9 +110,7 @@ namespace Pony
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeCode()
 		{
-			RetCode? num = code;
-			bool result = num.HasValue;
-			return result;
+			return code.HasValue;
 		}
 
 		/// <summary>

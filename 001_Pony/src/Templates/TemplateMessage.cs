@@ -27,8 +27,7 @@ namespace Templates
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				int? num = this.contentCodeValue;
-				return num.GetValueOrDefault();
+				return this.contentCodeValue.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -127,8 +126,7 @@ namespace Templates
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				int? num = this.notifyTypeValue;
-				return num.GetValueOrDefault();
+				return this.notifyTypeValue.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
@@ -159,8 +157,7 @@ namespace Templates
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				int? num = this.templateIdValue;
-				return num.GetValueOrDefault();
+				return this.templateIdValue.GetValueOrDefault();
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
