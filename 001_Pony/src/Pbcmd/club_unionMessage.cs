@@ -28,14 +28,14 @@ namespace Pbcmd
         /// peer even if the property names stay the same.
         /// </summary>
         [ProtoMember(1)]
-        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
+        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeclubId() => this._clubId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetclubId() => this._clubId = null;
 
         [ProtoMember(2)]
-        public int userId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._userId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._userId = value; } }
+        public int userId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._userId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._userId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeuserId() => this._userId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -46,7 +46,7 @@ namespace Pbcmd
         /// are ShouldSerializeOption and ResetOption.
         /// </summary>
         [ProtoMember(3, Name = @"option")]
-        public int Option { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._option ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._option = value; } }
+        public int Option { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._option ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._option = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeOption() => this._option != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,7 +68,7 @@ namespace Pbcmd
         private int? _code;
 
         [ProtoMember(1, Name = @"code")]
-        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
+        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeCode() => this._code != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -86,7 +86,7 @@ namespace Pbcmd
         private int? _clubId;
 
         [ProtoMember(1)]
-        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
+        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeclubId() => this._clubId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -104,7 +104,7 @@ namespace Pbcmd
         private int? _code;
 
         [ProtoMember(1, Name = @"code")]
-        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
+        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeCode() => this._code != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,7 +124,7 @@ namespace Pbcmd
         /// </summary>
         private int? _maxUnionNum;
         [ProtoMember(3)]
-        public int maxUnionNum { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._maxUnionNum ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._maxUnionNum = value; } }
+        public int maxUnionNum { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._maxUnionNum ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._maxUnionNum = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializemaxUnionNum() => this._maxUnionNum != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -156,14 +156,14 @@ namespace Pbcmd
         private string _desc;
 
         [ProtoMember(1)]
-        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
+        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeclubId() => this._clubId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetclubId() => this._clubId = null;
 
         [ProtoMember(2)]
-        public int unionId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._unionId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._unionId = value; } }
+        public int unionId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._unionId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._unionId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeunionId() => this._unionId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,21 +194,21 @@ namespace Pbcmd
         private int? _unionId;
 
         [ProtoMember(1, Name = @"code")]
-        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
+        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeCode() => this._code != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetCode() => this._code = null;
 
         [ProtoMember(2)]
-        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
+        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeclubId() => this._clubId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetclubId() => this._clubId = null;
 
         [ProtoMember(3)]
-        public int unionId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._unionId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._unionId = value; } }
+        public int unionId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._unionId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._unionId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeunionId() => this._unionId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +226,7 @@ namespace Pbcmd
         private int? _clubId;
 
         [ProtoMember(1)]
-        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
+        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeclubId() => this._clubId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -244,7 +244,7 @@ namespace Pbcmd
         private int? _code;
 
         [ProtoMember(1, Name = @"code")]
-        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
+        public int Code { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._code ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._code = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeCode() => this._code != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -273,14 +273,14 @@ namespace Pbcmd
         private string _msg;
 
         [ProtoMember(1)]
-        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
+        public int clubId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._clubId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._clubId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeclubId() => this._clubId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ResetclubId() => this._clubId = null;
 
         [ProtoMember(2)]
-        public int unionId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._unionId ?? (int) 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._unionId = value; } }
+        public int unionId { [MethodImpl(MethodImplOptions.NoInlining)] get { return this._unionId ?? 0; } [MethodImpl(MethodImplOptions.NoInlining)] set { this._unionId = value; } }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ShouldSerializeunionId() => this._unionId != null;
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -92,7 +92,7 @@ namespace Pbcmd
 		public string Content
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._content ?? ((string)""); }
+			get { return this._content ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._content = value; }
 		}
@@ -117,7 +117,7 @@ namespace Pbcmd
 		public string Pic
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._pic ?? ((string)""); }
+			get { return this._pic ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._pic = value; }
 		}
@@ -208,7 +208,7 @@ namespace Pbcmd
 		public string Qq
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._qq ?? ((string)""); }
+			get { return this._qq ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._qq = value; }
 		}
@@ -230,7 +230,7 @@ namespace Pbcmd
 		public string Wechat
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._wechat ?? ((string)""); }
+			get { return this._wechat ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._wechat = value; }
 		}
@@ -252,7 +252,7 @@ namespace Pbcmd
 		public string Email
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._email ?? ((string)""); }
+			get { return this._email ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._email = value; }
 		}
@@ -279,7 +279,7 @@ namespace Pbcmd
 		public string helpUrl
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._helpUrl ?? ((string)""); }
+			get { return this._helpUrl ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._helpUrl = value; }
 		}
@@ -301,7 +301,7 @@ namespace Pbcmd
 		public string aboutUrl
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._aboutUrl ?? ((string)""); }
+			get { return this._aboutUrl ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._aboutUrl = value; }
 		}
@@ -324,7 +324,7 @@ namespace Pbcmd
 		public string privacyUrl
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._privacyUrl ?? ((string)""); }
+			get { return this._privacyUrl ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._privacyUrl = value; }
 		}
@@ -346,7 +346,7 @@ namespace Pbcmd
 		public string serviceUrl
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._serviceUrl ?? ((string)""); }
+			get { return this._serviceUrl ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._serviceUrl = value; }
 		}
@@ -368,7 +368,7 @@ namespace Pbcmd
 		public string scoreUrl
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._scoreUrl ?? ((string)""); }
+			get { return this._scoreUrl ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._scoreUrl = value; }
 		}
@@ -390,7 +390,7 @@ namespace Pbcmd
 		public string guessUrl
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return this._guessUrl ?? ((string)""); }
+			get { return this._guessUrl ?? ""; }
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set { this._guessUrl = value; }
 		}

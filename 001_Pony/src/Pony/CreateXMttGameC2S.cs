@@ -461,7 +461,7 @@ namespace Pony
     public int LateRegisterLevel
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      get { return _late_register_level ?? (int)0; }
+      get { return _late_register_level ?? 0; }
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       set { _late_register_level = value; }
     }
@@ -566,7 +566,7 @@ namespace Pony
     public int SortNo
     {
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-      get { return _sort_no ?? (int)0; }
+      get { return _sort_no ?? 0; }
       [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       set { _sort_no = value; }
     }

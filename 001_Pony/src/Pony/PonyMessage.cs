@@ -49,7 +49,7 @@ namespace Pony
         [DefaultValue((int)1)]
         public int Amount
         {
-            get { return _amount ?? (int)1; }
+            get { return _amount ?? 1; }
             set { _amount = value; }
         }
 
@@ -90,7 +90,7 @@ namespace Pony
         [DefaultValue((int)0)]
         public int ItemId
         {
-            get { return _item_id ?? (int)0; }
+            get { return _item_id ?? 0; }
             set { _item_id = value; }
         }
         public bool ShouldSerializeItemId()
