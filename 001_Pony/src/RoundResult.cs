@@ -1,71 +1,149 @@
+using System.Runtime.CompilerServices;
 using ProtoBuf;
 
 /// <summary>
-/// Outcome of a round. Gold is a long, unlike the other amounts, so it holds values beyond the int
-/// range.
+/// Result of one round. All seven tags are required, so Result and Bet must be non-null before
+/// serializing.
 /// </summary>
-[global::ProtoBuf.ProtoContract()]
-internal class PotResult : global::ProtoBuf.IExtensible
+[ProtoContract]
+internal class RoundResult : IExtensible
 {
-    private global::ProtoBuf.IExtension extensionObject;
+	private IExtension extension;
 
-    /// <summary>
-    /// Repeated field held in an array that stays null when no winner tag arrives; readers must
-    /// check for null before indexing.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(1, Name = "winnerId")]
-    public int[] WinnerIds
-    {
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get => winnerIds;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set => winnerIds = value;
-    }
-    private int[] winnerIds;
+	private int tableId;
 
-    [global::ProtoBuf.ProtoMember(2, Name = "gold", IsRequired = true)]
-    public long Gold
-    {
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get => gold;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set => gold = value;
-    }
-    private long gold;
+	private int roundNumber;
 
-    /// <summary>
-    /// Also null when absent. Nothing here ties its length or order to WinnerIds.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(3)]
-    public int[] Rewards
-    {
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get => rewards;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set => rewards = value;
-    }
-    private int[] rewards;
+	private long pot;
 
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true)]
-    public int Round
-    {
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get => round;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set => round = value;
-    }
-    private int round;
+	private ActionRecordMessages.ActionRecord2 result;
 
-    [global::ProtoBuf.ProtoMember(5, IsRequired = true)]
-    public int Rank
-    {
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        get => rank;
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        set => rank = value;
-    }
-    private int rank;
+	private PlayerBet bet;
 
-    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool a) => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, a);
+	private long startingChips;
+
+	private long endingChips;
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	IExtension IExtensible.GetExtensionObject(bool a)
+	{
+		// Keeps unknown fields so re-serializing preserves them.
+		return Extensible.GetExtensionObject(ref extension, a);
+	}
+
+	[ProtoMember(1, IsRequired = true)]
+	public int TableId
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return tableId;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			tableId = value;
+		}
+	}
+
+	[ProtoMember(2, IsRequired = true)]
+	public int RoundNumber
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return roundNumber;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			roundNumber = value;
+		}
+	}
+
+	[ProtoMember(3, IsRequired = true, Name = "pot")]
+	public long Pot
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return pot;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			pot = value;
+		}
+	}
+
+	/// <summary>
+	/// Required nested message. Leaving it null causes serialization to fail instead of skipping
+	/// the field.
+	/// </summary>
+	[ProtoMember(4, IsRequired = true)]
+	public ActionRecordMessages.ActionRecord2 Result
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return result;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			result = value;
+		}
+	}
+
+	/// <summary>
+	/// Nested PlayerBet is required here as well; its own bet field stays optional inside it.
+	/// </summary>
+	[ProtoMember(5, IsRequired = true)]
+	public PlayerBet Bet
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return bet;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			bet = value;
+		}
+	}
+
+	/// <summary>
+	/// StartingChips and EndingChips are separate fields and are never checked against Pot or Bet
+	/// in this class.
+	/// </summary>
+	[ProtoMember(6, IsRequired = true)]
+	public long StartingChips
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return startingChips;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			startingChips = value;
+		}
+	}
+
+	[ProtoMember(7, IsRequired = true)]
+	public long EndingChips
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return endingChips;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			endingChips = value;
+		}
+	}
 }

@@ -1,31 +1,123 @@
+using ProtoBuf;
+using System.Runtime.CompilerServices;
+
 /// <summary>
-/// A count kept against an integer id.
+/// The tags here fix the wire layout of a score entry. Keep them stable when renaming members or
+/// adding new ones.
 /// </summary>
-[global::ProtoBuf.ProtoContractAttribute]
-internal class ScoreCount : global::ProtoBuf.IExtensible {
-	private int _id;
+[ProtoContract]
+internal class ScoreRecord
+{
+    private int round;
 
-	/// <summary>
-	/// Count is 64-bit while Id is 32-bit, so counts may go past the int range.
-	/// </summary>
-	private long _count;
+    private int points;
 
-	/// <summary>
-	/// Required, so an id of 0 is still written explicitly.
-	/// </summary>
-	[global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true)]
-	public int Id
-	{
-		get { return _id; }
-		set { _id = value; }
-	}
-	[global::ProtoBuf.ProtoMemberAttribute(2, Name = @"count", IsRequired = true)]
-	public long Count
-	{
-		get { return _count; }
-		set { _count = value; }
-	}
-	private global::ProtoBuf.IExtension _extensionObject;
-	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool a)
-	{ return global::ProtoBuf.Extensible.GetExtensionObject(ref _extensionObject, a); }
+    private long bonus;
+
+    private int rank;
+
+    private int level;
+
+    private string playerName;
+
+    /// <summary>
+    /// Round, Points, Rank and Level use the default varint encoding. A negative value there takes
+    /// ten bytes on the wire, while a small positive value such as 5 takes one.
+    /// </summary>
+    [ProtoMember(1)]
+    public int Round
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        get
+        {
+            return round;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        set
+        {
+            round = value;
+        }
+    }
+
+    [ProtoMember(2)]
+    public int Points
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        get
+        {
+            return points;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        set
+        {
+            points = value;
+        }
+    }
+
+    /// <summary>
+    /// Bonus is a long, so it can hold values beyond the int range of Points. Changing its type
+    /// breaks compatibility with values already stored above int range.
+    /// </summary>
+    [ProtoMember(3)]
+    public long Bonus
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        get
+        {
+            return bonus;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        set
+        {
+            bonus = value;
+        }
+    }
+
+    [ProtoMember(4)]
+    public int Rank
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        get
+        {
+            return rank;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        set
+        {
+            rank = value;
+        }
+    }
+
+    [ProtoMember(5)]
+    public int Level
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        get
+        {
+            return level;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        set
+        {
+            level = value;
+        }
+    }
+
+    /// <summary>
+    /// A null PlayerName is skipped when writing and reads back as null, not as an empty string.
+    /// </summary>
+    [ProtoMember(6)]
+    public string PlayerName
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        get
+        {
+            return playerName;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        set
+        {
+            playerName = value;
+        }
+    }
 }
