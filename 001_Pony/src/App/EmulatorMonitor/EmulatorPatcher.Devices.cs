@@ -21,7 +21,7 @@ namespace App.EmulatorMonitor
         {
             public string Label;
 
-            public int Index;
+            public int Port;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace App.EmulatorMonitor
         /// <summary>
         /// The first half of restarting one adb tool's bridge: each emulator's handler lets go of its device.
         /// </summary>
-        private void RunHelperProcess(string tool)
+        private void ReleaseDevices(string tool)
         {
             ActiveEmulators.Values.Where(x => x.SerialNumber == tool).ToList().ForEach(x => x.GetInspector().Release(x));
         }
@@ -94,7 +94,7 @@ namespace App.EmulatorMonitor
         /// <summary>
         /// The second half: each emulator's handler sets its device up again, as before its port is read.
         /// </summary>
-        private void RunHelperProcessAlt(string tool)
+        private void InitializeDevices(string tool)
         {
             ActiveEmulators.Values.Where(x => x.SerialNumber == tool).ToList().ForEach(x => x.GetInspector().Initialize(x));
         }
@@ -116,7 +116,7 @@ namespace App.EmulatorMonitor
             public static Func<DeviceInfo, int> IntGroupDeviceSelector;
 
             // Window finders' clients have no adb device.
-            internal bool IsEmulatorConnectable2(ModulePathResolver x)
+            internal bool HasAdbDevice(ModulePathResolver x)
             {
                 return !x.IsInspectable();
             }

@@ -18,17 +18,17 @@ namespace App.EmulatorMonitor
     {
         private sealed partial class DelegateCache
         {
-            internal HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]> SelectDistinctProcessIds(DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]> a)
+            internal HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]> SelectDistinctPorts(DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]> a)
             {
                 // The key selector is created on first use and reused after that. The mapping's
-                // ports are the distinct Index values in the group, in first-seen order. For
-                // example, Index values 5555, 5555, 5557 give [5555, 5557].
-                return new HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]>(a, a.deviceInfosByProcessId.Select(IntGroupDeviceSelector ?? (IntGroupDeviceSelector = new Func<EmulatorPatcher.DeviceInfo, int>(Instance.GetProcessId))).Distinct<int>().ToArray<int>());
+                // ports are the distinct Port values in the group, in first-seen order. For
+                // example, Port values 5555, 5555, 5557 give [5555, 5557].
+                return new HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]>(a, a.deviceInfosByProcessId.Select(IntGroupDeviceSelector ?? (IntGroupDeviceSelector = new Func<EmulatorPatcher.DeviceInfo, int>(Instance.GetDevicePort))).Distinct<int>().ToArray<int>());
             }
 
-            internal int GetProcessId(EmulatorPatcher.DeviceInfo x)
+            internal int GetDevicePort(EmulatorPatcher.DeviceInfo x)
             {
-                return x.Index;
+                return x.Port;
             }
 
             internal EmulatorPatcher.DeviceRecord CreateProcessIdentifier(HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]> a)
@@ -207,7 +207,7 @@ namespace App.EmulatorMonitor
                 {
                     // The first candidate whose Port equals the emulator's value wins, and any
                     // later duplicates are ignored. If nothing matches, nothing is assigned.
-                    EmulatorPatcher.DeviceRecord c = this.ProcessCandidates.FirstOrDefault(new Func<EmulatorPatcher.DeviceRecord, bool>(attachContext.MatchesEmulatorPid));
+                    EmulatorPatcher.DeviceRecord c = this.ProcessCandidates.FirstOrDefault(new Func<EmulatorPatcher.DeviceRecord, bool>(attachContext.MatchesAdbPort));
                     if (c != null)
                     {
                         // Reading the command line is only for logging. GetProcessById throws if
@@ -254,31 +254,31 @@ namespace App.EmulatorMonitor
         {
             internal void RegisterDevice(string device)
             {
-                int pid;
+                int port;
                 // Only names for which a port is found are added to Devices. The found value goes
-                // into Index, and that is what is later grouped and compared with Port.
-                if (this.Context.Owner.TryFindAdbPort(device, out pid))
+                // into DeviceInfo.Port, and that is what is later grouped and compared with DeviceRecord.Port.
+                if (this.Context.Owner.TryFindAdbPort(device, out port))
                 {
                     this.Context.Devices.Add(new EmulatorPatcher.DeviceInfo
                     {
                         Label = device,
-                        Index = pid
+                        Port = port
                     });
-                    AHCLogExtensions.Info(LogProvider.Log, this.Context.Owner, string.Format("Noxプロセス取得 {0} 採用: {1} (cls {2} 経由", pid, device, this.SessionTag));
+                    AHCLogExtensions.Info(LogProvider.Log, this.Context.Owner, string.Format("Noxプロセス取得 {0} 採用: {1} (cls {2} 経由", port, device, this.Tool));
                     return;
                 }
                 // On failure only a warning is logged and Devices is left as it was.
                 AHCLogExtensions.Warn(LogProvider.Log, this.Context.Owner, "Noxプロセス名処理に失敗しました、文字列 " + device);
             }
 
-            public string SessionTag;
+            public string Tool;
 
             public EmulatorPatcher.ProcessSearchContext Context;
         }
 
         private sealed class EmulatorAttachContext
         {
-            internal bool MatchesEmulatorPid(EmulatorPatcher.DeviceRecord p)
+            internal bool MatchesAdbPort(EmulatorPatcher.DeviceRecord p)
             {
                 // The record's Port is compared with the emulator's adb port (GetAdbPort), not with
                 // the emulator's process id.

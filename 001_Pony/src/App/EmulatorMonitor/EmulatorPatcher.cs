@@ -38,47 +38,47 @@ namespace App.EmulatorMonitor
             var cache = DelegateCache.Instance;
             // Groups emulators by SerialNumber and drops groups with an empty key, so each key
             // polls its own set of emulators.
-            var connections = ActiveEmulators.Values.Where(cache.IsEmulatorConnectable2).GroupBy(c => c.SerialNumber).Where(cache.HasNonEmptyKey).ToDictionary(c => c.Key, c => c.ToArray());
+            var emulatorsByTool = ActiveEmulators.Values.Where(cache.HasAdbDevice).GroupBy(c => c.SerialNumber).Where(cache.HasNonEmptyKey).ToDictionary(c => c.Key, c => c.ToArray());
             search.Devices = new List<DeviceInfo>();
 
-            foreach (var port in connections.Keys)
+            foreach (var tool in emulatorsByTool.Keys)
             {
                 var registration = new DeviceRegistrationContext();
                 registration.Context = search;
-                registration.SessionTag = port;
-                var serverPorts = PollDevices(port, connections[port], 10);
+                registration.Tool = tool;
+                var devices = PollDevices(tool, emulatorsByTool[tool], 10);
                 // Duplicate replies must not hide a missing device, so only distinct replies are
                 // counted against the group size.
-                if (CountDistinct(serverPorts) < connections[port].Length)
+                if (CountDistinct(devices) < emulatorsByTool[tool].Length)
                 {
-                    LogProvider.Log.Warn(this, "AD 検出の応答がなかったので。2回目行きます。" + connections[port].Length + " vs " + serverPorts.Length + " " + port);
-                    RunHelperProcess(port);
-                    RunHelperProcessAlt(port);
+                    LogProvider.Log.Warn(this, "AD 検出の応答がなかったので。2回目行きます。" + emulatorsByTool[tool].Length + " vs " + devices.Length + " " + tool);
+                    ReleaseDevices(tool);
+                    InitializeDevices(tool);
                     // The helper processes get five seconds to restart the bridge before the
                     // second poll.
                     Task.Delay(5000).Wait();
-                    var serverPorts2 = PollDevices(port, connections[port], 10);
-                    if (CountDistinct(serverPorts2) < connections[port].Length)
+                    var retriedDevices = PollDevices(tool, emulatorsByTool[tool], 10);
+                    if (CountDistinct(retriedDevices) < emulatorsByTool[tool].Length)
                     {
-                        LogProvider.Log.Warn(this, "AD 検出の最終応答が得られなかったので。電卓が合う方を使おう。（Dev実機を拘束するのみ）" + connections[port].Length + " vs " + serverPorts.Length);
+                        LogProvider.Log.Warn(this, "AD 検出の最終応答が得られなかったので。電卓が合う方を使おう。（Dev実機を拘束するのみ）" + emulatorsByTool[tool].Length + " vs " + devices.Length);
                         // When both polls fall short, their union is used, so a device seen in
                         // only one of them is still registered.
-                        serverPorts = serverPorts.Concat(serverPorts2).Distinct().ToArray();
+                        devices = devices.Concat(retriedDevices).Distinct().ToArray();
                     }
                     else
                     {
-                        serverPorts = serverPorts2;
+                        devices = retriedDevices;
                     }
                 }
-                serverPorts.ForEach(registration.RegisterDevice);
+                devices.ForEach(registration.RegisterDevice);
             }
 
             search.ProcessCandidates = NetworkUtils.GetAllTcpConnections()
                 .Where(cache.IsLoopbackConnection)
-                .Join(search.Devices, cache.GetLocalPort, cache.GetProcessId, cache.CreateConnectionDevicePairValue)
+                .Join(search.Devices, cache.GetLocalPort, cache.GetDevicePort, cache.CreateConnectionDevicePairValue)
                 .GroupBy(cache.GetPairProcessId, cache.GetPairDeviceInfo)
                 .Select(cache.CreateProcessSerialGroupValue)
-                .Select(cache.SelectDistinctProcessIds)
+                .Select(cache.SelectDistinctPorts)
                 .Select(cache.CreateProcessIdentifier)
                 .ToArray();
 
@@ -90,10 +90,10 @@ namespace App.EmulatorMonitor
                 {
                     var fallbackRecords = ActiveEmulators.Values
                         .Where(cache.IsUnattachedEmulator)
-                        .Join(search.Devices, cache.GetEmulatorPort, cache.GetProcessId, cache.CreateEmulatorDevicePairValue)
+                        .Join(search.Devices, cache.GetEmulatorPort, cache.GetDevicePort, cache.CreateEmulatorDevicePairValue)
                         .GroupBy(cache.GetPairEmulatorProcessId, cache.GetPairEmulatorDevice)
                         .Select(cache.CreateProcessSerialGroupValue)
-                        .Select(cache.SelectDistinctProcessIds)
+                        .Select(cache.SelectDistinctPorts)
                         .Select(cache.CreateProcessIdentifier)
                         .ToArray()
                         .Except(search.ProcessCandidates)
