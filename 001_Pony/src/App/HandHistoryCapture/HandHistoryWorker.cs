@@ -56,12 +56,12 @@ namespace App.HandHistoryCapture
             var decryptor = ServiceLocator.Current.GetInstance<ITableObserver>();
             var connections = ServiceLocator.Current.GetInstance<IEventSource>().LoadItems<IConnectionSource>();
             var converter = ServiceLocator.Current.GetInstance<ConverterBase>();
-            var HandIDListDict = new ConcurrentDictionary<long, List<HandHistoryData>>();
+            var storedHands = new ConcurrentDictionary<long, List<HandHistoryData>>();
             var eventAggregator = ServiceLocator.Current.GetInstance<IEventAggregator>();
 
-            // Holds handles whose in-progress table has already been announced. OnRetryComplete
+            // Holds handles whose in-progress table has already been announced. ReleaseHandle
             // removes a handle, so the next in-progress entry for it is announced again.
-            var processedHandIds = new ConcurrentHashSet<IntPtr>();
+            var activeHandles = new ConcurrentHashSet<IntPtr>();
             var runners = new ConcurrentDictionary<IntPtr, BackgroundRunner>();
             while (!cancellationSource.IsCancellationRequested)
             {
@@ -79,11 +79,11 @@ namespace App.HandHistoryCapture
                     // Captures this iteration's message and runs later through the runner. It
                     // drops the table and handle state, then publishes a null text so listeners
                     // treat the table as finished.
-                    void OnRetryComplete()
+                    void ReleaseHandle()
                     {
                         AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(125126), message.GetHandle()));
                         ScheduleWrite(message.GetHandle());
-                        processedHandIds.TryRemove(message.GetHandle());
+                        activeHandles.TryRemove(message.GetHandle());
                         eventAggregator.GetEvent<PokerStatusEvent>().Publish(new ProcessCompletedPayload(message.ProcessId, null));
                     }
 
@@ -92,16 +92,16 @@ namespace App.HandHistoryCapture
                     message.SetHandle(connections.AllocateHandle(message.ProcessId));
 
                     var output = decryptor.Decode(message.Data);
-                    var sss = Encoding.UTF8.GetString(output);
+                    var text = Encoding.UTF8.GetString(output);
 
                     if (IsDebugSendEnabled())
                     {
-                        DumpRaw(message, sss);
+                        DumpRaw(message, text);
                     }
 
                     IEnumerable<ResponseParser> allEntries;
                     // Text that does not parse is dropped without a log entry.
-                    if (!ResponseParser.TryParse(sss, out allEntries))
+                    if (!ResponseParser.TryParse(text, out allEntries))
                         continue;
 
                     foreach (var entry in allEntries)
@@ -109,19 +109,19 @@ namespace App.HandHistoryCapture
                         BackgroundRunner runner;
                         HandHistory handHistory;
                         // new process detection
-                        if (!processedHandIds.Contains(message.GetHandle()) && entry.IsInProgress())
+                        if (!activeHandles.Contains(message.GetHandle()) && entry.IsInProgress())
                         {
                             HandWriter.Log(StringTable.Decode(75732), message.GetHandle());
-                            var t = entry.ExtractText();
+                            var tableText = entry.ExtractText();
                             eventAggregator.GetEvent<PokerStatusEvent>()
-                                .Publish(new ProcessCompletedPayload(message.ProcessId, t));
-                            processedHandIds.Add(message.GetHandle());
+                                .Publish(new ProcessCompletedPayload(message.ProcessId, tableText));
+                            activeHandles.Add(message.GetHandle());
                             runners.TryAdd(message.GetHandle(), new BackgroundRunner());
-                            AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(98926), t, message.GetHandle()));
+                            AHCLogExtensions.Info(LogProvider.Log, this, string.Format(StringTable.Decode(98926), tableText, message.GetHandle()));
                         }
 
                         // runner stays null when no runner exists for the handle, and the later ?.
-                        // calls then skip OnRetryComplete. An in-progress entry cancels any
+                        // calls then skip ReleaseHandle. An in-progress entry cancels any
                         // pending close action so an active table is not finished early.
                         if (runners.TryGetValue(message.GetHandle(), out runner) && entry.IsInProgress())
                         {
@@ -146,7 +146,7 @@ namespace App.HandHistoryCapture
                                 HandWriter.LogWarning(StringTable.Decode(76178), message.GetHandle());
                                 continue;
                             }
-                            ImportHandData(handData, HandIDListDict);
+                            ImportHandData(handData, storedHands);
                         }
                         else if (entry.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Deal)
                         {
@@ -168,11 +168,11 @@ namespace App.HandHistoryCapture
                             switch (result)
                             {
                                 case vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS:
-                                    runner?.RunAction(OnRetryComplete, false);
+                                    runner?.RunAction(ReleaseHandle, false);
                                     break;
                                 case vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS:
                                     converter.SeekTo(message.GetHandle());
-                                    runner?.RunAction(OnRetryComplete, true);
+                                    runner?.RunAction(ReleaseHandle, true);
                                     break;
                             }
                         }
@@ -184,7 +184,7 @@ namespace App.HandHistoryCapture
                             if (session != null && !string.IsNullOrEmpty(session.LeftRoom))
                             {
                                 converter.SeekTo(message.GetHandle());
-                                runner?.RunAction(OnRetryComplete, true);
+                                runner?.RunAction(ReleaseHandle, true);
                             }
                         }
                     }
@@ -229,24 +229,24 @@ namespace App.HandHistoryCapture
         /// Dump failures are logged, never thrown, so writing the raw text cannot stop the main
         /// loop.
         /// </summary>
-        private void DumpRaw(PipeMessage a, string c)
+        private void DumpRaw(PipeMessage message, string text)
         {
             try
             {
                 // Empty text and text containing the filtered marker are never written.
-                if (string.IsNullOrEmpty(c) || c.Contains(StringTable.Decode(99256)))
+                if (string.IsNullOrEmpty(text) || text.Contains(StringTable.Decode(99256)))
                 {
                     return;
                 }
 
                 // Each dump line carries the handle as an int, the UTC time and the decrypted
                 // text.
-                var d = string.Format(StringTable.Decode(99280), a.GetHandle().ToInt32(), DateTime.UtcNow, c);
-                CurrentSession.NavigateTo(d);
+                var line = string.Format(StringTable.Decode(99280), message.GetHandle().ToInt32(), DateTime.UtcNow, text);
+                CurrentSession.NavigateTo(line);
             }
-            catch (Exception f)
+            catch (Exception e)
             {
-                AHCLogExtensions.Error(LogProvider.Log, this, StringTable.Decode(99306), f);
+                AHCLogExtensions.Error(LogProvider.Log, this, StringTable.Decode(99306), e);
             }
         }
 
