@@ -18,12 +18,12 @@ namespace App.EmulatorMonitor
     {
         private sealed partial class DelegateCache
         {
-            internal HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]> SelectDistinctPorts(DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]> a)
+            internal HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]> SelectDistinctPorts(DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]> bundle)
             {
                 // The key selector is created on first use and reused after that. The mapping's
                 // ports are the distinct Port values in the group, in first-seen order. For
                 // example, Port values 5555, 5555, 5557 give [5555, 5557].
-                return new HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]>(a, a.deviceInfosByProcessId.Select(IntGroupDeviceSelector ?? (IntGroupDeviceSelector = new Func<EmulatorPatcher.DeviceInfo, int>(Instance.GetDevicePort))).Distinct<int>().ToArray<int>());
+                return new HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]>(bundle, bundle.deviceInfosByProcessId.Select(IntGroupDeviceSelector ?? (IntGroupDeviceSelector = new Func<EmulatorPatcher.DeviceInfo, int>(Instance.GetDevicePort))).Distinct<int>().ToArray<int>());
             }
 
             internal int GetDevicePort(EmulatorPatcher.DeviceInfo x)
@@ -31,23 +31,23 @@ namespace App.EmulatorMonitor
                 return x.Port;
             }
 
-            internal EmulatorPatcher.DeviceRecord CreateProcessIdentifier(HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]> a)
+            internal EmulatorPatcher.DeviceRecord CreateProcessIdentifier(HostPortMapping<DeviceInfoBundle<IGrouping<int, EmulatorPatcher.DeviceInfo>, string[]>, int[]> mapping)
             {
                 // The process id comes from the group key, so every record built from one group
                 // shares it.
-                EmulatorPatcher.DeviceRecord c = new EmulatorPatcher.DeviceRecord
+                EmulatorPatcher.DeviceRecord record = new EmulatorPatcher.DeviceRecord
                 {
-                    ProcessId = (uint)a.GetHost().deviceInfosByProcessId.Key
+                    ProcessId = (uint)mapping.GetHost().deviceInfosByProcessId.Key
                 };
                 // This needs at least one identifier and, at line 43, at least one port. An empty
                 // array throws IndexOutOfRangeException.
-                c.PackageName = a.GetHost().identifiers[0];
+                record.PackageName = mapping.GetHost().identifiers[0];
                 // ActivityName stays null when there is only one identifier, so callers must
                 // handle null.
-                c.ActivityName = (a.GetHost().identifiers.Length > 1) ? a.GetHost().identifiers[1] : null;
+                record.ActivityName = (mapping.GetHost().identifiers.Length > 1) ? mapping.GetHost().identifiers[1] : null;
                 // Only the first distinct port is kept; any others in the group are dropped here.
-                c.Port = a.ports[0];
-                return c;
+                record.Port = mapping.ports[0];
+                return record;
             }
 
             internal string GetDeviceName(EmulatorPatcher.DeviceInfo x)
@@ -87,23 +87,23 @@ namespace App.EmulatorMonitor
                 return (int)processAdbIdentifier.ProcessId;
             }
 
-            internal EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>> PairEmulatorWithProcesses(ModulePathResolver emulator, IEnumerable<EmulatorPatcher.DeviceRecord> gj)
+            internal EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>> PairEmulatorWithProcesses(ModulePathResolver emulator, IEnumerable<EmulatorPatcher.DeviceRecord> records)
             {
-                return new EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>>(emulator, gj);
+                return new EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>>(emulator, records);
             }
 
-            internal IEnumerable<EmulatorPatcher.DeviceRecord> GetProcessesOrDefault(EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>> a)
+            internal IEnumerable<EmulatorPatcher.DeviceRecord> GetProcessesOrDefault(EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>> session)
             {
                 // With no matching records this yields a single null element instead of nothing,
                 // so the emulator is still kept and passed on with null identifiers.
-                return a.Profile.DefaultIfEmpty<EmulatorPatcher.DeviceRecord>();
+                return session.Profile.DefaultIfEmpty<EmulatorPatcher.DeviceRecord>();
             }
 
-            internal AdbDeviceIdentity<ModulePathResolver, string, string> CreateEmulatorIdentifiers(EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>> a, EmulatorPatcher.DeviceRecord gjProcessAdbIdentifier)
+            internal AdbDeviceIdentity<ModulePathResolver, string, string> CreateEmulatorIdentifiers(EmulatorSession<ModulePathResolver, IEnumerable<EmulatorPatcher.DeviceRecord>> session, EmulatorPatcher.DeviceRecord record)
             {
                 // The null-conditionals cover the null record produced by DefaultIfEmpty in
                 // GetProcessesOrDefault; both identifiers are then null.
-                return new AdbDeviceIdentity<ModulePathResolver, string, string>(a.emulator, gjProcessAdbIdentifier?.PackageName, gjProcessAdbIdentifier?.ActivityName);
+                return new AdbDeviceIdentity<ModulePathResolver, string, string>(session.emulator, record?.PackageName, record?.ActivityName);
             }
 
             internal bool HasAdbIdentifier(AdbDeviceIdentity<ModulePathResolver, string, string> x)
@@ -207,18 +207,18 @@ namespace App.EmulatorMonitor
                 {
                     // The first candidate whose Port equals the emulator's value wins, and any
                     // later duplicates are ignored. If nothing matches, nothing is assigned.
-                    EmulatorPatcher.DeviceRecord c = this.ProcessCandidates.FirstOrDefault(new Func<EmulatorPatcher.DeviceRecord, bool>(attachContext.MatchesAdbPort));
-                    if (c != null)
+                    EmulatorPatcher.DeviceRecord candidate = this.ProcessCandidates.FirstOrDefault(new Func<EmulatorPatcher.DeviceRecord, bool>(attachContext.MatchesAdbPort));
+                    if (candidate != null)
                     {
                         // Reading the command line is only for logging. GetProcessById throws if
                         // the process has already exited. Any failure is swallowed so the
                         // identifiers are still assigned below.
                         try
                         {
-                            string commandLine = System.Diagnostics.Process.GetProcessById((int)c.ProcessId).GetCommandLine();
+                            string commandLine = System.Diagnostics.Process.GetProcessById((int)candidate.ProcessId).GetCommandLine();
                             AHCLogExtensions.Info(LogProvider.Log, this.Owner, string.Format("[{0}] PID过滤命中，目标进程: {1}, 命令行: {2}", new object[]
                             {
-                                c.ProcessId,
+                                candidate.ProcessId,
                                 attachContext.Emulator.EmulatorInfo.GetAdbPort(),
                                 attachContext.Emulator.EmulatorInfo.GetInspector().GetLabel(),
                                 attachContext.Emulator.EmulatorInfo.Process.Id,
@@ -230,15 +230,15 @@ namespace App.EmulatorMonitor
                         }
                         AHCLogExtensions.Info(LogProvider.Log, this.Owner, string.Format("[{0}] Screen item {1}: no adb info, is main {2}, load from logcat", new object[]
                         {
-                            c.PackageName,
-                            c.ActivityName,
+                            candidate.PackageName,
+                            candidate.ActivityName,
                             attachContext.Emulator.EmulatorInfo.GetInspector().GetLabel(),
                             attachContext.Emulator.EmulatorInfo.Process.Id
                         }));
                         // The matched record's package and activity names replace whatever the
                         // emulator held before, including a null activity.
-                        attachContext.Emulator.EmulatorInfo.SetModuleName(c.PackageName);
-                        attachContext.Emulator.EmulatorInfo.SetFileName(c.ActivityName);
+                        attachContext.Emulator.EmulatorInfo.SetModuleName(candidate.PackageName);
+                        attachContext.Emulator.EmulatorInfo.SetFileName(candidate.ActivityName);
                     }
                 }
             }
@@ -278,11 +278,11 @@ namespace App.EmulatorMonitor
 
         private sealed class EmulatorAttachContext
         {
-            internal bool MatchesAdbPort(EmulatorPatcher.DeviceRecord p)
+            internal bool MatchesAdbPort(EmulatorPatcher.DeviceRecord candidate)
             {
                 // The record's Port is compared with the emulator's adb port (GetAdbPort), not with
                 // the emulator's process id.
-                return p.Port == this.Emulator.EmulatorInfo.GetAdbPort();
+                return candidate.Port == this.Emulator.EmulatorInfo.GetAdbPort();
             }
 
             public AdbDeviceIdentity<ModulePathResolver, string, string> Emulator;

@@ -21,16 +21,16 @@ namespace App.Windowing
 			return hash + nameHash.GetValueOrDefault();
 		}
 
-		public override bool Equals(object a)
+		public override bool Equals(object obj)
 		{
-			return IsEqualTo(a as WindowReference);
+			return IsEqualTo(obj as WindowReference);
 		}
 
-		public bool IsEqualTo(WindowReference a)
+		public bool IsEqualTo(WindowReference other)
 		{
 			// Names compare by ordinal string equality, so case differences make references
 			// unequal.
-			return a != null && a.GetHandle() == GetHandle() && a.GetName() == GetName();
+			return other != null && other.GetHandle() == GetHandle() && other.GetName() == GetName();
 		}
 
 		public override string ToString()
@@ -47,9 +47,9 @@ namespace App.Windowing
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void SetHandle(IntPtr a)
+		public void SetHandle(IntPtr value)
 		{
-			handle = a;
+			handle = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -61,9 +61,9 @@ namespace App.Windowing
 
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void SetName(string a)
+		public void SetName(string value)
 		{
-			name = a;
+			name = value;
 		}
 
 		[SpecialName]

@@ -22,10 +22,10 @@ internal class ClubMembership : IExtensible
 	public ClubMemberMessages.ClubMemberRecord Owner { get; set; }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	IExtension IExtensible.GetExtensionObject(bool a)
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
 		// Keeps fields this contract does not know about.
-		return Extensible.GetExtensionObject(ref extensionObject, a);
+		return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 	}
 }
 }

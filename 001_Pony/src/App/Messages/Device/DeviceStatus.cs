@@ -23,11 +23,11 @@ internal class DeviceStatus : IExtensible
 	public int Priority { get; set; }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	IExtension IExtensible.GetExtensionObject(bool a)
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
 		// Creates the extension store only when asked to, so unknown fields from newer senders
 		// survive a round trip.
-		return Extensible.GetExtensionObject(ref extensionObject, a);
+		return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 	}
 }
 }

@@ -17,10 +17,10 @@ internal class ItemEnvelope : IExtensible
 	public ClubMemberMessages.ClubMemberRecord Item { get; set; }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	IExtension IExtensible.GetExtensionObject(bool a)
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
 		// Preserves unrecognised fields across deserialize and serialize.
-		return Extensible.GetExtensionObject(ref extensionObject, a);
+		return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 	}
 }
 }

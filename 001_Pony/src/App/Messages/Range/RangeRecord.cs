@@ -26,9 +26,9 @@ internal class RangeRecord : IExtensible
 	public uint Step { get; set; }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	IExtension IExtensible.GetExtensionObject(bool a)
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
-		return Extensible.GetExtensionObject(ref extensionObject, a);
+		return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 	}
 }
 }

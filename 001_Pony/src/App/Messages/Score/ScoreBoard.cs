@@ -31,10 +31,10 @@ internal class ScoreBoard : IExtensible
 	public uint Bonus { get; set; }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	IExtension IExtensible.GetExtensionObject(bool a)
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
 		// Stores unknown fields for round trips.
-		return Extensible.GetExtensionObject(ref extensionObject, a);
+		return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 	}
 }
 }

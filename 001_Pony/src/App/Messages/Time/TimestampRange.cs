@@ -19,10 +19,10 @@ internal class TimestampRange : IExtensible
 	public uint End { get; set; }
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	IExtension IExtensible.GetExtensionObject(bool a)
+	IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 	{
 		// Unknown fields are held here so they are not lost on re-serialization.
-		return Extensible.GetExtensionObject(ref extensionObject, a);
+		return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 	}
 }
 }

@@ -12,8 +12,8 @@ namespace App.Serialization.Messages {
         /// <summary>
         /// Stores the value as given, with no conversion or range check.
         /// </summary>
-        public TimestampMessage(long a) : base(null) {
-            Value = a;
+        public TimestampMessage(long value) : base(null) {
+            Value = value;
         }
 
         public override string ToString() {

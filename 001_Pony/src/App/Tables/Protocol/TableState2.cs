@@ -168,11 +168,11 @@ namespace App.Tables.Protocol
 		private int? gameTime;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		IExtension IExtensible.GetExtensionObject(bool a)
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			// Creates the extension store lazily when asked to (a true), so messages without
+			// Creates the extension store lazily when asked to (createIfMissing true), so messages without
 			// unknown fields carry no extra object.
-			return Extensible.GetExtensionObject(ref extensionObject, a);
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 
 		[ProtoMember(1)]

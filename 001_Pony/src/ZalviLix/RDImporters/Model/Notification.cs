@@ -25,9 +25,9 @@ namespace ZalviLix.RDImporters.Model
 		private readonly List<NotificationActions.NotificationAction> actions;
 		private readonly List<NotificationButtons.NotificationButton> buttons;
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-		IExtension IExtensible.GetExtensionObject(bool a)
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return Extensible.GetExtensionObject(ref extensionObject, a);
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		/// <summary>
 		/// Field numbers are the wire contract; renumbering or reusing one breaks compatibility
