@@ -12,7 +12,7 @@ namespace ZalviLix.ViewModels
 {
     public class PatchBlueStacksViewModel : PopupWindowViewModel, IPatchBlueStacksViewModel
     {
-        private IShellController pbs;
+        private IShellController client;
         public ICommand OKCommand { get; private set; }
 
         string statusText;
@@ -34,7 +34,7 @@ namespace ZalviLix.ViewModels
             }
 
             var clearNames = info.PreSelect;
-            pbs = info.Client;
+            client = info.Client;
 
             CreateCommands();
 
@@ -54,11 +54,11 @@ namespace ZalviLix.ViewModels
         {
             StartAsyncOperation(() =>
                         {
-                            LogProvider.Log.Info(this, string.Format(CommonResourceName.AppLaunch, pbs.Version));
+                            LogProvider.Log.Info(this, string.Format(CommonResourceName.AppLaunch, client.Version));
 
-                            pbs.Stop();
+                            client.Stop();
 
-                            var guests = from x in pbs.Environment.Guests
+                            var guests = from x in client.Environment.Guests
                                          where forceAll || !x.IsActive
                                          select x;
 
@@ -67,7 +67,7 @@ namespace ZalviLix.ViewModels
                             foreach (var guest in guests.ToArray())
                             {
                                 StatusText = string.Format(CommonResourceManager.Instance.GetResourceString(CommonResourceName.PatchBlueStacksProcess), guest.DisplayName);
-                                pbs.RegisterPlayer(guest);
+                                client.RegisterPlayer(guest);
                             }
 
                             // The first guest with a name keeps it and later duplicates get "_N".
@@ -76,7 +76,7 @@ namespace ZalviLix.ViewModels
                             var nameSet = new System.Collections.Generic.HashSet<string>();
                             var no = 1;
                             // Every guest is checked here, not only the ones registered above.
-                            foreach (var guest in pbs.Environment.Guests)
+                            foreach (var guest in client.Environment.Guests)
                             {
                                 if (!nameSet.Contains(guest.DisplayName))
                                 {
@@ -102,13 +102,13 @@ namespace ZalviLix.ViewModels
                              // shows the failure status.
                              if (ex is null)
                              {
-                                 LogProvider.Log.Error(this, string.Format(CommonResourceName.AppLaunchExperienceNotDone, pbs.Version), ex);
+                                 LogProvider.Log.Error(this, string.Format(CommonResourceName.AppLaunchExperienceNotDone, client.Version), ex);
 
                                  StatusText = CommonResourceManager.Instance.GetResourceString(CommonResourceName.NoNeedToPatchBlueStacks);
                              }
                              else
                              {
-                                 LogProvider.Log.Error(this, string.Format(CommonResourceName.AppLaunchFailed, pbs.Version), ex);
+                                 LogProvider.Log.Error(this, string.Format(CommonResourceName.AppLaunchFailed, client.Version), ex);
 
                                  StatusText = CommonResourceManager.Instance.GetResourceString(CommonResourceName.PBSPatchFailed);
                              }
