@@ -22,7 +22,7 @@ namespace ZalviLix.ViewModels
     /// </summary>
     public class DBSelectionViewModel : PopupWindowViewModel,IDBSelectionViewModel
     {
-        private readonly ISettingsService _presentationService;
+        private readonly ISettingsService _settingsService;
         private SettingsModel? _settingsModel;
         private InteractionRequest<INotification>? _notificationRequest;
         public InteractionRequest<INotification> NotificationRequest
@@ -34,7 +34,7 @@ namespace ZalviLix.ViewModels
 
         public DBSelectionViewModel()
         {
-            _presentationService = ServiceLocator.Current.GetInstance<ISettingsService>();
+            _settingsService = ServiceLocator.Current.GetInstance<ISettingsService>();
         }
 
         public override void Configure(object? viewModelInfo)
@@ -42,14 +42,14 @@ namespace ZalviLix.ViewModels
             // The request, settings snapshot and command are created here, not in the constructor.
             // A view bound before Configure sees null for them.
             NotificationRequest = new InteractionRequest<INotification>();
-            _settingsModel = _presentationService.GetSettings();
+            _settingsModel = _settingsService.GetSettings();
             SelectCommand = ReactiveCommand.Create<Entities.DatabaseType>(Select);
             OnInitialized();
         }
 
         private void Select(Entities.DatabaseType selectedDataBaseType)
         {
-            var validatorService = CommonServiceLocator.ServiceLocator.Current.GetInstance<DatabaseInstaller>(selectedDataBaseType.ToString());
+            var installer = CommonServiceLocator.ServiceLocator.Current.GetInstance<DatabaseInstaller>(selectedDataBaseType.ToString());
 
             try
             {
@@ -64,14 +64,14 @@ namespace ZalviLix.ViewModels
                 notification.SetMessageButton(MessageBoxButtons.OKCancel);
                 // If the dependency is missing, confirming with OK runs the install from the
                 // dialog callback.
-                notification.SetOkAction(() => validatorService.Install());
+                notification.SetOkAction(() => installer.Install());
                 notification.SetNoActiondAction(() => isCanceled = true);
 
                 // When the dependency is already downloaded, Install runs at once without asking.
                 // A non-null result is shown as a confirmation.
-                if (validatorService.CanInstallSilently(notification))
+                if (installer.CanInstallSilently(notification))
                 {
-                    var confirmation = validatorService.Install();
+                    var confirmation = installer.Install();
                     if (confirmation != null)
                     {
                         var confirmationRequest = new ConfirmationNotification(confirmation);
@@ -107,12 +107,12 @@ namespace ZalviLix.ViewModels
                 Entities.OutputFormat outputFormat = Entities.OutputFormat.AsianPokerClubs;
                 if (selectedDataBaseType == Entities.DatabaseType.PT4)
                 {
-                    var verionInfo = VersionLocator.FindRegisteredVersion();
+                    var versionInfo = VersionLocator.FindRegisteredVersion();
                     // IPoker is used only when a registered version is found with Minor <= 15 and
                     // Build < 18. For example, minor 15 build 17 gives IPoker, while minor 15
                     // build 18 or minor 16 gives AsianPokerClubs. With no registered version
                     // found, the default is kept.
-                    if (verionInfo != null && verionInfo.Minor <= 15 && verionInfo.Build < 18)
+                    if (versionInfo != null && versionInfo.Minor <= 15 && versionInfo.Build < 18)
                     {
                         outputFormat = Entities.OutputFormat.IPoker;
                     }
@@ -121,7 +121,7 @@ namespace ZalviLix.ViewModels
             }
             // Settings are saved before the optional setup prompts, so declining them does not
             // undo the choice.
-            _presentationService.SaveSettings(_settingsModel);
+            _settingsService.SaveSettings(_settingsModel);
 
             if (selectedDataBaseType == Entities.DatabaseType.PT4)
             {
