@@ -54,7 +54,7 @@ namespace App.HandHistoryCapture
         protected override void OnBeforeCleanup()
         {
             var decryptor = ServiceLocator.Current.GetInstance<ITableObserver>();
-            var connections = ServiceLocator.Current.GetInstance<IEventSource>().LoadItems<IConnectionSource>();
+            var connectionSource = ServiceLocator.Current.GetInstance<IEventSource>().LoadItems<IConnectionSource>();
             var converter = ServiceLocator.Current.GetInstance<ConverterBase>();
             var storedHands = new ConcurrentDictionary<long, List<HandHistoryData>>();
             var eventAggregator = ServiceLocator.Current.GetInstance<IEventAggregator>();
@@ -89,7 +89,7 @@ namespace App.HandHistoryCapture
 
                     // Must run before any GetHandle call below, because all bookkeeping is keyed
                     // on the handle allocated here.
-                    message.SetHandle(connections.AllocateHandle(message.ProcessId));
+                    message.SetHandle(connectionSource.AllocateHandle(message.ProcessId));
 
                     var output = decryptor.Decode(message.Data);
                     var text = Encoding.UTF8.GetString(output);

@@ -144,7 +144,7 @@ namespace ZalviLix.ViewModels
                     return;
                 }
 
-                IEventAggregator instance = ServiceLocator.Current.GetInstance<IEventAggregator>();
+                IEventAggregator eventAggregator = ServiceLocator.Current.GetInstance<IEventAggregator>();
 
                 LocalizableString message;
                 if (status == MailStatus.Success)
@@ -154,7 +154,7 @@ namespace ZalviLix.ViewModels
                 else
                     message = new LocalizableString(LocalizationKeys.BugReportCreatedFailed, archivePath);
 
-                instance.GetEvent<MessageEvent>().Publish(new LocalizedMessagePayload(new LocalizableString(LocalizationKeys.Success), message));
+                eventAggregator.GetEvent<MessageEvent>().Publish(new LocalizedMessagePayload(new LocalizableString(LocalizationKeys.Success), message));
                 this.OnClosed();
             });
         }
