@@ -50,7 +50,7 @@ namespace Pony.Tests
             Assert.False(monitor.IsRunning || worker.IsRunning || capture.IsRunning);
 
             // A worker whose setting is off is not started.
-            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var settings = container.GetInstance<SettingsService.ISettingsService>();
             var model = settings.GetSettings();
             model.IsPPPEnabled = false;
             settings.SaveSettings(model);

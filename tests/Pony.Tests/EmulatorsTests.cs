@@ -78,7 +78,7 @@ namespace Pony.Tests
             File.Copy("/bin/sleep", exe);
             Process.Start("chmod", "+x " + exe).WaitForExit();
             var process = Process.Start(new ProcessStartInfo(exe, "30") { UseShellExecute = false });
-            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var settings = container.GetInstance<SettingsService.ISettingsService>();
             var model = settings.GetSettings();
             model.Database = ZalviLix.Entities.DatabaseType.H2N;
             settings.SaveSettings(model);

@@ -51,7 +51,7 @@ namespace Pony.Tests
         {
             string log = ((FileLog)LogProvider.Log).LogFilePath, source = "] " + typeof(TWorker).FullName + ": ";
             long start = File.Exists(log) ? new FileInfo(log).Length : 0;
-            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var settings = container.GetInstance<SettingsService.ISettingsService>();
             var model = settings.GetSettings();
             model.Database = ZalviLix.Entities.DatabaseType.HM2;
             model.OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars;

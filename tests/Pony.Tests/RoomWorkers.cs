@@ -21,7 +21,7 @@ namespace Pony.Tests
             string home = Environment.CurrentDirectory, log = ((FileLog)LogProvider.Log).LogFilePath;
             long start = File.Exists(log) ? new FileInfo(log).Length : 0;
             Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "rooms-" + Guid.NewGuid().ToString("N"))).FullName;
-            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var settings = container.GetInstance<SettingsService.ISettingsService>();
             var model = settings.GetSettings();
             model.Database = ZalviLix.Entities.DatabaseType.HM2;
             model.OutputFormat = ZalviLix.Entities.OutputFormat.PokerStars;

@@ -70,7 +70,7 @@ namespace Pony.Tests
         // The program's settings (config.xml in the working folder) pick the writer.
         private void Use(DatabaseType database, OutputFormat format, PrefixSuffixSetting affix = null)
         {
-            var settings = container.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            var settings = container.GetInstance<SettingsService.ISettingsService>();
             SettingsModel model = settings.GetSettings();
             model.Database = database;
             model.OutputFormat = format;

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using CommonServiceLocator;
 using ZalviLix.Common.Log;
 using App.Services;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using Resources4;
 using Scheduling2;
 

@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 
 namespace BackgroundProcessing
 {

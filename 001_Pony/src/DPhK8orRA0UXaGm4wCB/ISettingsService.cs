@@ -1,6 +1,6 @@
 using ZalviLix.Settings;
 
-namespace DPhK8orRA0UXaGm4wCB
+namespace SettingsService
 {
     /// <summary>
     /// Gives the program's settings (a copy each call).

@@ -15,7 +15,7 @@ using HandHistories.Objects.Actions;
 using HandHistories.Objects.Hand;
 using HandHistories.Objects.GameDescription;
 using HandHistories.Objects.Players;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using Hand2NoteBridge;
 using Hand2NoteMessages;
 using HandHistoryImport;

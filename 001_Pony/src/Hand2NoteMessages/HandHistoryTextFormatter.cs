@@ -10,7 +10,7 @@ using ZalviLix.Common.Linq;
 using ZalviLix.Common.Resources;
 using ZalviLix.Common.Utils;
 using CommonServiceLocator;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using HandHistories.Objects.Actions;
 using HandHistories.Objects.Cards;
 using HandHistories.Objects.GameDescription;

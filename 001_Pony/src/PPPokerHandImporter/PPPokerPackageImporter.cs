@@ -9,7 +9,7 @@ using ZalviLix.Common.Resources;
 using ZalviLix.Entities;
 using ZalviLix.Importers.PPPoker.Model;
 using Batches2;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using FileParsing;
 using Entries2;
 using ePkIvn5BhFnEFKgqkgO;

@@ -19,7 +19,7 @@ using Prism.Events;
 using Resources4;
 using Sessions2;
 using XYU2kF4RFbR7PJf4j4N;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using Notifications;
 using TableStates;
 

@@ -7,7 +7,7 @@ using ZalviLix.Common.Resources;
 using ZalviLix.Entities;
 using CommonServiceLocator;
 using Dialogs;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using Microsoft.Win32;
 
 namespace PokerInstallers

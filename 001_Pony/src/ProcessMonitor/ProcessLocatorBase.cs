@@ -15,7 +15,7 @@ namespace ProcessMonitor
 {
     abstract class ProcessLocatorBase : IProcessHelper
     {
-        protected DPhK8orRA0UXaGm4wCB.ISettingsService SettingsStore;
+        protected SettingsService.ISettingsService SettingsStore;
 
         private int _gameIconSize;
 
@@ -748,7 +748,7 @@ namespace ProcessMonitor
         /// </summary>
         protected ProcessLocatorBase()
         {
-            SettingsStore = CommonServiceLocator.ServiceLocator.Current.GetInstance<DPhK8orRA0UXaGm4wCB.ISettingsService>();
+            SettingsStore = CommonServiceLocator.ServiceLocator.Current.GetInstance<SettingsService.ISettingsService>();
 
             // Starting value returned by GetLevel until SetLevel is called.
             _gameIconSize = 5;

@@ -1,7 +1,6 @@
 using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using ZalviLix.Settings;
-using DPhK8orRA0UXaGm4wCB;
 using System;
 using System.IO;
 using System.Runtime.Serialization;

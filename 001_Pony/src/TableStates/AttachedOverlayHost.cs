@@ -6,7 +6,7 @@ using CommonServiceLocator;
 using System;
 using System.Drawing;
 using Overlay;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 
 #endregion
 

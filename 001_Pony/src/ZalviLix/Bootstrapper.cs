@@ -71,7 +71,7 @@ namespace ZalviLix
             container.Register<PonyHandHistoryConverter.IPokerMessageHandler, PonyHandHistoryConverter.PonyHandConverter>();
             container.Register<PonyHandImport.PonyHandImporter, PonyHandImport.PonyHandImporter>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<PonyHandImport.PonyHandImporter>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RenvoFen.ToString());
-            container.Register<DPhK8orRA0UXaGm4wCB.ISettingsService, SettingsService.SettingsService2>();
+            container.Register<SettingsService.ISettingsService, SettingsService.SettingsService2>();
             container.Register<Patching2.IShellController, Patching2.BlueStacksStandIn>();
             container.Register<EmulatorVariants.EmulatorVariant, Patching2.BlueStacksStandIn>();
             // The tracker configuration steps, by the database's name (which serves which is not written in the

@@ -4,7 +4,7 @@ namespace yPMG7nfVEAMergEUSwt {
     using Scanning;
     using StatusCodes;
     using CommonServiceLocator;
-    using DPhK8orRA0UXaGm4wCB;
+    using SettingsService;
     using EmulatorModels;
     using Resources4;
     using System;

@@ -5,7 +5,7 @@ using System.Linq;
 using ZalviLix.Common.Linq;
 using ZalviLix.Entities;
 using CommonServiceLocator;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using HandHistories.Converters.Ipoker;
 using HandHistories.Objects.Actions;
 using HandHistories.Objects.Cards;

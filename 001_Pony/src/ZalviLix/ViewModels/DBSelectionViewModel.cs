@@ -4,7 +4,7 @@ using ZalviLix.Common.Wpf.Mvvm;
 using ZalviLix.Settings;
 using CommonServiceLocator;
 using ConfirmationNotifications;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using Dialogs;
 using Prerequisites2;
 using Prism.Interactivity.InteractionRequest;

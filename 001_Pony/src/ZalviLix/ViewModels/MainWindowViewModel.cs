@@ -56,7 +56,7 @@ using ProcessCompletedPayloads;
 using RangeSummaries;
 using ReactiveUI;
 using Resources4;
-using DPhK8orRA0UXaGm4wCB;
+using SettingsService;
 using UpdateNotifications;
 using Utilities;
 using ViewModelData;

@@ -17,7 +17,7 @@ namespace ZalviLix.ViewModels
     using Workers2;
     using Messaging4;
     using ConfirmationNotifications;
-    using DPhK8orRA0UXaGm4wCB;
+    using SettingsService;
 
     /// <summary>
     /// PPP런처 화면에 대한 ViewModel입니다.
