@@ -34,9 +34,9 @@ namespace HandHistoryImport
 		{
 			// The tournament id is rewritten in place before the base import, so the title and
 			// lookup key built later see the cleaned id.
-			if (handHistoryData.j5rODLCXwxy().GameDescription.IsTournament)
+			if (handHistoryData.GetHandHistory().GameDescription.IsTournament)
 			{
-				handHistoryData.j5rODLCXwxy().GameDescription.Tournament.TournamentId = this.CleanTableName(handHistoryData.j5rODLCXwxy().GameDescription.Tournament.TournamentId);
+				handHistoryData.GetHandHistory().GameDescription.Tournament.TournamentId = this.CleanTableName(handHistoryData.GetHandHistory().GameDescription.Tournament.TournamentId);
 			}
 			base.Import(handHistoryData);
 		}
@@ -47,11 +47,11 @@ namespace HandHistoryImport
 			// One formatter builds both the hand text and the lookup key, so the two use the same
 			// game-type names.
 			HandHistoryTextFormatter formatter = this.CreateFormatter(handHistoryData);
-			string value_ = formatter.FormatHand(handHistoryData.j5rODLCXwxy());
+			string value_ = formatter.FormatHand(handHistoryData.GetHandHistory());
 			PageDocument document = new PageDocument();
-			document.ElementName = handHistoryData.j5rODLCXwxy().HandId.ToString();
+			document.ElementName = handHistoryData.GetHandHistory().HandId.ToString();
 			document.Label = value_;
-			document.Name = this.BuildLookupKey(handHistoryData.j5rODLCXwxy(), formatter);
+			document.Name = this.BuildLookupKey(handHistoryData.GetHandHistory(), formatter);
 			document.Tag = StringTable.Decode(30332);
 			return document;
 		}
@@ -66,25 +66,25 @@ namespace HandHistoryImport
 		protected override string BuildTitle(HandHistoryData handHistoryData)
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			if (handHistoryData.j5rODLCXwxy().GameDescription.IsTournament)
+			if (handHistoryData.GetHandHistory().GameDescription.IsTournament)
 			{
-				stringBuilder.Append(handHistoryData.j5rODLCXwxy().GameDescription.Tournament.TournamentId + StringTable.Decode(4302) + handHistoryData.j5rODLCXwxy().TableName);
-				stringBuilder.Append(string.Format(StringTable.Decode(70232), handHistoryData.j5rODLCXwxy().GameDescription.Limit.SmallBlind, handHistoryData.j5rODLCXwxy().GameDescription.Limit.BigBlind));
+				stringBuilder.Append(handHistoryData.GetHandHistory().GameDescription.Tournament.TournamentId + StringTable.Decode(4302) + handHistoryData.GetHandHistory().TableName);
+				stringBuilder.Append(string.Format(StringTable.Decode(70232), handHistoryData.GetHandHistory().GameDescription.Limit.SmallBlind, handHistoryData.GetHandHistory().GameDescription.Limit.BigBlind));
 				// The ante is added to the title only for ante tables.
-				if (handHistoryData.j5rODLCXwxy().GameDescription.Limit.IsAnteTable)
+				if (handHistoryData.GetHandHistory().GameDescription.Limit.IsAnteTable)
 				{
-					stringBuilder.Append(string.Format(StringTable.Decode(70256), handHistoryData.j5rODLCXwxy().GameDescription.Limit.Ante));
+					stringBuilder.Append(string.Format(StringTable.Decode(70256), handHistoryData.GetHandHistory().GameDescription.Limit.Ante));
 				}
-				stringBuilder.Append(StringTable.Decode(70278) + handHistoryData.j5rODLCXwxy().GameDescription.Tournament.TournamentId + StringTable.Decode(70310) + handHistoryData.j5rODLCXwxy().TableName);
+				stringBuilder.Append(StringTable.Decode(70278) + handHistoryData.GetHandHistory().GameDescription.Tournament.TournamentId + StringTable.Decode(70310) + handHistoryData.GetHandHistory().TableName);
 				return stringBuilder.ToString();
 			}
 			HandHistoryTextFormatter formatter = this.CreateFormatter(handHistoryData);
-			string arg = formatter.GetGameTypeName(handHistoryData.j5rODLCXwxy().GameDescription.GameType);
+			string arg = formatter.GetGameTypeName(handHistoryData.GetHandHistory().GameDescription.GameType);
 			return string.Format(StringTable.Decode(70328), new object[]
 			{
-				handHistoryData.j5rODLCXwxy().TableName,
-				handHistoryData.j5rODLCXwxy().GameDescription.Limit.SmallBlind,
-				handHistoryData.j5rODLCXwxy().GameDescription.Limit.BigBlind,
+				handHistoryData.GetHandHistory().TableName,
+				handHistoryData.GetHandHistory().GameDescription.Limit.SmallBlind,
+				handHistoryData.GetHandHistory().GameDescription.Limit.BigBlind,
 				arg
 			});
 		}

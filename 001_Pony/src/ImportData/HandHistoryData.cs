@@ -25,7 +25,6 @@ namespace ImportData
         public void SetWindowId(long value) => Id = value;
         public HandHistory Hand { get => HandHistory; set => HandHistory = value; }
         public HandHistory GetHandHistory() => HandHistory;
-        public HandHistory j5rODLCXwxy() => HandHistory;
         public void SetHandHistory(HandHistory value) => HandHistory = value;
         public nint ProcessHandle { get => Hwnd; set => Hwnd = value; }
         public nint MoveWindow { get => Hwnd; set => Hwnd = value; }
