@@ -209,7 +209,7 @@ namespace Pony.Tests
             return Rd("NotifyFlopRoundResponse", round);
         }
 
-        private static Lobby2.PlayerActionMessage RdSeat(int player, int seat) => new Lobby2.PlayerActionMessage { SeatIndex = player, TableId = seat, Nickname = "n", Bankroll = 100, IsAllIn = seat == 2 };
+        private static Lobby2.PlayerActionMessage RdSeat(int player, int seat) => new Lobby2.PlayerActionMessage { UserId = player, SeatId = seat, Nickname = "n", Bankroll = 100, IsDealer = seat == 2 };
 
         private static GameMessages.PlayerGains.PlayerGains2 RdGains(int seat, long gains, params CardModels.CardData[] cards)
         {
@@ -222,7 +222,7 @@ namespace Pony.Tests
         public void RedDragonHandBecomesAHandHistory()
         {
             var join = new P5cD6SlYZVHZpWxFcXY.TableStateMessage { RoomId = 900, Name = "Room", Stage = 1 };
-            join.Seats.AddRange(new[] { 101, 202, 303 }.Select(id => new Lobby2.PlayerActionMessage { SeatIndex = id }));
+            join.Seats.AddRange(new[] { 101, 202, 303 }.Select(id => new Lobby2.PlayerActionMessage { UserId = id }));
             var start = new Protocol.Table.TableSnapshot { SmallBlindAmount = 1, BigBlindAmount = 2, MaxPlayers = 900, SeatCount = 101, Cards = new List<CardModels.CardData> { RdCard(7, "s"), RdCard(9, "c") } };
             start.SitInfos.AddRange(new[] { RdSeat(101, 0), RdSeat(202, 1), RdSeat(303, 2) });
             var gains = new GameMessages.TableState.TableState2 { Street = 900 };

@@ -149,8 +149,8 @@ namespace HandHistoryConversion
                 case RDPackageType.SitDownResponse:
                     InvokeResponse<SeatAssignment>(package, sitDownResponse =>
                     {
-                        if (sitDownResponse.Seat != null && sitDownResponse.Seat.SeatIndex > 0)
-                            tableInfo.SeatPlayerMap.Add(sitDownResponse.Seat.SeatIndex);
+                        if (sitDownResponse.Seat != null && sitDownResponse.Seat.UserId > 0)
+                            tableInfo.SeatPlayerMap.Add(sitDownResponse.Seat.UserId);
                     });
                     return false;
                 case RDPackageType.StandUpResponse:
@@ -382,7 +382,7 @@ namespace HandHistoryConversion
             tableInfo.RoomName = response.Name;
             tableInfo.GameFormat = (CodeKind)response.Stage;
             tableInfo.MaxSeat = response.Seats.Count;
-            tableInfo.SeatPlayerMap.AddRange(response.Seats.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.Seats.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace HandHistoryConversion
             tableInfo.MaxSeat = response.SitInfos.Count;
             tableInfo.GameNo = response.Hint;
             tableInfo.AddOnSeconds = response.Timeout;
-            tableInfo.SeatPlayerMap.AddRange(response.SitInfos.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.SitInfos.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace HandHistoryConversion
             tableInfo.RoomName = response.Name;
             tableInfo.GameFormat = (CodeKind)response.Stage;
             tableInfo.MaxSeat = response.SitInfo.Count;
-            tableInfo.SeatPlayerMap.AddRange(response.SitInfo.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.SitInfo.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -496,40 +496,40 @@ namespace HandHistoryConversion
             {
                 // A seat with no player index is not added. If it is flagged, it still sets the
                 // dealer button, and the button position is 1-based.
-                if (sitInfo.SeatIndex <= 0)
+                if (sitInfo.UserId <= 0)
                 {
-                    if (sitInfo.IsAllIn)
-                        hh.DealerButtonPosition = sitInfo.TableId + 1;
+                    if (sitInfo.IsDealer)
+                        hh.DealerButtonPosition = sitInfo.SeatId + 1;
                     continue;
                 }
 
-                tableInfo.SeatPlayerMap.Add(sitInfo.SeatIndex);
+                tableInfo.SeatPlayerMap.Add(sitInfo.UserId);
 
                 var player = new HandHistories.Objects.Players.Player
                 {
-                    PlayerName = sitInfo.SeatIndex.ToString(),
+                    PlayerName = sitInfo.UserId.ToString(),
                     PlayerNick = sitInfo.Nickname,
-                    SeatNumber = sitInfo.TableId + 1,
+                    SeatNumber = sitInfo.SeatId + 1,
                     StartingStack = sitInfo.Bankroll + sitInfo.BetAmount + sitInfo.Ante
                 };
                 hh.Players.Add(player);
 
-                if (sitInfo.SeatIndex == response.SeatCount || response.SeatCount == 0 && sitInfo.SeatIndex == tableInfo.PlayerID)
+                if (sitInfo.UserId == response.SeatCount || response.SeatCount == 0 && sitInfo.UserId == tableInfo.PlayerID)
                 {
                     hh.Hero = player;
                     if (response.Cards != null)
                         player.Cards = string.Join(string.Empty, response.Cards.Select(x => Serialized(x)));
                 }
 
-                if (sitInfo.IsAllIn)
+                if (sitInfo.IsDealer)
                     hh.DealerButtonPosition = player.SeatNumber;
 
                 if (sitInfo.BetAmount > 0)
                 {
-                    // Forced posts are typed by the seat flags, tried in order: dealer, then
-                    // folded, then straddle, then the default.
-                    var actionType = (HandActionType)(sitInfo.IsDealer ? 16 : sitInfo.IsFolded ? 17 : sitInfo.Straddle ? 42 : 23);
-                    if (isSpecialTable && sitInfo.IsAllIn)
+                    // Forced posts are typed by the seat flags, tried in order: small blind, then
+                    // big blind, then straddle, then the default.
+                    var actionType = (HandActionType)(sitInfo.IsSmallBlind ? 16 : sitInfo.IsBigBlind ? 17 : sitInfo.Straddle ? 42 : 23);
+                    if (isSpecialTable && sitInfo.IsDealer)
                         actionType = HandActionType.BIG_BLIND;
 
                     hh.HandActions.Add(new HandAction(player.PlayerName, actionType, sitInfo.BetAmount, Street.Preflop, false, 0));

@@ -17,9 +17,9 @@ namespace Lobby2
 		/// </summary>
 		private IExtension extensionObject;
 
-		private int tableId;
+		private int seatId;
 
-		private int seatIndex;
+		private int userId;
 
 		private int actionType;
 
@@ -27,11 +27,11 @@ namespace Lobby2
 
 		private long betAmount;
 
-		private bool isAllIn;
-
 		private bool isDealer;
 
-		private bool isFolded;
+		private bool isSmallBlind;
+
+		private bool isBigBlind;
 
 		private long bankroll;
 
@@ -80,32 +80,32 @@ namespace Lobby2
 		/// Decoding input that lacks the field fails instead of leaving the default.
 		/// </summary>
 		[ProtoMember(1, IsRequired = true)]
-		public int TableId
+		public int SeatId
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return tableId;
+				return seatId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				tableId = value;
+				seatId = value;
 			}
 		}
 
 		[ProtoMember(2, IsRequired = true)]
-		public int SeatIndex
+		public int UserId
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return seatIndex;
+				return userId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				seatIndex = value;
+				userId = value;
 			}
 		}
 
@@ -159,21 +159,6 @@ namespace Lobby2
 		}
 
 		[ProtoMember(6, IsRequired = true)]
-		public bool IsAllIn
-		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			get
-			{
-				return isAllIn;
-			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			set
-			{
-				isAllIn = value;
-			}
-		}
-
-		[ProtoMember(7, IsRequired = true)]
 		public bool IsDealer
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -188,18 +173,33 @@ namespace Lobby2
 			}
 		}
 
-		[ProtoMember(8, IsRequired = true)]
-		public bool IsFolded
+		[ProtoMember(7, IsRequired = true)]
+		public bool IsSmallBlind
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return isFolded;
+				return isSmallBlind;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				isFolded = value;
+				isSmallBlind = value;
+			}
+		}
+
+		[ProtoMember(8, IsRequired = true)]
+		public bool IsBigBlind
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return isBigBlind;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				isBigBlind = value;
 			}
 		}
 
