@@ -165,8 +165,8 @@ namespace HandHistoryConversion
                     {
                         // A zero value keeps the earlier player id, so a snapshot without it does
                         // not erase the known user.
-                        tableInfo.PlayerID = notifyNextRoundStartResp.SeatCount != 0 ? (uint)notifyNextRoundStartResp.SeatCount : tableInfo.PlayerID;
-                        entry.SetIndex(notifyNextRoundStartResp.MaxPlayers);
+                        tableInfo.PlayerID = notifyNextRoundStartResp.UserId != 0 ? (uint)notifyNextRoundStartResp.UserId : tableInfo.PlayerID;
+                        entry.SetIndex(notifyNextRoundStartResp.RoomId);
                     });
                     break;
                 case RDPackageType.NotifyNextRoundStartRoomResponse:
@@ -490,7 +490,7 @@ namespace HandHistoryConversion
                 : string.Format(StringTable.Decode(74946), tableInfo.RoomName, tableInfo.RoomId);
             // The identifier carries the room value stored on the round-start entry, the same
             // value used to group that hand's messages.
-            hh.GameDescription.Identifier = response.MaxPlayers.ToString();
+            hh.GameDescription.Identifier = response.RoomId.ToString();
 
             foreach (var sitInfo in response.SitInfos)
             {
@@ -514,7 +514,7 @@ namespace HandHistoryConversion
                 };
                 hh.Players.Add(player);
 
-                if (sitInfo.UserId == response.SeatCount || response.SeatCount == 0 && sitInfo.UserId == tableInfo.PlayerID)
+                if (sitInfo.UserId == response.UserId || response.UserId == 0 && sitInfo.UserId == tableInfo.PlayerID)
                 {
                     hh.Hero = player;
                     if (response.Cards != null)
@@ -558,7 +558,7 @@ namespace HandHistoryConversion
                 BigBlindAmount = response.BigBlind,
                 Ante = response.Ante,
                 SitInfos = response.SitInfos,
-                MaxPlayers = response.TableId
+                RoomId = response.TableId
             };
 
             HandleNotifyNextRoundStartResponse(snapshot, tableInfo, hh);

@@ -5,7 +5,7 @@ namespace Protocol.Table
 {
     /// <summary>
     /// RedDragon's round start (NotifyNextRoundStartResponse) as RdPackageConverter reads it: blinds, ante,
-    /// the seats, the room (MaxPlayers), the user's id (SeatCount) and the user's cards. The tags are
+    /// the seats, the room (RoomId), the user's id (UserId) and the user's cards. The tags are
     /// not in the tree: this project's choice, in member order.
     /// </summary>
     [ProtoContract]
@@ -24,10 +24,10 @@ namespace Protocol.Table
         public List<Lobby2.PlayerActionMessage> SitInfos { get; set; } = new List<Lobby2.PlayerActionMessage>();
 
         [ProtoMember(5)]
-        public int MaxPlayers { get; set; }
+        public int RoomId { get; set; }
 
         [ProtoMember(6)]
-        public int SeatCount { get; set; }
+        public int UserId { get; set; }
 
         [ProtoMember(7)]
         public List<CardModels.CardData> Cards { get; set; }
