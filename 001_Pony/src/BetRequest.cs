@@ -11,25 +11,25 @@ using ProtoBuf;
 internal class BetRequest : IExtensible
 {
     private IExtension _extension;
-    private int _marketId;
+    private int _playerId;
 
     /// <summary>
     /// IsRequired makes protobuf-net write the field even when it holds 0.
     /// </summary>
     [ProtoMember(1, IsRequired = true)]
-    public int MarketId
+    public int PlayerId
     {
-        get { return _marketId; }
-        set { _marketId = value; }
+        get { return _playerId; }
+        set { _playerId = value; }
     }
 
-    private int _selectionId;
+    private int _seat;
 
     [ProtoMember(2, IsRequired = true)]
-    public int SelectionId
+    public int Seat
     {
-        get { return _selectionId; }
-        set { _selectionId = value; }
+        get { return _seat; }
+        set { _seat = value; }
     }
 
     private int _action;

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using ProtoBuf;
 
 /// <summary>
-/// Same layout and tags as PlayerBetRequest, except tag 1 holds PlayerId rather than SessionId. The
+/// Same layout and tags as PlayerBetRequest. The
 /// two are told apart by context, not by the bytes.
 /// </summary>
 [ProtoContract]

@@ -10,7 +10,7 @@ internal class PlayerBetRequest : IExtensible
 {
 	private IExtension extension;
 
-	private int sessionId;
+	private int playerId;
 
 	private int seat;
 
@@ -29,17 +29,17 @@ internal class PlayerBetRequest : IExtensible
 	}
 
 	[ProtoMember(1, IsRequired = true)]
-	public int SessionId
+	public int PlayerId
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return sessionId;
+			return playerId;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			sessionId = value;
+			playerId = value;
 		}
 	}
 

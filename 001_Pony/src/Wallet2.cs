@@ -4,30 +4,30 @@ using ProtoBuf;
 
 #pragma warning disable 1591
 /// <summary>
-/// This mirrors the action, bankroll and bet layout of BetRequest under tags 3 to 5, but adds an
-/// account id and a level at 1 and 2.
+/// This mirrors the layout of BetRequest: a player id and a seat at 1 and 2, then the action,
+/// bankroll and bet under tags 3 to 5.
 /// </summary>
 [ProtoContract]
 internal class Wallet2 : IExtensible
 {
     private IExtension _extension;
-    private int _accountId;
+    private int _playerId;
 
     [ProtoMember(1, IsRequired = true)]
-    public int AccountId
+    public int PlayerId
     {
-        get { return _accountId; }
+        get { return _playerId; }
         set {
-            _accountId = value;
+            _playerId = value;
         }
     }
 
-    private int _level;
+    private int _seat;
     [ProtoMember(2, IsRequired = true)]
-    public int Level
+    public int Seat
     {
-        get { return _level; }
-        set { _level = value; }
+        get { return _seat; }
+        set { _seat = value; }
     }
 
     private int _action;

@@ -200,7 +200,7 @@ namespace Pony.Tests
         private static CardModels.CardData RdCard(int rank, string suit) => new CardModels.CardData { Rank = rank, Suit = suit };
 
         private static byte[] RdAct(ActionTypes.User_Action action, int player, long bet) =>
-            Rd("ActionResponse", new Contracts.ShowdownRecords.ShowdownRecord { ShowdownId = 900, BetAction = new PokerProtocol.Actions.BetRequest { Action = (int)action, Round = player, Bet = bet } });
+            Rd("ActionResponse", new Contracts.ShowdownRecords.ShowdownRecord { ShowdownId = 900, BetAction = new PokerProtocol.Actions.BetRequest { Action = (int)action, PlayerId = player, Bet = bet } });
 
         private static byte[] RdBoard(params CardModels.CardData[] cards)
         {

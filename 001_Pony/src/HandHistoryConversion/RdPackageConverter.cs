@@ -598,7 +598,7 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleFoldResponse(PlayerBetRequest response, TableInfo tableInfo, HandHistory hh)
         {
-            hh.HandActions.Add(new HandAction(response.SessionId.ToString(), HandActionType.FOLD, decimal.Zero, hh.CommunityCards.Street, false, 0));
+            hh.HandActions.Add(new HandAction(response.PlayerId.ToString(), HandActionType.FOLD, decimal.Zero, hh.CommunityCards.Street, false, 0));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -617,7 +617,7 @@ namespace HandHistoryConversion
                 return;
             }
 
-            var playerName = response.MarketId.ToString();
+            var playerName = response.PlayerId.ToString();
             var street = hh.CommunityCards.Street;
             hh.HandActions.Add(new HandAction(playerName, actionType, response.Bet - CalcAmountBet(playerName, hh, street), street, false, 0));
         }
@@ -625,7 +625,7 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleAllInResponse(Wallet2 response, TableInfo tableInfo, HandHistory hh)
         {
-            var playerName = response.AccountId.ToString();
+            var playerName = response.PlayerId.ToString();
             var street = hh.CommunityCards.Street;
             hh.HandActions.Add(new AllInAction(playerName, response.Bet - CalcAmountBet(playerName, hh, street), street, false, 0));
         }
@@ -640,7 +640,7 @@ namespace HandHistoryConversion
                 return;
             }
 
-            var playerName = response.Round.ToString();
+            var playerName = response.PlayerId.ToString();
             var street = hh.CommunityCards.Street;
             var amount = actionType == HandActionType.CHECK || (int)actionType == 0
                 ? decimal.Zero

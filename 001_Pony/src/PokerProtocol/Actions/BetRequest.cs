@@ -11,7 +11,7 @@ namespace PokerProtocol.Actions
 	{
 		private IExtension extensionObject;
 
-		private int round;
+		private int playerId;
 
 		private int seat;
 
@@ -31,15 +31,15 @@ namespace PokerProtocol.Actions
 		}
 
 		[ProtoMember(1, IsRequired = true)]
-		public int Round
+		public int PlayerId
 		{
 			get
 			{
-				return round;
+				return playerId;
 			}
 			set
 			{
-				round = value;
+				playerId = value;
 			}
 		}
 
