@@ -10,7 +10,7 @@ internal class GameRound : IExtensible
 {
 	private IExtension extension;
 
-	private int index;
+	private int roomId;
 
 	private int stage;
 
@@ -32,17 +32,17 @@ internal class GameRound : IExtensible
 	}
 
 	[ProtoMember(1, IsRequired = true)]
-	public int Index
+	public int RoomId
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return index;
+			return roomId;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			index = value;
+			roomId = value;
 		}
 	}
 

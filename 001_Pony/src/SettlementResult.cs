@@ -9,14 +9,14 @@ using ProtoBuf;
 internal class SettlementResult : IExtensible
 {
     private IExtension _extension;
-    private int _round;
+    private int _roomId;
 
     [ProtoMember(1, IsRequired = true)]
-    public int Round
+    public int RoomId
     {
-        get { return _round; }
+        get { return _roomId; }
         set {
-            _round = value;
+            _roomId = value;
         }
     }
 

@@ -200,11 +200,11 @@ namespace Pony.Tests
         private static CardModels.CardData RdCard(int rank, string suit) => new CardModels.CardData { Rank = rank, Suit = suit };
 
         private static byte[] RdAct(ActionTypes.User_Action action, int player, long bet) =>
-            Rd("ActionResponse", new Contracts.ShowdownRecords.ShowdownRecord { ShowdownId = 900, BetAction = new PokerProtocol.Actions.BetRequest { Action = (int)action, PlayerId = player, Bet = bet } });
+            Rd("ActionResponse", new Contracts.ShowdownRecords.ShowdownRecord { RoomId = 900, BetAction = new PokerProtocol.Actions.BetRequest { Action = (int)action, PlayerId = player, Bet = bet } });
 
         private static byte[] RdBoard(params CardModels.CardData[] cards)
         {
-            var round = new PokerRoundMessages.RoundState { RoundId = 900 };
+            var round = new PokerRoundMessages.RoundState { RoomId = 900 };
             round.Cards.AddRange(cards);
             return Rd("NotifyFlopRoundResponse", round);
         }
@@ -225,7 +225,7 @@ namespace Pony.Tests
             join.Seats.AddRange(new[] { 101, 202, 303 }.Select(id => new Lobby2.PlayerActionMessage { UserId = id }));
             var start = new Protocol.Table.TableSnapshot { SmallBlindAmount = 1, BigBlindAmount = 2, RoomId = 900, UserId = 101, Cards = new List<CardModels.CardData> { RdCard(7, "s"), RdCard(9, "c") } };
             start.SitInfos.AddRange(new[] { RdSeat(101, 0), RdSeat(202, 1), RdSeat(303, 2) });
-            var gains = new GameMessages.TableState.TableState2 { Street = 900 };
+            var gains = new GameMessages.TableState.TableState2 { RoomId = 900 };
             gains.PlayerGainsInfo.AddRange(new[] { RdGains(202, 6, RdCard(8, "s"), RdCard(8, "c")), RdGains(101, -6, RdCard(7, "s"), RdCard(9, "c")) });
             var payloads = new[]
             {
@@ -262,7 +262,7 @@ namespace Pony.Tests
             Assert.Equal(expected, Lines(hand, expected));
 
             // Gains for a room the table is not in give no hand.
-            gains.Street = 901;
+            gains.RoomId = 901;
             provider.TryParseHand(packages[1], new IntPtr(77), out hand);
             Assert.False(provider.TryParseHand(PackageOf(codec, Rd("NotifyGainsResponse", gains)), new IntPtr(77), out hand));
 

@@ -173,31 +173,31 @@ namespace HandHistoryConversion
                     StoreResponse<TableStates2.TableState2>(package, entry, notifyNextRoundStartRoomResp => entry.SetIndex(notifyNextRoundStartRoomResp.TableId));
                     break;
                 case RDPackageType.PlayerCallResponse:
-                    StoreResponse<HandResult>(package, entry, playerCallResp => entry.SetIndex(playerCallResp.PlayerId));
+                    StoreResponse<HandResult>(package, entry, playerCallResp => entry.SetIndex(playerCallResp.RoomId));
                     break;
                 case RDPackageType.PlayerFoldResponse:
-                    StoreResponse<PlayerTurn>(package, entry, playerFoldResp => entry.SetIndex(playerFoldResp.GameId));
+                    StoreResponse<PlayerTurn>(package, entry, playerFoldResp => entry.SetIndex(playerFoldResp.RoomId));
                     break;
                 case RDPackageType.PlayerCheckResponse:
                     StoreResponse<RoundResult>(package, entry, playerCheckResp => entry.SetIndex(playerCheckResp.TableId));
                     break;
                 case RDPackageType.PlayerRaiseResponse:
-                    StoreResponse<GameRound>(package, entry, playerRaiseResp => entry.SetIndex(playerRaiseResp.Index));
+                    StoreResponse<GameRound>(package, entry, playerRaiseResp => entry.SetIndex(playerRaiseResp.RoomId));
                     break;
                 case RDPackageType.PlayerAllInResponse:
-                    StoreResponse<SettlementResult>(package, entry, playerAllRpResp => entry.SetIndex(playerAllRpResp.Round));
+                    StoreResponse<SettlementResult>(package, entry, playerAllRpResp => entry.SetIndex(playerAllRpResp.RoomId));
                     break;
                 case RDPackageType.ActionResponse:
-                    StoreResponse<Contracts.ShowdownRecords.ShowdownRecord>(package, entry, actionResp => entry.SetIndex(actionResp.ShowdownId));
+                    StoreResponse<Contracts.ShowdownRecords.ShowdownRecord>(package, entry, actionResp => entry.SetIndex(actionResp.RoomId));
                     break;
                 case RDPackageType.NotifyFlopRoundResponse:
-                    StoreResponse<RoundState>(package, entry, notifyFlopResp => entry.SetIndex(notifyFlopResp.RoundId));
+                    StoreResponse<RoundState>(package, entry, notifyFlopResp => entry.SetIndex(notifyFlopResp.RoomId));
                     break;
                 case RDPackageType.NotifyGainsResponse:
-                    StoreResponse<GameMessages.TableState.TableState2>(package, entry, gainsResp => entry.SetIndex(gainsResp.Street));
+                    StoreResponse<GameMessages.TableState.TableState2>(package, entry, gainsResp => entry.SetIndex(gainsResp.RoomId));
                     break;
                 case RDPackageType.InsuranceSettlementNotify:
-                    StoreResponse<Refund>(package, entry, inNotify => entry.SetIndex(inNotify.Code));
+                    StoreResponse<Refund>(package, entry, inNotify => entry.SetIndex(inNotify.RoomId));
                     break;
             }
 

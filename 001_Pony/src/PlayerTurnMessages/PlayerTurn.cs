@@ -15,7 +15,7 @@ namespace PlayerTurnMessages
         }
 
         [ProtoMember(1, IsRequired = true)]
-        public int GameId { get; set; }
+        public int RoomId { get; set; }
 
         [ProtoMember(2, IsRequired = true)]
         public int TurnIndex { get; set; }

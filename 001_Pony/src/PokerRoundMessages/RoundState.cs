@@ -17,7 +17,7 @@ namespace PokerRoundMessages
         }
 
         [ProtoMember(1, IsRequired = true)]
-        public int RoundId { get; set; }
+        public int RoomId { get; set; }
 
         [ProtoMember(2, IsRequired = true)]
         public int SeatNumber { get; set; }

@@ -10,7 +10,7 @@ namespace RefundMessages
     {
         private IExtension extensionObject;
 
-        private int code;
+        private int roomId;
         private int count;
         private int index;
         private bool approved;
@@ -21,10 +21,10 @@ namespace RefundMessages
         private long? returnAmount;
 
         [ProtoMember(1, IsRequired = true)]
-        public int Code
+        public int RoomId
         {
-            get { return code; }
-            set { code = value; }
+            get { return roomId; }
+            set { roomId = value; }
         }
 
         [ProtoMember(2, IsRequired = true)]

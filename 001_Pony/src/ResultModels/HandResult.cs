@@ -9,7 +9,7 @@ namespace ResultModels
     internal class HandResult : ProtoBuf.IExtensible
     {
         [ProtoMember(1, IsRequired = true)]
-        public int PlayerId { get; set; }
+        public int RoomId { get; set; }
 
         [ProtoMember(2, IsRequired = true)]
         public int SeatNumber { get; set; }

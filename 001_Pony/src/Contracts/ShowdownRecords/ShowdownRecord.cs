@@ -13,7 +13,7 @@ namespace Contracts.ShowdownRecords
 	{
 		private IExtension extensionObject;
 
-		private int showdownId;
+		private int roomId;
 
 		private int tableId;
 
@@ -33,17 +33,17 @@ namespace Contracts.ShowdownRecords
 		private long showdownTicks;
 
 		[ProtoMember(1, IsRequired = true)]
-		public int ShowdownId
+		public int RoomId
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.showdownId;
+				return this.roomId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				this.showdownId = value;
+				this.roomId = value;
 			}
 		}
 

@@ -19,17 +19,17 @@ namespace GameMessages.TableState
 		}
 
 		[ProtoMember(1, IsRequired = true)]
-		public int Street
+		public int RoomId
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return street;
+				return roomId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				street = value;
+				roomId = value;
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace GameMessages.TableState
 
 		private IExtension extensionObject;
 
-		private int street;
+		private int roomId;
 
 		private int betCount;
 
