@@ -149,8 +149,8 @@ namespace HandHistoryConversion
                 case RDPackageType.SitDownResponse:
                     InvokeResponse<SeatAssignment>(package, sitDownResponse =>
                     {
-                        if (sitDownResponse.Seat != null && sitDownResponse.Seat.SeatIndex > 0)
-                            tableInfo.SeatPlayerMap.Add(sitDownResponse.Seat.SeatIndex);
+                        if (sitDownResponse.Seat != null && sitDownResponse.Seat.UserId > 0)
+                            tableInfo.SeatPlayerMap.Add(sitDownResponse.Seat.UserId);
                     });
                     return false;
                 case RDPackageType.StandUpResponse:
@@ -165,39 +165,39 @@ namespace HandHistoryConversion
                     {
                         // A zero value keeps the earlier player id, so a snapshot without it does
                         // not erase the known user.
-                        tableInfo.PlayerID = notifyNextRoundStartResp.SeatCount != 0 ? (uint)notifyNextRoundStartResp.SeatCount : tableInfo.PlayerID;
-                        entry.SetIndex(notifyNextRoundStartResp.MaxPlayers);
+                        tableInfo.PlayerID = notifyNextRoundStartResp.UserId != 0 ? (uint)notifyNextRoundStartResp.UserId : tableInfo.PlayerID;
+                        entry.SetIndex(notifyNextRoundStartResp.RoomId);
                     });
                     break;
                 case RDPackageType.NotifyNextRoundStartRoomResponse:
                     StoreResponse<TableStates2.TableState2>(package, entry, notifyNextRoundStartRoomResp => entry.SetIndex(notifyNextRoundStartRoomResp.TableId));
                     break;
                 case RDPackageType.PlayerCallResponse:
-                    StoreResponse<HandResult>(package, entry, playerCallResp => entry.SetIndex(playerCallResp.PlayerId));
+                    StoreResponse<HandResult>(package, entry, playerCallResp => entry.SetIndex(playerCallResp.RoomId));
                     break;
                 case RDPackageType.PlayerFoldResponse:
-                    StoreResponse<PlayerTurn>(package, entry, playerFoldResp => entry.SetIndex(playerFoldResp.GameId));
+                    StoreResponse<PlayerTurn>(package, entry, playerFoldResp => entry.SetIndex(playerFoldResp.RoomId));
                     break;
                 case RDPackageType.PlayerCheckResponse:
                     StoreResponse<RoundResult>(package, entry, playerCheckResp => entry.SetIndex(playerCheckResp.TableId));
                     break;
                 case RDPackageType.PlayerRaiseResponse:
-                    StoreResponse<GameRound>(package, entry, playerRaiseResp => entry.SetIndex(playerRaiseResp.Index));
+                    StoreResponse<GameRound>(package, entry, playerRaiseResp => entry.SetIndex(playerRaiseResp.RoomId));
                     break;
                 case RDPackageType.PlayerAllInResponse:
-                    StoreResponse<SettlementResult>(package, entry, playerAllRpResp => entry.SetIndex(playerAllRpResp.Round));
+                    StoreResponse<SettlementResult>(package, entry, playerAllRpResp => entry.SetIndex(playerAllRpResp.RoomId));
                     break;
                 case RDPackageType.ActionResponse:
-                    StoreResponse<Contracts.ShowdownRecords.ShowdownRecord>(package, entry, actionResp => entry.SetIndex(actionResp.ShowdownId));
+                    StoreResponse<Contracts.ShowdownRecords.ShowdownRecord>(package, entry, actionResp => entry.SetIndex(actionResp.RoomId));
                     break;
                 case RDPackageType.NotifyFlopRoundResponse:
-                    StoreResponse<RoundState>(package, entry, notifyFlopResp => entry.SetIndex(notifyFlopResp.RoundId));
+                    StoreResponse<RoundState>(package, entry, notifyFlopResp => entry.SetIndex(notifyFlopResp.RoomId));
                     break;
                 case RDPackageType.NotifyGainsResponse:
-                    StoreResponse<GameMessages.TableState.TableState2>(package, entry, gainsResp => entry.SetIndex(gainsResp.Street));
+                    StoreResponse<GameMessages.TableState.TableState2>(package, entry, gainsResp => entry.SetIndex(gainsResp.RoomId));
                     break;
                 case RDPackageType.InsuranceSettlementNotify:
-                    StoreResponse<Refund>(package, entry, inNotify => entry.SetIndex(inNotify.Code));
+                    StoreResponse<Refund>(package, entry, inNotify => entry.SetIndex(inNotify.RoomId));
                     break;
             }
 
@@ -382,7 +382,7 @@ namespace HandHistoryConversion
             tableInfo.RoomName = response.Name;
             tableInfo.GameFormat = (CodeKind)response.Stage;
             tableInfo.MaxSeat = response.Seats.Count;
-            tableInfo.SeatPlayerMap.AddRange(response.Seats.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.Seats.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace HandHistoryConversion
             tableInfo.MaxSeat = response.SitInfos.Count;
             tableInfo.GameNo = response.Hint;
             tableInfo.AddOnSeconds = response.Timeout;
-            tableInfo.SeatPlayerMap.AddRange(response.SitInfos.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.SitInfos.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace HandHistoryConversion
             tableInfo.RoomName = response.Name;
             tableInfo.GameFormat = (CodeKind)response.Stage;
             tableInfo.MaxSeat = response.SitInfo.Count;
-            tableInfo.SeatPlayerMap.AddRange(response.SitInfo.Where(x => x.SeatIndex != 0).Select(x => x.SeatIndex).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.SitInfo.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -490,46 +490,46 @@ namespace HandHistoryConversion
                 : string.Format(StringTable.Decode(74946), tableInfo.RoomName, tableInfo.RoomId);
             // The identifier carries the room value stored on the round-start entry, the same
             // value used to group that hand's messages.
-            hh.GameDescription.Identifier = response.MaxPlayers.ToString();
+            hh.GameDescription.Identifier = response.RoomId.ToString();
 
             foreach (var sitInfo in response.SitInfos)
             {
                 // A seat with no player index is not added. If it is flagged, it still sets the
                 // dealer button, and the button position is 1-based.
-                if (sitInfo.SeatIndex <= 0)
+                if (sitInfo.UserId <= 0)
                 {
-                    if (sitInfo.IsAllIn)
-                        hh.DealerButtonPosition = sitInfo.TableId + 1;
+                    if (sitInfo.IsDealer)
+                        hh.DealerButtonPosition = sitInfo.SeatId + 1;
                     continue;
                 }
 
-                tableInfo.SeatPlayerMap.Add(sitInfo.SeatIndex);
+                tableInfo.SeatPlayerMap.Add(sitInfo.UserId);
 
                 var player = new HandHistories.Objects.Players.Player
                 {
-                    PlayerName = sitInfo.SeatIndex.ToString(),
+                    PlayerName = sitInfo.UserId.ToString(),
                     PlayerNick = sitInfo.Nickname,
-                    SeatNumber = sitInfo.TableId + 1,
+                    SeatNumber = sitInfo.SeatId + 1,
                     StartingStack = sitInfo.Bankroll + sitInfo.BetAmount + sitInfo.Ante
                 };
                 hh.Players.Add(player);
 
-                if (sitInfo.SeatIndex == response.SeatCount || response.SeatCount == 0 && sitInfo.SeatIndex == tableInfo.PlayerID)
+                if (sitInfo.UserId == response.UserId || response.UserId == 0 && sitInfo.UserId == tableInfo.PlayerID)
                 {
                     hh.Hero = player;
                     if (response.Cards != null)
                         player.Cards = string.Join(string.Empty, response.Cards.Select(x => Serialized(x)));
                 }
 
-                if (sitInfo.IsAllIn)
+                if (sitInfo.IsDealer)
                     hh.DealerButtonPosition = player.SeatNumber;
 
                 if (sitInfo.BetAmount > 0)
                 {
-                    // Forced posts are typed by the seat flags, tried in order: dealer, then
-                    // folded, then straddle, then the default.
-                    var actionType = (HandActionType)(sitInfo.IsDealer ? 16 : sitInfo.IsFolded ? 17 : sitInfo.Straddle ? 42 : 23);
-                    if (isSpecialTable && sitInfo.IsAllIn)
+                    // Forced posts are typed by the seat flags, tried in order: small blind, then
+                    // big blind, then straddle, then the default.
+                    var actionType = (HandActionType)(sitInfo.IsSmallBlind ? 16 : sitInfo.IsBigBlind ? 17 : sitInfo.Straddle ? 42 : 23);
+                    if (isSpecialTable && sitInfo.IsDealer)
                         actionType = HandActionType.BIG_BLIND;
 
                     hh.HandActions.Add(new HandAction(player.PlayerName, actionType, sitInfo.BetAmount, Street.Preflop, false, 0));
@@ -558,7 +558,7 @@ namespace HandHistoryConversion
                 BigBlindAmount = response.BigBlind,
                 Ante = response.Ante,
                 SitInfos = response.SitInfos,
-                MaxPlayers = response.TableId
+                RoomId = response.TableId
             };
 
             HandleNotifyNextRoundStartResponse(snapshot, tableInfo, hh);
@@ -598,7 +598,7 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleFoldResponse(PlayerBetRequest response, TableInfo tableInfo, HandHistory hh)
         {
-            hh.HandActions.Add(new HandAction(response.SessionId.ToString(), HandActionType.FOLD, decimal.Zero, hh.CommunityCards.Street, false, 0));
+            hh.HandActions.Add(new HandAction(response.PlayerId.ToString(), HandActionType.FOLD, decimal.Zero, hh.CommunityCards.Street, false, 0));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -617,7 +617,7 @@ namespace HandHistoryConversion
                 return;
             }
 
-            var playerName = response.MarketId.ToString();
+            var playerName = response.PlayerId.ToString();
             var street = hh.CommunityCards.Street;
             hh.HandActions.Add(new HandAction(playerName, actionType, response.Bet - CalcAmountBet(playerName, hh, street), street, false, 0));
         }
@@ -625,7 +625,7 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleAllInResponse(Wallet2 response, TableInfo tableInfo, HandHistory hh)
         {
-            var playerName = response.AccountId.ToString();
+            var playerName = response.PlayerId.ToString();
             var street = hh.CommunityCards.Street;
             hh.HandActions.Add(new AllInAction(playerName, response.Bet - CalcAmountBet(playerName, hh, street), street, false, 0));
         }
@@ -640,7 +640,7 @@ namespace HandHistoryConversion
                 return;
             }
 
-            var playerName = response.Round.ToString();
+            var playerName = response.PlayerId.ToString();
             var street = hh.CommunityCards.Street;
             var amount = actionType == HandActionType.CHECK || (int)actionType == 0
                 ? decimal.Zero
