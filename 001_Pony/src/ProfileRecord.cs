@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System.Runtime.CompilerServices;
 using NfLmOexLJxpagEfpdIv;
-using sLmjl8xhWlW5JuHTYxA;
+using TableStatuses;
 
 /// <summary>
 /// Tags 1 to 13 all fit in a one-byte field key. A member added with a tag of 16 or higher needs a

@@ -115,7 +115,7 @@ namespace Pony.Tests
             Assert.Equal(ZalviLix.Importers.PPPoker.Model.PackageType.EnterRoomRSP, record.Kind);
             Assert.Equal(7, record.Number);
             Assert.Equal(new byte[] { 0x08, 0x01 }, record.Payload);
-            Assert.Equal(htfRYf0jtvuMwqAredD.PacketDirection.Incoming, record.Direction);
+            Assert.Equal(PacketDirections.PacketDirection.Incoming, record.Direction);
             Assert.Equal(52000, record.Length);
         }
 

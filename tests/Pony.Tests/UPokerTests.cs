@@ -150,7 +150,7 @@ namespace Pony.Tests
         private static PackedEntries.EntryBatch Suprema(byte[] frame)
         {
             Assert.True(RecordParsing2.RecordReader.TryParseRecords(frame, out var items));
-            var item = items.Single(x => x.Tag == J5DwddHWqjEnRuWB8Nr.FieldKind.Message);
+            var item = items.Single(x => x.Tag == FieldKinds.FieldKind.Message);
             Assert.True(Packets2.Packet2.TryParse(item.Payload, out var packet));
             Assert.True(PackedEntries.EntryBatch.TryDeserialize(packet.GetPayload(), out var batch));
             return batch;

@@ -11,7 +11,7 @@ namespace ActionMessages
 	internal class ActionChoice : IExtensible
 	{
 		private IExtension extensionObject;
-		private exy0ZCVVZs4sZT419nb.ActionOption option;
+		private ActionOptions.ActionOption option;
 		private int index;
 		private int? outsCardNum;
 		private int? buyAmount;
@@ -20,7 +20,7 @@ namespace ActionMessages
 			return Extensible.GetExtensionObject(ref extensionObject, a);
 		}
 		[ProtoMemberAttribute(1, Name = @"option", IsRequired = true)]
-		public exy0ZCVVZs4sZT419nb.ActionOption Option
+		public ActionOptions.ActionOption Option
 		{
 			get
 			{
@@ -88,7 +88,7 @@ namespace ActionMessages
 		/// </summary>
 		public ActionChoice()
 		{
-			option = exy0ZCVVZs4sZT419nb.ActionOption.Fold;
+			option = ActionOptions.ActionOption.Fold;
 		}
 	}
 }

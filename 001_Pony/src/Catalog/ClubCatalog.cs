@@ -11,7 +11,7 @@ namespace Catalog
     {
         private global::ProtoBuf.IExtension extensionObject;
         private global::ClubConfig2.ClubSettings club;
-        private global::YUpLe5VRQl7C7LiwLKp.ClubRole corpus;
+        private global::ClubRoles.ClubRole corpus;
         private readonly global::System.Collections.Generic.List<global::ClubMemberMessages.ClubMemberRecord> entries;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -32,7 +32,7 @@ namespace Catalog
         /// Required, so the role is always written, including the default set in the constructor.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, Name = @"corpus", IsRequired = true)]
-        public global::YUpLe5VRQl7C7LiwLKp.ClubRole Corpus
+        public global::ClubRoles.ClubRole Corpus
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get { return corpus; }
@@ -54,7 +54,7 @@ namespace Catalog
         {
             // Default role used when a message omits field 2, since protobuf-net leaves unread
             // members at their constructed values.
-            corpus = global::YUpLe5VRQl7C7LiwLKp.ClubRole.President;
+            corpus = global::ClubRoles.ClubRole.President;
             // Must run before deserialization; without it reading field 3 would find no list to
             // add records to.
             entries = new global::System.Collections.Generic.List<global::ClubMemberMessages.ClubMemberRecord>();

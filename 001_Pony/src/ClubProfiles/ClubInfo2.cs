@@ -51,24 +51,24 @@ namespace ClubProfiles
         /// President; if one changes without the other, the declared default and the value read
         /// back will differ.
         /// </summary>
-        [global::System.ComponentModel.DefaultValue(YUpLe5VRQl7C7LiwLKp.ClubRole.President)]
+        [global::System.ComponentModel.DefaultValue(ClubRoles.ClubRole.President)]
         [global::ProtoBuf.ProtoMember(3, Name = "corpus", IsRequired = false)]
-        public YUpLe5VRQl7C7LiwLKp.ClubRole Corpus
+        public ClubRoles.ClubRole Corpus
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
                 // An unset role reads as ClubRole.President, so callers cannot tell "not sent"
                 // from an explicit President here; ShouldSerializeCorpus can.
-                YUpLe5VRQl7C7LiwLKp.ClubRole? clubRole = this.corpus;
-                return clubRole ?? YUpLe5VRQl7C7LiwLKp.ClubRole.President;
+                ClubRoles.ClubRole? clubRole = this.corpus;
+                return clubRole ?? ClubRoles.ClubRole.President;
             }
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set
             {
                 // Any assignment, President included, marks the role as present, so it gets
                 // written.
-                this.corpus = new YUpLe5VRQl7C7LiwLKp.ClubRole?(value);
+                this.corpus = new ClubRoles.ClubRole?(value);
             }
         }
 
@@ -124,7 +124,7 @@ namespace ClubProfiles
 
         private uint ownerId;
 
-        private YUpLe5VRQl7C7LiwLKp.ClubRole? corpus;
+        private ClubRoles.ClubRole? corpus;
 
         private string alias;
     }

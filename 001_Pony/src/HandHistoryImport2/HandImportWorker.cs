@@ -34,7 +34,7 @@ using Packets2;
 using PokerStatusEvents;
 using w6EWnSHCcbRNfGQTffr;
 using wuJ9IrHt8ndNkwE7keG;
-using J5DwddHWqjEnRuWB8Nr;
+using FieldKinds;
 using ProcessCompletedPayloads;
 using vfXofQsH6dfSXFT5JF1;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ePkIvn5BhFnEFKgqkgO;
-using sLmjl8xhWlW5JuHTYxA;
+using TableStatuses;
 
 namespace Lobby3
 {

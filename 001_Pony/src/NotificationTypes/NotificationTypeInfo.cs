@@ -10,14 +10,14 @@ namespace NotificationTypes
 	internal class NotificationTypeInfo : IExtensible
 	{
 		private IExtension extensionObject;
-		private AR7xp7VXEqidWxMlUtk.NotificationKind kind;
+		private NotificationKinds.NotificationKind kind;
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)
 		{
 			return Extensible.GetExtensionObject(ref extensionObject, a);
 		}
 		[ProtoMember(1, IsRequired = true)]
-		public AR7xp7VXEqidWxMlUtk.NotificationKind Kind
+		public NotificationKinds.NotificationKind Kind
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -38,7 +38,7 @@ namespace NotificationTypes
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		public NotificationTypeInfo()
 		{
-			kind = AR7xp7VXEqidWxMlUtk.NotificationKind.General;
+			kind = NotificationKinds.NotificationKind.General;
 		}
 	}
 }

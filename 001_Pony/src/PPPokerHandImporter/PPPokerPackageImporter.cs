@@ -42,7 +42,7 @@ using Records5;
 using Resources4;
 using Samples;
 using Scripting;
-using sLmjl8xhWlW5JuHTYxA;
+using TableStatuses;
 using Statistics;
 using StatusCodeHelpers;
 using System;

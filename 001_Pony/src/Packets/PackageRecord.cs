@@ -39,9 +39,9 @@ namespace Packets
             get { return length; }
             set { length = value; }
         }
-        private htfRYf0jtvuMwqAredD.PacketDirection direction;
+        private PacketDirections.PacketDirection direction;
         [ProtoMember(4)]
-        public htfRYf0jtvuMwqAredD.PacketDirection Direction
+        public PacketDirections.PacketDirection Direction
         {
             get { return direction; }
             set { direction = value; }

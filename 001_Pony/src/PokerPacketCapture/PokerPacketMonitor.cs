@@ -10,7 +10,7 @@ using App.Records;
 using App.Services;
 using Dr0v9XsO4RnYNjnOxtZ;
 using EmulatorModels;
-using htfRYf0jtvuMwqAredD;
+using PacketDirections;
 using PacketEndpoints;
 using PacketObservers;
 using Scheduling2;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using htfRYf0jtvuMwqAredD;
+using PacketDirections;
 using PacketEndpoints;
 using PacketReassembly;
 using Packets;

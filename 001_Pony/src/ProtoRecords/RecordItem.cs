@@ -9,12 +9,12 @@ namespace ProtoRecords
   [ProtoContract]
   class RecordItem
   {
-    J5DwddHWqjEnRuWB8Nr.FieldKind tag;
+    FieldKinds.FieldKind tag;
     byte[] payload;
     int length;
 
     [ProtoMember(1)]
-    public J5DwddHWqjEnRuWB8Nr.FieldKind Tag { get => tag; set => tag = value; }
+    public FieldKinds.FieldKind Tag { get => tag; set => tag = value; }
     [ProtoMember(2)]
     public byte[] Payload { get => payload; set => payload = value; }
     [ProtoMember(3)]

@@ -26,12 +26,12 @@ namespace RecordParsing2
         // Loops while a full 4-byte header could still start at offset.
         while (offset < data.Length - 3)
         {
-          J5DwddHWqjEnRuWB8Nr.FieldKind kind = (J5DwddHWqjEnRuWB8Nr.FieldKind)data[offset++];
+          FieldKinds.FieldKind kind = (FieldKinds.FieldKind)data[offset++];
           byte[] payload;
 
           // A Ping record takes the whole buffer and pushes offset past the end, so it is always
           // the last record.
-          if (kind == J5DwddHWqjEnRuWB8Nr.FieldKind.PackedMessage)
+          if (kind == FieldKinds.FieldKind.PackedMessage)
           {
             payload = data;
             offset += data.Length;

@@ -14,7 +14,7 @@ using App.Rooms3;
 using RoomMessages3;
 using PlayerSessionModels;
 using VFPjP9tv8jCt1cT6gwe;
-using HsJOeFiQyTMm7hoPqRe;
+using MessageKinds;
 using ZalviLix.Common.Log;
 
 namespace ResponseParsing

@@ -34,7 +34,7 @@ namespace RoomData
 
 		private int score;
 
-		private sLmjl8xhWlW5JuHTYxA.Frame mode;
+		private TableStatuses.Frame mode;
 
 		private int timer;
 
@@ -245,7 +245,7 @@ namespace RoomData
 		/// changes meaning on the wire.
 		/// </summary>
 		[ProtoMember(13)]
-		public sLmjl8xhWlW5JuHTYxA.Frame Mode
+		public TableStatuses.Frame Mode
 		{
 			get
 			{

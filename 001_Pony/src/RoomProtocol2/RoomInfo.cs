@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using NfLmOexLJxpagEfpdIv;
-using sLmjl8xhWlW5JuHTYxA;
+using TableStatuses;
 using ePkIvn5BhFnEFKgqkgO;
 
 namespace RoomProtocol2

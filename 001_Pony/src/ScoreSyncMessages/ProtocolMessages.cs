@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
-using YUpLe5VRQl7C7LiwLKp;
+using ClubRoles;
 
 namespace ScoreSyncMessages
 {
@@ -161,7 +161,7 @@ namespace ClubMemberMessages
 
 		private string playerName;
 
-		private YUpLe5VRQl7C7LiwLKp.ClubRole kind;
+		private ClubRoles.ClubRole kind;
 
 		private ulong? joinClubTime;
 
@@ -225,7 +225,7 @@ namespace ClubMemberMessages
 		/// the constructor.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(4, IsRequired = true)]
-		public YUpLe5VRQl7C7LiwLKp.ClubRole Kind
+		public ClubRoles.ClubRole Kind
 		{
 			get
 			{
@@ -325,7 +325,7 @@ namespace ClubMemberMessages
 		/// </summary>
 		public ClubMemberRecord()
 		{
-			this.kind = YUpLe5VRQl7C7LiwLKp.ClubRole.President;
+			this.kind = ClubRoles.ClubRole.President;
 		}
 
 		/// <summary>

@@ -11,7 +11,7 @@ namespace Xvrrxqgnq0q5fyXNCmo
 	internal class NotificationBatch : IExtensible
 	{
 		private IExtension extensionObject;
-		private AR7xp7VXEqidWxMlUtk.NotificationKind kind;
+		private NotificationKinds.NotificationKind kind;
 		private readonly List<ZalviLix.RDImporters.Model.Notification> notifications;
 		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 		IExtension IExtensible.GetExtensionObject(bool a)
@@ -19,7 +19,7 @@ namespace Xvrrxqgnq0q5fyXNCmo
 			return Extensible.GetExtensionObject(ref extensionObject, a);
 		}
 		[ProtoMember(1, IsRequired = true)]
-		public AR7xp7VXEqidWxMlUtk.NotificationKind Kind
+		public NotificationKinds.NotificationKind Kind
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -50,7 +50,7 @@ namespace Xvrrxqgnq0q5fyXNCmo
 		public NotificationBatch()
 		{
 			// Kind defaults to General and the list is created up front.
-			kind = AR7xp7VXEqidWxMlUtk.NotificationKind.General;
+			kind = NotificationKinds.NotificationKind.General;
 			notifications = new List<ZalviLix.RDImporters.Model.Notification>();
 		}
 	}

@@ -1,6 +1,6 @@
 using System;
 using ProtoBuf;
-using YUpLe5VRQl7C7LiwLKp;
+using ClubRoles;
 
 namespace Corpus.Lookup
 {

@@ -1,5 +1,5 @@
 using ProtoBuf;
-using YUpLe5VRQl7C7LiwLKp;
+using ClubRoles;
 
 namespace Corpus.Query
 {

@@ -1,6 +1,6 @@
 using ProtoBuf;
 using NfLmOexLJxpagEfpdIv;
-using sLmjl8xhWlW5JuHTYxA;
+using TableStatuses;
 using ePkIvn5BhFnEFKgqkgO;
 
 namespace Game.Lobby

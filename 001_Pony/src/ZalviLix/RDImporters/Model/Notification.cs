@@ -14,7 +14,7 @@ namespace ZalviLix.RDImporters.Model
 	{
 		private IExtension extensionObject;
 		private ulong id;
-		private AR7xp7VXEqidWxMlUtk.NotificationKind kind;
+		private NotificationKinds.NotificationKind kind;
 		private int title;
 		private string icon;
 		private int description;
@@ -48,7 +48,7 @@ namespace ZalviLix.RDImporters.Model
 			}
 		}
 		[ProtoMember(2, Name = "type", IsRequired = true)]
-		public AR7xp7VXEqidWxMlUtk.NotificationKind Kind
+		public NotificationKinds.NotificationKind Kind
 		{
 			[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -196,7 +196,7 @@ namespace ZalviLix.RDImporters.Model
 		{
 			// Kind defaults to General before deserialization, because a default is set explicitly
 			// for this required enum.
-			kind = AR7xp7VXEqidWxMlUtk.NotificationKind.General;
+			kind = NotificationKinds.NotificationKind.General;
 			parameters = new List<NotificationParams.NotificationParam>();
 			actions = new List<NotificationActions.NotificationAction>();
 			buttons = new List<NotificationButtons.NotificationButton>();

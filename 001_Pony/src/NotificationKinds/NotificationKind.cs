@@ -1,10 +1,10 @@
-namespace YUpLe5VRQl7C7LiwLKp
+namespace NotificationKinds
 {
     /// <summary>
     /// Written from its callers: only the members they name.
     /// </summary>
-    internal enum ClubRole
+    internal enum NotificationKind
     {
-        President
+        General
     }
 }

@@ -1,4 +1,4 @@
-namespace htfRYf0jtvuMwqAredD
+namespace PacketDirections
 {
     /// <summary>
     /// Written from its callers: only the members they name.

@@ -1,4 +1,4 @@
-namespace exy0ZCVVZs4sZT419nb
+namespace ActionOptions
 {
     /// <summary>
     /// Written from its callers: only the members they name.

@@ -1,4 +1,4 @@
-namespace J5DwddHWqjEnRuWB8Nr
+namespace FieldKinds
 {
     /// <summary>
     /// The kind byte of a Suprema record. Only 115 is in the tree (RecordReader: a record that takes the

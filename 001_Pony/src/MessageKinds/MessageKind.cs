@@ -1,4 +1,4 @@
-namespace HsJOeFiQyTMm7hoPqRe
+namespace MessageKinds
 {
     /// <summary>
     /// What a Pokerrrr2 message parsed by ResponseParser holds. The numbers are not in the tree.

@@ -1,4 +1,4 @@
-namespace sLmjl8xhWlW5JuHTYxA
+namespace TableStatuses
 {
     /// <summary>
     /// Written from its callers: the PPPoker table kind. Numbers are not in the tree: member order,

@@ -1,10 +1,10 @@
-namespace AR7xp7VXEqidWxMlUtk
+namespace ClubRoles
 {
     /// <summary>
     /// Written from its callers: only the members they name.
     /// </summary>
-    internal enum NotificationKind
+    internal enum ClubRole
     {
-        General
+        President
     }
 }
