@@ -6,7 +6,7 @@ namespace ClubGgDetection
     using StatusCodes;
     using Resources4;
     using System;
-    using TSr99p4oAoEbPAxVspA;
+    using FileExtensions;
     using yPMG7nfVEAMergEUSwt;
 
     /// <summary>

@@ -9,7 +9,7 @@ namespace FlagData
   /// </summary>
   internal class FlagRecord : BaseMessages.MessageBase
   {
-    public JZdAPHjt9pXmfjrnXEN.ActionKind Flag;
+    public ActionKinds.ActionKind Flag;
     public long Timestamp;
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -18,7 +18,7 @@ namespace FlagData
     {
       // One byte is cast to the enum without a check. Unknown values survive and print
       // numerically.
-      this.Flag = (JZdAPHjt9pXmfjrnXEN.ActionKind) a.ReadByte();
+      this.Flag = (ActionKinds.ActionKind) a.ReadByte();
       this.Timestamp = a.ReadInt64();
     }
 

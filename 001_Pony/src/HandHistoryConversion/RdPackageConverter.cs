@@ -22,7 +22,7 @@ using PackageFiles;
 using PackageInfo;
 using TableInfos;
 using ActionTypes;
-using QG4CtcwpLZmnidAXBn7;
+using GameFormats;
 using Resources4;
 using Protocol.Table;
 using App.Poker.Seating;

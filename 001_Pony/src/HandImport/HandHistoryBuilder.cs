@@ -340,14 +340,14 @@ namespace HandImport
             HandHistoryUtils.CalculateRake(hh);
         }
         
-        private GameType MapGameType(Vk9gXpckUC4JjH8Zy0D.RoomType roomType)
+        private GameType MapGameType(RoomTypes.RoomType roomType)
         {
             var handHistoryType = GameType.Unknown;
             switch (roomType)
             {
-                case Vk9gXpckUC4JjH8Zy0D.RoomType.Holdem: // 德州
+                case RoomTypes.RoomType.Holdem: // 德州
                     return GameType.NoLimitHoldem;
-                case Vk9gXpckUC4JjH8Zy0D.RoomType.Omaha: // 奥马哈
+                case RoomTypes.RoomType.Omaha: // 奥马哈
                     return GameType.NoLimitOmaha;
                 default:
                     return handHistoryType;
@@ -403,7 +403,7 @@ namespace HandImport
             roomInfo.RoomName = x.roomInfo.roomName;
             roomInfo.SetSeatCount(x.roomInfo.posMax);
             //房间类型
-            roomInfo.SetSeatStatus((Vk9gXpckUC4JjH8Zy0D.RoomType) x.roomInfo.roomType);
+            roomInfo.SetSeatStatus((RoomTypes.RoomType) x.roomInfo.roomType);
             roomInfo.SetGameType(MapGameType(roomInfo.GetSeatStatus()));
             roomInfo.Ante = (decimal) x.roomInfo.anti;
 

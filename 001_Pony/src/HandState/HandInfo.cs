@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ZalviLix.Importers.HTImporters.Model;
 using HandHistories.Objects.GameDescription;
 using HandHistories.Objects.Players;
-using Vk9gXpckUC4JjH8Zy0D;
+using RoomTypes;
 
 namespace HandState
 {

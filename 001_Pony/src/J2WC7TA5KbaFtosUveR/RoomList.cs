@@ -62,22 +62,22 @@ namespace J2WC7TA5KbaFtosUveR {
             }
         }
         private int slot;
-        [global::System.ComponentModel.DefaultValueAttribute(global::jG8xxs3629Nc5swQU8t.EmptyCause.multi_end)]
+        [global::System.ComponentModel.DefaultValueAttribute(global::EmptyCauses.EmptyCause.multi_end)]
         [global::ProtoBuf.ProtoMemberAttribute(5)]
-        public global::jG8xxs3629Nc5swQU8t.EmptyCause EmptyCause {
+        public global::EmptyCauses.EmptyCause EmptyCause {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 // When the field is unset, reads return multi_end, the declared default. A reader
                 // therefore sees multi_end both when the sender chose it and when the field was
                 // absent. Keep this fallback and the DefaultValueAttribute in step.
-                return this.emptyCause ?? global::jG8xxs3629Nc5swQU8t.EmptyCause.multi_end;
+                return this.emptyCause ?? global::EmptyCauses.EmptyCause.multi_end;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this.emptyCause = value;
             }
         }
-        private global::jG8xxs3629Nc5swQU8t.EmptyCause? emptyCause;
+        private global::EmptyCauses.EmptyCause? emptyCause;
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool ShouldSerializeemptyCause() {
             return this.emptyCause != null;

@@ -10,7 +10,7 @@ using ZalviLix.Common.Utils;
 using mfm2864sPkMHpODXTQI;
 using PageRequests;
 using Resources4;
-using TSr99p4oAoEbPAxVspA;
+using FileExtensions;
 using StatusCodes;
 
 namespace NativeDependencies

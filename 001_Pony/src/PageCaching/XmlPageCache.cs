@@ -9,7 +9,7 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using ZalviLix.Entities;
 using ZalviLix.PokerSites;
-using TSr99p4oAoEbPAxVspA;
+using FileExtensions;
 using PageDocuments;
 
 namespace PageCaching

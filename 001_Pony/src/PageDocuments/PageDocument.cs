@@ -2,7 +2,7 @@ using System.Xml;
 using System.Collections.Concurrent;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Extensions;
-using TSr99p4oAoEbPAxVspA;
+using FileExtensions;
 
 namespace PageDocuments
 {

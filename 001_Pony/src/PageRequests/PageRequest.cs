@@ -1,7 +1,7 @@
 using System.IO;
 using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
-using TSr99p4oAoEbPAxVspA;
+using FileExtensions;
 using StatusCodes;
 using PageDocuments;
 

@@ -33,7 +33,7 @@ namespace Replays
 		/// so it must never be null.
 		/// </summary>
 		[ProtoMember(2, Name = "stages")]
-		public List<n8s26g38e5Tt8YSVgLo.GameStage2> Stages
+		public List<GameStages.GameStage2> Stages
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get;
@@ -111,7 +111,7 @@ namespace Replays
 		{
 			// Created here because Stages has no setter; without it deserialization has nowhere to
 			// add stages.
-			Stages = new List<n8s26g38e5Tt8YSVgLo.GameStage2>();
+			Stages = new List<GameStages.GameStage2>();
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using PackageInfo;
-using QG4CtcwpLZmnidAXBn7;
+using GameFormats;
 
 namespace TableInfos
 {

@@ -10,7 +10,7 @@ namespace yPMG7nfVEAMergEUSwt {
     using System;
     using System.Diagnostics;
     using System.IO;
-    using TSr99p4oAoEbPAxVspA;
+    using FileExtensions;
     using Utilities;
 
     /// <summary>

@@ -7,7 +7,7 @@ using ZalviLix.Settings;
 using Packets;
 using yPMG7nfVEAMergEUSwt;
 using StatusCodes;
-using TSr99p4oAoEbPAxVspA;
+using FileExtensions;
 using Resources4;
 using RuntimeBootstrap;
 

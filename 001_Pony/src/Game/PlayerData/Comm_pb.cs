@@ -326,7 +326,7 @@ namespace Game.PlayerData
 		private uint playerId;
 
 		[global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = true, Name="action")]
-		public global::JZdAPHjt9pXmfjrnXEN.ActionKind Action
+		public global::ActionKinds.ActionKind Action
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -343,7 +343,7 @@ namespace Game.PlayerData
 		/// Starts as ActionKind.Default, so an instance built in code has a defined action before
 		/// the field is set.
 		/// </summary>
-		private global::JZdAPHjt9pXmfjrnXEN.ActionKind action = global::JZdAPHjt9pXmfjrnXEN.ActionKind.Default;
+		private global::ActionKinds.ActionKind action = global::ActionKinds.ActionKind.Default;
 
 		/// <summary>
 		/// Unsigned, so an action amount can never be negative here.
@@ -401,7 +401,7 @@ namespace Game.PlayerData
 		private ulong timestamp;
 
 		[global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = true, Name="stage")]
-		public global::n8s26g38e5Tt8YSVgLo.GameStage2 Stage
+		public global::GameStages.GameStage2 Stage
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -417,7 +417,7 @@ namespace Game.PlayerData
 		/// <summary>
 		/// Starts as GameStage2.Default until the stage field is read or assigned.
 		/// </summary>
-		private global::n8s26g38e5Tt8YSVgLo.GameStage2 stage = global::n8s26g38e5Tt8YSVgLo.GameStage2.Default;
+		private global::GameStages.GameStage2 stage = global::GameStages.GameStage2.Default;
 
 		/// <summary>
 		/// Cards dealt at this stage. The array is null when none were sent, for example on stage

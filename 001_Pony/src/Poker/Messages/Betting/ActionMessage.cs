@@ -14,11 +14,11 @@ namespace Poker.Messages.Betting
         /// </summary>
         public ActionMessage()
         {
-            Kind = PiwQEIVpPYI8VFBgNW8.ActionType2.Login;
+            Kind = PokerActionTypes.ActionType2.Login;
         }
 
         [ProtoMember(1, Name = @"type", IsRequired = true)]
-        public PiwQEIVpPYI8VFBgNW8.ActionType2 Kind { get; set; }
+        public PokerActionTypes.ActionType2 Kind { get; set; }
 
         [ProtoMember(2, IsRequired = true)]
         public int Amount { get; set; }

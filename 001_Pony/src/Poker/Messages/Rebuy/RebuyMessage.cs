@@ -10,7 +10,7 @@ namespace Poker.Messages.Rebuy
         /// </summary>
         public RebuyMessage()
         {
-            Kind = PiwQEIVpPYI8VFBgNW8.ActionType2.Login;
+            Kind = PokerActionTypes.ActionType2.Login;
         }
 
         [ProtoMember(1, Name = @"suc", IsRequired = true)]
@@ -44,7 +44,7 @@ namespace Poker.Messages.Rebuy
         private int? addRestNum;
 
         [ProtoMember(4, Name = @"type", IsRequired = true)]
-        public PiwQEIVpPYI8VFBgNW8.ActionType2 Kind { get; set; }
+        public PokerActionTypes.ActionType2 Kind { get; set; }
 
         [global::ProtoBuf.ProtoMember(5)]
         public int PlayerId

@@ -1,4 +1,4 @@
-namespace Vk9gXpckUC4JjH8Zy0D
+namespace RoomTypes
 {
     /// <summary>
     /// A HiTeaPoker room's game (GetRoomInfo roomType). The numbers are not in the tree.

@@ -1,4 +1,4 @@
-namespace TSr99p4oAoEbPAxVspA
+namespace FileExtensions
 {
     /// <summary>
     /// Extensions of the files the program writes.

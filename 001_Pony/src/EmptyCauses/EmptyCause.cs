@@ -1,4 +1,4 @@
-namespace jG8xxs3629Nc5swQU8t
+namespace EmptyCauses
 {
     /// <summary>
     /// Written from its callers: only the members they name.

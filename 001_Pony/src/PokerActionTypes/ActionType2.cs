@@ -1,10 +1,10 @@
-namespace JZdAPHjt9pXmfjrnXEN
+namespace PokerActionTypes
 {
     /// <summary>
     /// Written from its callers: only the members they name.
     /// </summary>
-    internal enum ActionKind
+    internal enum ActionType2
     {
-        Default
+        Login
     }
 }

@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
-namespace QG4CtcwpLZmnidAXBn7
+namespace GameFormats
 {
 	[ProtoBuf.ProtoContractAttribute()]
 	internal partial class CodesMessage : ProtoBuf.IExtensible

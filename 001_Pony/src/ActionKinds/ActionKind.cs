@@ -1,9 +1,9 @@
-namespace n8s26g38e5Tt8YSVgLo
+namespace ActionKinds
 {
     /// <summary>
     /// Written from its callers: only the members they name.
     /// </summary>
-    internal enum GameStage2
+    internal enum ActionKind
     {
         Default
     }

@@ -1,4 +1,4 @@
-namespace QG4CtcwpLZmnidAXBn7
+namespace GameFormats
 {
     /// <summary>
     /// Written from its callers: only the members they name.

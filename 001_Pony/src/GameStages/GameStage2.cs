@@ -1,10 +1,10 @@
-namespace PiwQEIVpPYI8VFBgNW8
+namespace GameStages
 {
     /// <summary>
     /// Written from its callers: only the members they name.
     /// </summary>
-    internal enum ActionType2
+    internal enum GameStage2
     {
-        Login
+        Default
     }
 }
