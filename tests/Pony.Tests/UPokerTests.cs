@@ -172,7 +172,7 @@ namespace Pony.Tests
             var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
             var frames = new[]
             {
-                SupremaFrame("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
+                SupremaFrame("delbook", MessageKeys.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
                 SupremaFrame("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
                 SupremaFrame("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x17, 0x47 }))),
                 SupremaFrame("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),
@@ -212,7 +212,7 @@ namespace Pony.Tests
             var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
             var batches = new[]
             {
-                Suprema("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6002", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
+                Suprema("delbook", MessageKeys.Tag.ResponseMessage, M("handId", "6002", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
                 Suprema("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
                 Suprema("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x1E, 0x4A }))),
                 Suprema("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),

@@ -20,7 +20,7 @@ using MsgPack;
 using PackedEntries;
 using Poker.HandRecords;
 using Rooms;
-using s8IEK5H6o28gJNSpw2x;
+using MessageKeys;
 using vfXofQsH6dfSXFT5JF1;
 
 namespace HandHistoryImport3

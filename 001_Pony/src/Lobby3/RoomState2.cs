@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ePkIvn5BhFnEFKgqkgO;
+using PPPokerRooms;
 using TableStatuses;
 
 namespace Lobby3

@@ -22,7 +22,7 @@ namespace PlayerSessionModels
             set;
         }
         [Newtonsoft.Json.JsonPropertyAttribute("room")]
-        public VFPjP9tv8jCt1cT6gwe.RoomDataObject Room
+        public RoomDataObjects.RoomDataObject Room
         {
             get;
             set;

@@ -29,7 +29,7 @@ namespace PokerHandImport
         /// Static, so it is shared by every converter instance. It maps table names to the last
         /// room snapshot, and entries are overwritten but never removed.
         /// </summary>
-        private static readonly Dictionary<string, VFPjP9tv8jCt1cT6gwe.RoomDataObject> rooms;
+        private static readonly Dictionary<string, RoomDataObjects.RoomDataObject> rooms;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public vfXofQsH6dfSXFT5JF1.ConvertResult Convert(ResponseParsing.ResponseParser message, nint handle)
@@ -100,7 +100,7 @@ namespace PokerHandImport
             if (message.GetKind() == MessageKinds.MessageKind.Room)
             {
                 bool hasEvents = false;
-                message.WithPayload((VFPjP9tv8jCt1cT6gwe.RoomDataObject room) =>
+                message.WithPayload((RoomDataObjects.RoomDataObject room) =>
                 {
                     UpdateTableFromRoom(table, room);
                     if (room.Moves == null || room.Moves.Length == 0)
@@ -235,7 +235,7 @@ namespace PokerHandImport
                             });
                             break;
                         case MessageKinds.MessageKind.Room:
-                            message.WithPayload((VFPjP9tv8jCt1cT6gwe.RoomDataObject room) =>
+                            message.WithPayload((RoomDataObjects.RoomDataObject room) =>
                             {
                                 ApplyRoomMoves(table, room, hand);
                             });
@@ -275,7 +275,7 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyRoomMoves(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.RoomDataObject room, HandHistory hand)
+        private void ApplyRoomMoves(PokerHands.HandRecord table, RoomDataObjects.RoomDataObject room, HandHistory hand)
         {
             // The value stored by SetSeatCount in ApplyDeal must equal this room's HandNumber, so
             // a snapshot from another hand is logged and ignored instead of mixing its moves into
@@ -410,7 +410,7 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void UpdateTableFromRoom(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.RoomDataObject room)
+        private void UpdateTableFromRoom(PokerHands.HandRecord table, RoomDataObjects.RoomDataObject room)
         {
             if (room == null || room.RoomSettings == null)
             {
@@ -1144,7 +1144,7 @@ namespace PokerHandImport
         [MethodImpl(MethodImplOptions.NoInlining)]
         static HandConverter2()
         {
-            HandConverter2.rooms = new Dictionary<string, VFPjP9tv8jCt1cT6gwe.RoomDataObject>();
+            HandConverter2.rooms = new Dictionary<string, RoomDataObjects.RoomDataObject>();
         }
     }
 }

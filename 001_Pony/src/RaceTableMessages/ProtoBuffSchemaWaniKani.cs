@@ -246,7 +246,7 @@ namespace BlindMessages {
         /// Readonly list that the deserializer fills in place. Decoding into a reused instance
         /// appends to existing entries.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.RankInfo> blinds = new global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.RankInfo>();
+        private readonly global::System.Collections.Generic.List<global::RankMessages.RankInfo> blinds = new global::System.Collections.Generic.List<global::RankMessages.RankInfo>();
         private string label;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -260,7 +260,7 @@ namespace BlindMessages {
             set { round = value; }
         }
         [global::ProtoBuf.ProtoMember(2, Name = @"blinds")]
-        public global::System.Collections.Generic.List<global::G3pU8TGrJELfjbtXaQ7.RankInfo> Blinds => blinds;
+        public global::System.Collections.Generic.List<global::RankMessages.RankInfo> Blinds => blinds;
         
         /// <summary>
         /// Marked required, but the backing string starts as null until it is assigned or read from
@@ -349,7 +349,7 @@ namespace StatusMessages {
     }
 }
 
-namespace Jajx36GjrhLytP37FT1 {
+namespace SlotMessages {
     /// <summary>
     /// Per-slot information. Total is a 64-bit value while the other counters are 32-bit. Topic is
     /// optional and uses the same nullable pattern as RaceTableRow.Own.
@@ -458,12 +458,12 @@ namespace InfoListMessages
         /// Readonly and filled in place by the deserializer. An empty list writes no bytes, so an
         /// empty InfoList has the same encoding as EmptyMessage.
         /// </summary>
-        private readonly global::System.Collections.Generic.List<global::Jajx36GjrhLytP37FT1.SlotInfo> infos = new global::System.Collections.Generic.List<global::Jajx36GjrhLytP37FT1.SlotInfo>();
+        private readonly global::System.Collections.Generic.List<global::SlotMessages.SlotInfo> infos = new global::System.Collections.Generic.List<global::SlotMessages.SlotInfo>();
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionData, createIfMissing);
         [global::ProtoBuf.ProtoMember(1, Name = @"infos")]
-        public global::System.Collections.Generic.List<global::Jajx36GjrhLytP37FT1.SlotInfo> Infos => infos;
+        public global::System.Collections.Generic.List<global::SlotMessages.SlotInfo> Infos => infos;
     }
 }
 

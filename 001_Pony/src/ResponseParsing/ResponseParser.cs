@@ -13,7 +13,7 @@ using App.Deals;
 using App.Rooms3;
 using RoomMessages3;
 using PlayerSessionModels;
-using VFPjP9tv8jCt1cT6gwe;
+using RoomDataObjects;
 using MessageKinds;
 using ZalviLix.Common.Log;
 

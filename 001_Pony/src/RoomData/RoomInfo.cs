@@ -74,7 +74,7 @@ namespace RoomData
 
 		private long checksum;
 
-		private ePkIvn5BhFnEFKgqkgO.RoomKind kind;
+		private PPPokerRooms.RoomKind kind;
 
 		private bool isStarted;
 
@@ -456,7 +456,7 @@ namespace RoomData
 		/// Same rule as Mode: the numeric values of the enum members are the contract.
 		/// </summary>
 		[ProtoMember(29)]
-		public ePkIvn5BhFnEFKgqkgO.RoomKind Kind
+		public PPPokerRooms.RoomKind Kind
 		{
 			get
 			{

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using NfLmOexLJxpagEfpdIv;
 using TableStatuses;
-using ePkIvn5BhFnEFKgqkgO;
+using PPPokerRooms;
 
 namespace RoomProtocol2
 {

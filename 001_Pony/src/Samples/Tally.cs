@@ -5,10 +5,10 @@ namespace Samples
 {
     /// <summary>
     /// The numbers 1 to 7 here belong to this class only. Any members of
-    /// lqDB4G2QZfaowghBDk3.MeasurementBase are handled separately from these tags.
+    /// CardMessages.MeasurementBase are handled separately from these tags.
     /// </summary>
     [ProtoContract]
-    internal class Tally : lqDB4G2QZfaowghBDk3.MeasurementBase
+    internal class Tally : CardMessages.MeasurementBase
     {
         private int hits;
 

@@ -8,7 +8,7 @@ namespace Statistics
     /// older data decode into the wrong property.
     /// </summary>
     [ProtoContract]
-    internal class Histogram : lqDB4G2QZfaowghBDk3.MeasurementBase
+    internal class Histogram : CardMessages.MeasurementBase
     {
         private int minimum;
 

@@ -1,4 +1,4 @@
-using ePkIvn5BhFnEFKgqkgO;
+using PPPokerRooms;
 
 namespace StatusCodeHelpers
 {

@@ -7,7 +7,7 @@ namespace TimestampData
     /// is the seat and tags 2 to 7 the cards.
     /// </summary>
     [ProtoContract]
-    internal class TimestampParts : lqDB4G2QZfaowghBDk3.MeasurementBase
+    internal class TimestampParts : CardMessages.MeasurementBase
     {
         [ProtoMember(2)]
         public int Card1 { get; set; }

@@ -8,6 +8,6 @@ namespace App.Lobby2
     class RpcError
     {
         [JsonProperty("room")]
-        public VFPjP9tv8jCt1cT6gwe.RoomDataObject Room { get; set; }
+        public RoomDataObjects.RoomDataObject Room { get; set; }
     }
 }

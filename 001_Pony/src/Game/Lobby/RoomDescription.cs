@@ -1,7 +1,7 @@
 using ProtoBuf;
 using NfLmOexLJxpagEfpdIv;
 using TableStatuses;
-using ePkIvn5BhFnEFKgqkgO;
+using PPPokerRooms;
 
 namespace Game.Lobby
 {

@@ -14,9 +14,9 @@ namespace Transport.Messages
 	{
 		public PayloadEnvelope() {}
 
-        private qcnjkCguwwPSW8QUcXQ.MessageHeader header;
+        private MessageHeaders.MessageHeader header;
 		[global::ProtoBuf.ProtoMemberAttribute(1)]
-        public qcnjkCguwwPSW8QUcXQ.MessageHeader Header
+        public MessageHeaders.MessageHeader Header
 		{
 			get {return header;}
 			set {header = value;}

@@ -1,4 +1,4 @@
-namespace G3pU8TGrJELfjbtXaQ7 {
+namespace RankMessages {
     using ProtoBuf;
     
     /// <summary>

@@ -1,4 +1,4 @@
-namespace s8IEK5H6o28gJNSpw2x
+namespace MessageKeys
 {
     /// <summary>
     /// Message keys the Suprema converter names through constants. The key's text is not in the tree;

@@ -1,4 +1,4 @@
-namespace ePkIvn5BhFnEFKgqkgO
+namespace PPPokerRooms
 {
     /// <summary>
     /// Written from its caller (PPPokerPackageImporter): what the enter-room reply tells of a room,

@@ -1,4 +1,4 @@
-namespace lqDB4G2QZfaowghBDk3
+namespace CardMessages
 {
     /// <summary>
     /// Written from its callers: a message carrying up to six card values. Not a contract itself;

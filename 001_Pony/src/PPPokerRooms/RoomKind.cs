@@ -1,4 +1,4 @@
-namespace ePkIvn5BhFnEFKgqkgO
+namespace PPPokerRooms
 {
     /// <summary>
     /// Written from its callers: the PPPoker game variant. Numbers are not in the tree: member

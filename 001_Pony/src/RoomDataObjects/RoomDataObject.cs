@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using System.Runtime.CompilerServices;
-namespace VFPjP9tv8jCt1cT6gwe
+namespace RoomDataObjects
 {
 	/// <summary>
 	/// A room record. It can nest a second record of the same type through "mainRoomDataObject".
