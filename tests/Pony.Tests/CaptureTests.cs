@@ -144,7 +144,7 @@ namespace Pony.Tests
         [Fact]
         public void RedDragonDecoderSplitsTheKeyFromTheBase64Package()
         {
-            var codec = container.GetInstance<IFMZAgsFrbpcj6kwDdG.PacketCodec>();
+            var codec = container.GetInstance<PacketCodecs.PacketCodec>();
             var key = new string('k', 32);
             var package = new byte[] { 1, 2, 3, 250 };
 
@@ -202,7 +202,7 @@ namespace Pony.Tests
         [Fact]
         public void AesDecoderTurnsTheBase64CipherBackAndRefusesABrokenOne()
         {
-            var decoder = container.GetInstance<wuJ9IrHt8ndNkwE7keG.IHandDecoder>();
+            var decoder = container.GetInstance<HandDecoders.IHandDecoder>();
             var plain = Encoding.UTF8.GetBytes("{\"hand\":42}");
 
             Assert.Equal(plain, decoder.Decode(Encrypt(plain)));
@@ -213,7 +213,7 @@ namespace Pony.Tests
         [Fact]
         public void InflaterDecoderDecryptsAndInflatesAndKeepsDataThatDoesNotInflate()
         {
-            var decoder = container.GetInstance<EJgv7vE4LMJu8oKZ4aG.Compressor>();
+            var decoder = container.GetInstance<PokerBrosDecoding.Compressor>();
             var plain = Encoding.UTF8.GetBytes("zlib payload zlib payload zlib payload");
             var zipped = new MemoryStream();
             using (var deflater = new DeflaterOutputStream(zipped)) deflater.Write(plain, 0, plain.Length);

@@ -239,7 +239,7 @@ namespace Pony.Tests
                 RdAct(ActionTypes.User_Action.Check, 101, 0), RdAct(ActionTypes.User_Action.Check, 202, 0),
                 Rd("NotifyGainsResponse", gains),
             };
-            var codec = container.GetInstance<IFMZAgsFrbpcj6kwDdG.PacketCodec>();
+            var codec = container.GetInstance<PacketCodecs.PacketCodec>();
             var provider = container.GetInstance<HandProviders.IHandProvider>();
             var packages = payloads.Select(p =>
             {
@@ -274,7 +274,7 @@ namespace Pony.Tests
             Assert.Matches(@"^Race手牌！并查不到保险包数据处理！手牌：\d+ \[2\] ,进程: 0$", seen[1]);
         }
 
-        private static PackageFiles.PackageFile PackageOf(IFMZAgsFrbpcj6kwDdG.PacketCodec codec, byte[] payload)
+        private static PackageFiles.PackageFile PackageOf(PacketCodecs.PacketCodec codec, byte[] payload)
         {
             Assert.True(PackageFiles.PackageFile.TryParse(codec.ConvertPacket(payload), out var package));
             return package;

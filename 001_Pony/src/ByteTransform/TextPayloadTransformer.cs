@@ -8,7 +8,7 @@ namespace ByteTransform
     /// <summary>
     /// Reads a byte payload as UTF-8 text and passes it to the inherited AES routine.
     /// </summary>
-    internal class TextPayloadTransformer : AesDecryption.AesDecryptorBase, Y6CuGAH8TjOiEmy43rp.IDataProcessor, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
+    internal class TextPayloadTransformer : AesDecryption.AesDecryptorBase, Y6CuGAH8TjOiEmy43rp.IDataProcessor, BlockReaders.IBlockReader, IDisposable
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public byte[] TransformBytes(byte[] a)

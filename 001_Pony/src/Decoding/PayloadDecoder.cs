@@ -2,8 +2,8 @@ using System;
 using System.Text;
 using ZalviLix.Common.Log;
 using AesDecryption;
-using kWZGqL0x04yrGyWWebY;
-using CX3x6jy3S6Yw9hGOjlQ;
+using PayloadDecoders;
+using BlockReaders;
 
 namespace Decoding
 {

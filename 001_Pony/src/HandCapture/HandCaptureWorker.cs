@@ -2,7 +2,7 @@ using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
 using ZalviLix.Settings;
 using Conversion;
-using EJgv7vE4LMJu8oKZ4aG;
+using PokerBrosDecoding;
 using HandSinks;
 using Notifications;
 using PokerStatusEvents;

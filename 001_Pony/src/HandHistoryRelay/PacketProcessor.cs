@@ -19,7 +19,7 @@ using App.Services;
 using FileCleanup;
 using HandProviders;
 using fs7V3qsAa2Ui3RB1N4L;
-using IFMZAgsFrbpcj6kwDdG;
+using PacketCodecs;
 using ImportData;
 using JetBrains.Annotations;
 using Messages.Keys;

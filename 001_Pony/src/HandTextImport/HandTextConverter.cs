@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using AesDecryption;
 using ZalviLix.Common.Log;
-using CX3x6jy3S6Yw9hGOjlQ;
+using BlockReaders;
 using G4DSHELbRKkf3WCbrt2;
 using jLhleQW0YtQ01hgKWaC;
 

@@ -1,7 +1,7 @@
 using System;
 using Compression2;
 using TableObservers;
-using CX3x6jy3S6Yw9hGOjlQ;
+using BlockReaders;
 
 namespace PokerSessions
 {

@@ -2,7 +2,7 @@ using System;
 
 using Compression2;
 using RecordReaders;
-using CX3x6jy3S6Yw9hGOjlQ;
+using BlockReaders;
 
 namespace RecordSinks
 {

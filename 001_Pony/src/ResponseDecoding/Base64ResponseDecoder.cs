@@ -5,7 +5,7 @@ using ZalviLix.Common.Log;
 
 namespace ResponseDecoding;
 
-internal sealed class Base64ResponseDecoder : AesDecryption.AesDecryptorBase, IFMZAgsFrbpcj6kwDdG.PacketCodec, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
+internal sealed class Base64ResponseDecoder : AesDecryption.AesDecryptorBase, PacketCodecs.PacketCodec, BlockReaders.IBlockReader, IDisposable
 {
 	public byte[] ConvertPacket(byte[] a) {
 		if (a == null || a.Length == 0) {

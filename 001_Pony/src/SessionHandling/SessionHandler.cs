@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 
 namespace SessionHandling
 {
-    internal class SessionHandler : Compression2.InflaterDecoder, w6EWnSHCcbRNfGQTffr.IMessageHandler, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
+    internal class SessionHandler : Compression2.InflaterDecoder, SupremaDecoding.IMessageHandler, BlockReaders.IBlockReader, IDisposable
     {
         #region 初期化
 

@@ -11,7 +11,7 @@ namespace SessionHandling2
   internal class DefaultHandler : 
     Compression2.InflaterDecoder,
     HandParsing.IHandParser,
-    CX3x6jy3S6Yw9hGOjlQ.IBlockReader,
+    BlockReaders.IBlockReader,
     IDisposable
   {
   }

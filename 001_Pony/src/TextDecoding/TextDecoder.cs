@@ -5,8 +5,8 @@ using System.Runtime.Remoting.Channels.Ipc;
 using ZalviLix.Common.Log;
 using System.Runtime.CompilerServices;
 using AesDecryption;
-using wuJ9IrHt8ndNkwE7keG;
-using CX3x6jy3S6Yw9hGOjlQ;
+using HandDecoders;
+using BlockReaders;
 
 namespace TextDecoding
 {

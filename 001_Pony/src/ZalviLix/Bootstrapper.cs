@@ -25,13 +25,13 @@ namespace ZalviLix
             container.Register<ViewModels.IUpdateViewModel, ViewModels.UpdateViewModel>();
             container.Register<global::App.EmulatorMonitor.EmulatorPatcher, global::App.EmulatorMonitor.EmulatorPatcher>();
             container.Register<NetworkCapture.CaptureService, NetworkCapture.CaptureService>();
-            container.Register<kWZGqL0x04yrGyWWebY.IPayloadDecoder, Decoding.PayloadDecoder>();
-            container.Register<wuJ9IrHt8ndNkwE7keG.IHandDecoder, TextDecoding.TextDecoder>();
+            container.Register<PayloadDecoders.IPayloadDecoder, Decoding.PayloadDecoder>();
+            container.Register<HandDecoders.IHandDecoder, TextDecoding.TextDecoder>();
             container.Register<HmRsRfc3unKaUxaHhNa.ITextDecoder, TextDecoders.Utf8TextDecoder>();
-            container.Register<EJgv7vE4LMJu8oKZ4aG.Compressor, Sessions.Session2>();
+            container.Register<PokerBrosDecoding.Compressor, Sessions.Session2>();
             container.Register<TableObservers.ITableObserver, PokerSessions.PokerSession>();
-            container.Register<w6EWnSHCcbRNfGQTffr.IMessageHandler, SessionHandling.SessionHandler>();
-            container.Register<phMEE0cv9NDabvyG3w1.IHandWriter, EmptyImplementations.PlaceholderHandler>();
+            container.Register<SupremaDecoding.IMessageHandler, SessionHandling.SessionHandler>();
+            container.Register<ClubGgDecoding.IHandWriter, EmptyImplementations.PlaceholderHandler>();
             container.Register<global::App.Buffers.IBufferReader<Packets.PackageRecord>, PpPokerPacketParsing.PacketReader>();
             container.Register<ListSources.IFilterSource<Packets.PackageRecord>, PpPokerStreamParsing.PpPokerStreamParser>();
             container.Register<ProcessMonitoring2.ProcessKiller, ProcessMonitoring2.ProcessKiller>();
@@ -64,7 +64,7 @@ namespace ZalviLix
             container.Register<Replays2.ConverterBase, PokerHandImport.HandConverter2>();
             container.Register<global::App.HandHistoryCapture.HandHistoryWorker, global::App.HandHistoryCapture.HandHistoryWorker>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<global::App.HandHistoryCapture.HandHistoryWorker>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.Pokerrrr2.ToString());
-            container.Register<IFMZAgsFrbpcj6kwDdG.PacketCodec, ResponseDecoding.Base64ResponseDecoder>();
+            container.Register<PacketCodecs.PacketCodec, ResponseDecoding.Base64ResponseDecoder>();
             container.Register<HandProviders.IHandProvider, HandHistoryConversion.RdPackageConverter>();
             container.Register<HandHistoryRelay.PacketProcessor, HandHistoryRelay.PacketProcessor>();
             container.Register<GCgV6vs7ytvwb3j05lu.IMessageHandler>(() => new ServiceForwarding.ForwardingQueue<HandHistoryRelay.PacketProcessor>(container.GetInstance<EventRegistry.IEventSource>()), Game.Poker.PokerRoomKind.RedDragon.ToString());

@@ -1,4 +1,4 @@
-namespace CX3x6jy3S6Yw9hGOjlQ
+namespace BlockReaders
 {
     /// <summary>
     /// Marks a decoder of the captured data blocks.

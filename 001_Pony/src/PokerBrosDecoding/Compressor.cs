@@ -1,4 +1,4 @@
-namespace EJgv7vE4LMJu8oKZ4aG
+namespace PokerBrosDecoding
 {
     /// <summary>
     /// Decrypts and inflates a payload (PokerBros).

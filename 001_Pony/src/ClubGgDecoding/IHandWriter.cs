@@ -1,4 +1,4 @@
-namespace phMEE0cv9NDabvyG3w1
+namespace ClubGgDecoding
 {
     /// <summary>
     /// Decrypts and inflates a payload (ClubGG).

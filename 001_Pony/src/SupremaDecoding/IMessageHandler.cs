@@ -1,4 +1,4 @@
-namespace w6EWnSHCcbRNfGQTffr
+namespace SupremaDecoding
 {
     /// <summary>
     /// Decrypts and inflates a payload (Suprema).

@@ -1,4 +1,4 @@
-namespace kWZGqL0x04yrGyWWebY
+namespace PayloadDecoders
 {
     /// <summary>
     /// Decrypts a base64 payload to bytes (PPPoker through the pipe).

@@ -1,4 +1,4 @@
-namespace IFMZAgsFrbpcj6kwDdG
+namespace PacketCodecs
 {
     /// <summary>
     /// Decrypts a RedDragon payload: its 32-byte key followed by the package bytes.

@@ -1,4 +1,4 @@
-namespace wuJ9IrHt8ndNkwE7keG
+namespace HandDecoders
 {
     /// <summary>
     /// Decrypts a base64 payload to bytes (Suprema).
