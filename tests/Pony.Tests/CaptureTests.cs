@@ -61,7 +61,7 @@ namespace Pony.Tests
         [Fact]
         public void PipeMessageReachesTheRunningRoomWorkersQueue()
         {
-            var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
+            var pipe = container.GetInstance<PipeMessageHandlers.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
             var message = new PipeMessage { ProcessId = 4242, Data = Encrypt(new byte[] { 1, 2, 3 }) };
 
             pipe.Enqueue(message); // no worker running: dropped

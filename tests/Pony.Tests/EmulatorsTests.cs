@@ -252,7 +252,7 @@ namespace Pony.Tests
                 Assert.True(Wait(() => patcher.GetItem(emulator.Id) != null));
                 worker.Start();
                 Assert.True(Wait(() => worker.IsRunning));
-                var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
+                var pipe = container.GetInstance<PipeMessageHandlers.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
 
                 pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = int.MaxValue, Data = LeaveRoom() });
                 Assert.True(Wait(() => Worker().Length == 1));

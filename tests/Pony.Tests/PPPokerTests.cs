@@ -241,7 +241,7 @@ namespace Pony.Tests
         public void HandFromTheHooksPipeGoesTheSameWayThroughPackageQueueProcessor()
         {
             // The hook sends each frame AES-encrypted (the key that AesDecryptorBase uses) and in base64, under the room's name.
-            var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
+            var pipe = container.GetInstance<PipeMessageHandlers.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
             using (var aes = new AesManaged { Key = Encoding.UTF8.GetBytes("hjfksdfj238rf2g4hj4wtghj4ferh3j0"), IV = Encoding.UTF8.GetBytes("fg47efux5yzu5f72") })
             {
                 var windows = new Windows();

@@ -46,7 +46,7 @@ namespace Pony.Tests
                 Xunit.Assert.NotNull(patcher.GetItem(emulator.Id));
                 worker.Start();
                 for (int i = 0; i < 100 && !worker.IsRunning; i++) System.Threading.Thread.Sleep(50);
-                var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(room.ToString());
+                var pipe = container.GetInstance<PipeMessageHandlers.IMessageHandler>(room.ToString());
                 foreach (var payload in payloads)
                     pipe.Enqueue(new PipeMessages.PipeMessage { ProcessId = emulator.Id, Data = payload });
                 if (unknown != null)

@@ -60,7 +60,7 @@ namespace Pony.Tests
                 Ht("BattleSettlement", new { settlementInfo = new[] { new { id = 202, emoneyChangeNum = 14 } } }),
             };
             var reader = container.GetInstance<RecordReaders.IRecordReader>();
-            var builder = container.GetInstance<rBgpXJcNVtygWTsRg59.IHtHandImporter>();
+            var builder = container.GetInstance<HtHandImporters.IHtHandImporter>();
             var messages = payloads.Select(p =>
             {
                 Assert.True(ZalviLix.Importers.HTImporters.Model.HTMessageList.TryParse(reader.Decode(p), out var list));
@@ -106,7 +106,7 @@ namespace Pony.Tests
                 Ht("BattleSettlement", new { settlementInfo = new[] { new { id = 202, emoneyChangeNum = 4 } } }),
             };
             var reader = container.GetInstance<RecordReaders.IRecordReader>();
-            var builder = container.GetInstance<rBgpXJcNVtygWTsRg59.IHtHandImporter>();
+            var builder = container.GetInstance<HtHandImporters.IHtHandImporter>();
 
             HandHistory hand = null;
             foreach (var payload in payloads)

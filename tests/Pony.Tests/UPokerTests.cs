@@ -169,7 +169,7 @@ namespace Pony.Tests
         [Fact]
         public void SupremaHandBecomesAHandHistory()
         {
-            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var evaluator = container.GetInstance<HandConverters.IHandEvaluator>();
             var frames = new[]
             {
                 SupremaFrame("delbook", MessageKeys.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
@@ -209,7 +209,7 @@ namespace Pony.Tests
         [Fact]
         public void SupremaTensAndAcesAreReadAsTheirRanks()
         {
-            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var evaluator = container.GetInstance<HandConverters.IHandEvaluator>();
             var batches = new[]
             {
                 Suprema("delbook", MessageKeys.Tag.ResponseMessage, M("handId", "6002", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
@@ -264,7 +264,7 @@ namespace Pony.Tests
             Assert.Equal(Conversion.ConvertResult.Ignore, sink.ConvertHand(heroLeft, key));
             Assert.Equal(Conversion.ConvertResult.Default, sink.ConvertHand(otherLeft, key));
 
-            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var evaluator = container.GetInstance<HandConverters.IHandEvaluator>();
             var window = new App.Windowing.WindowReference();
             window.SetHandle(new IntPtr(77));
             window.SetName("T1");
@@ -274,9 +274,9 @@ namespace Pony.Tests
             var unknownWindow = new App.Windowing.WindowReference();
             unknownWindow.SetHandle(new IntPtr(78));
             unknownWindow.SetName("T1");
-            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.UNKNOWN, evaluator.ConvertHand(heroWon, unknownWindow));
-            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS, evaluator.ConvertHand(heroWon, window));
-            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS, evaluator.ConvertHand(otherWon, window));
+            Assert.Equal(HandConverters.ConvertResult.UNKNOWN, evaluator.ConvertHand(heroWon, unknownWindow));
+            Assert.Equal(HandConverters.ConvertResult.HERO_WINS, evaluator.ConvertHand(heroWon, window));
+            Assert.Equal(HandConverters.ConvertResult.VILLAIN_WINS, evaluator.ConvertHand(otherWon, window));
         }
     }
 }

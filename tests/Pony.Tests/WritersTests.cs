@@ -58,7 +58,7 @@ namespace Pony.Tests
         public WritersTests()
         {
             ((PageCaching.XmlPageCache)container.GetInstance<Sessions2.IPageCache>()).PokerStarsAssetDirectory = folder;
-            container.GetInstance<JTUF6i4hqlPoZwd3sy0.LogTargetBase>().RootDirectory = folder;
+            container.GetInstance<HandTextWriters.LogTargetBase>().RootDirectory = folder;
         }
 
         public override void Dispose()

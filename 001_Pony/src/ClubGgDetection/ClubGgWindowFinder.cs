@@ -7,7 +7,7 @@ namespace ClubGgDetection
     using Resources4;
     using System;
     using FileExtensions;
-    using yPMG7nfVEAMergEUSwt;
+    using WindowFinders;
 
     /// <summary>
     /// Window finder for the ClubGG client; each matching table process is paired with the client

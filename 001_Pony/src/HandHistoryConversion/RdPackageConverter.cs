@@ -17,7 +17,7 @@ using HandHistories.Objects.Hand;
 using HandHistories.Objects.Players;
 using HandHistories.Parser.Utils;
 using HandProviders;
-using vfXofQsH6dfSXFT5JF1;
+using HandConverters;
 using PackageFiles;
 using PackageInfo;
 using TableInfos;

@@ -36,7 +36,7 @@ using SupremaDecoding;
 using HandDecoders;
 using FieldKinds;
 using ProcessCompletedPayloads;
-using vfXofQsH6dfSXFT5JF1;
+using HandConverters;
 
 namespace HandHistoryImport2
 {

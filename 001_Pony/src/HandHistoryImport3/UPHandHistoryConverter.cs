@@ -21,7 +21,7 @@ using PackedEntries;
 using Poker.HandRecords;
 using Rooms;
 using MessageKeys;
-using vfXofQsH6dfSXFT5JF1;
+using HandConverters;
 
 namespace HandHistoryImport3
 {

@@ -31,7 +31,7 @@ using ProtoBuf;
 using RaceCert.CommonObject.NetHandle.Actions;
 using Resources2;
 using Scheduling2;
-using vfXofQsH6dfSXFT5JF1;
+using HandConverters;
 using static ZalviLix.Common.Log.LogProvider;
 
 namespace HandHistoryRelay

@@ -19,7 +19,7 @@ using Conversion;
 
 namespace HandImport
 {
-    internal class HandHistoryBuilder : rBgpXJcNVtygWTsRg59.IHtHandImporter
+    internal class HandHistoryBuilder : HtHandImporters.IHtHandImporter
     {
         private readonly Dictionary<IntPtr, HandState.HandInfo> _roomCacheMap = new Dictionary<IntPtr, HandState.HandInfo>();
 

@@ -1,7 +1,7 @@
 using System;
 using HandHistories.Objects.Hand;
 using PackageFiles;
-using vfXofQsH6dfSXFT5JF1;
+using HandConverters;
 
 namespace HandProviders
 {

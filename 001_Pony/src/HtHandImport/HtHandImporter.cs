@@ -8,7 +8,7 @@ using HandHistories.Objects.Hand;
 using ImportData;
 using Newtonsoft.Json;
 using PipeMessages;
-using rBgpXJcNVtygWTsRg59;
+using HtHandImporters;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

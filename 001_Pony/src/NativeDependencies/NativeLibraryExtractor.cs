@@ -7,7 +7,7 @@ using ZalviLix.Common.Exceptions;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
 using ZalviLix.Common.Utils;
-using mfm2864sPkMHpODXTQI;
+using NativeLibraryPaths;
 using PageRequests;
 using Resources4;
 using FileExtensions;

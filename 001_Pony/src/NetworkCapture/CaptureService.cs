@@ -10,7 +10,7 @@ using CommonServiceLocator;
 using PacketDotNet;
 using SharpPcap;
 using PacketEndpoints;
-using Dr0v9XsO4RnYNjnOxtZ;
+using CaptureHandlers;
 using CaptureDevice;
 using EventRegistry;
 

@@ -17,7 +17,7 @@ namespace PageCaching
     /// <summary>
     /// XML 문서 캐시 및 파일 출력
     /// </summary>
-    internal partial class XmlPageCache : Sessions2.IPageCache, XYU2kF4RFbR7PJf4j4N.IHandWriter
+    internal partial class XmlPageCache : Sessions2.IPageCache, HandWriters.IHandWriter
     {
         private readonly object syncRoot;
         /// <summary>

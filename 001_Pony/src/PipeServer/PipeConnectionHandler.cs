@@ -92,7 +92,7 @@ namespace PipeServer
                     message.Data = data.Skip(5).ToArray();
 
                     _senderProcessId = message.ProcessId;
-                    var receiver = ServiceLocator.Current.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(message.GetKind().ToString());
+                    var receiver = ServiceLocator.Current.GetInstance<PipeMessageHandlers.IMessageHandler>(message.GetKind().ToString());
                     receiver.Enqueue(message);
                 }
                 catch (Exception ex)

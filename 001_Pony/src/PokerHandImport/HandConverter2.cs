@@ -32,14 +32,14 @@ namespace PokerHandImport
         private static readonly Dictionary<string, RoomDataObjects.RoomDataObject> rooms;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public vfXofQsH6dfSXFT5JF1.ConvertResult Convert(ResponseParsing.ResponseParser message, nint handle)
+        public HandConverters.ConvertResult Convert(ResponseParsing.ResponseParser message, nint handle)
         {
             PokerHands.HandRecord table;
             // Without a stored user name for the window, a sender cannot be identified, so the
             // result is Unknown rather than NotMatched.
             if (!tables.TryGetValue(handle, out table) || string.IsNullOrEmpty(table.GetDescription()))
             {
-                return vfXofQsH6dfSXFT5JF1.ConvertResult.UNKNOWN;
+                return HandConverters.ConvertResult.UNKNOWN;
             }
             bool matched = false;
             // A chat message matches only when both its room and its sender equal this window's
@@ -47,9 +47,9 @@ namespace PokerHandImport
             message.WithPayload((Chat.Messages.ChatMessage msg) => matched = (msg.RoomId == table.GetTableName() && msg.SenderId == table.GetDescription()));
             if (!matched)
             {
-                return vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS;
+                return HandConverters.ConvertResult.VILLAIN_WINS;
             }
-            return vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS;
+            return HandConverters.ConvertResult.HERO_WINS;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -18,7 +18,7 @@ using PokerRoomSettings;
 using Prism.Events;
 using Resources4;
 using Sessions2;
-using XYU2kF4RFbR7PJf4j4N;
+using HandWriters;
 using SettingsService;
 using Notifications;
 using TableStates;

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using App.Launching;
 using App.Records;
 using App.Services;
-using Dr0v9XsO4RnYNjnOxtZ;
+using CaptureHandlers;
 using EmulatorModels;
 using PacketDirections;
 using PacketEndpoints;

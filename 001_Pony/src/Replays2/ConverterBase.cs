@@ -2,7 +2,7 @@ namespace Replays2
 {
     internal interface ConverterBase
     {
-        vfXofQsH6dfSXFT5JF1.ConvertResult Convert(ResponseParsing.ResponseParser parser, nint address);
+        HandConverters.ConvertResult Convert(ResponseParsing.ResponseParser parser, nint address);
 
         bool HasSegment(string segment);
 

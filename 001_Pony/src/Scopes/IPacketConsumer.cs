@@ -9,6 +9,6 @@ namespace Scopes
         /// The handler comes as a type argument constrained to ICaptureHandler; no instance is
         /// passed.
         /// </summary>
-        void EnqueueFilter<THandler>() where THandler : Dr0v9XsO4RnYNjnOxtZ.ICaptureHandler;
+        void EnqueueFilter<THandler>() where THandler : CaptureHandlers.ICaptureHandler;
     }
 }

@@ -1,7 +1,7 @@
 using PipeMessages;
 using ComposedServices;
 using EventRegistry;
-using GCgV6vs7ytvwb3j05lu;
+using PipeMessageHandlers;
 
 namespace ServiceForwarding
 {

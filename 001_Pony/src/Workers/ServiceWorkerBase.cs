@@ -11,7 +11,7 @@ namespace Workers
 {
   internal abstract class ServiceWorkerBase : 
     HandConversion2.HandImporterBase,
-    Dr0v9XsO4RnYNjnOxtZ.ICaptureHandler,
+    CaptureHandlers.ICaptureHandler,
     PacketObservers.IPacketObserver,
     Scheduling2.ILogSource,
     App.Services.IService,

@@ -116,7 +116,7 @@ namespace App.EmulatorMonitor
         {
             var emulator = new ModulePathResolver { Process = process };
             emulator.SetInspector(handler);
-            emulator.SetInspectable(handler is yPMG7nfVEAMergEUSwt.WindowFinderBase);
+            emulator.SetInspectable(handler is WindowFinders.WindowFinderBase);
             ActiveEmulators[process.Id] = emulator;
             LogProvider.Log.Info(this, string.Format("Emulator {0} found: process {1} ({2})", handler.GetLabel(), process.Id, process.ProcessName));
             eventAggregator.GetEvent<EmulatorStatusEvent>().Publish(new EmulatorStatusPayload { Client = emulator, Status = EmulatorStatus.Initializing });

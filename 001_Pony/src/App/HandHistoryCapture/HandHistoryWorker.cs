@@ -167,10 +167,10 @@ namespace App.HandHistoryCapture
                             var result = converter.Convert(entry, message.GetHandle());
                             switch (result)
                             {
-                                case vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS:
+                                case HandConverters.ConvertResult.HERO_WINS:
                                     runner?.RunAction(ReleaseHandle, false);
                                     break;
-                                case vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS:
+                                case HandConverters.ConvertResult.VILLAIN_WINS:
                                     converter.SeekTo(message.GetHandle());
                                     runner?.RunAction(ReleaseHandle, true);
                                     break;

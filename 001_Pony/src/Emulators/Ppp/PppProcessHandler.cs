@@ -5,7 +5,7 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using ZalviLix.Settings;
 using Packets;
-using yPMG7nfVEAMergEUSwt;
+using WindowFinders;
 using StatusCodes;
 using FileExtensions;
 using Resources4;

@@ -1,6 +1,6 @@
 using PageDocuments;
 
-namespace XYU2kF4RFbR7PJf4j4N
+namespace HandWriters
 {
     /// <summary>
     /// Stores a converted hand (a page document) where the tracker picks it up.

@@ -1,4 +1,4 @@
-namespace yPMG7nfVEAMergEUSwt {
+namespace WindowFinders {
     using ZalviLix.Common.Log;
     using ZalviLix.Settings;
     using Scanning;

@@ -2,7 +2,7 @@ using App.Windowing;
 using HandHistories.Objects.Hand;
 using PackedEntries;
 
-namespace vfXofQsH6dfSXFT5JF1
+namespace HandConverters
 {
     /// <summary>
     /// The Suprema converter as HandImportWorker uses it.

@@ -1,6 +1,6 @@
 using PipeMessages;
 
-namespace GCgV6vs7ytvwb3j05lu
+namespace PipeMessageHandlers
 {
     /// <summary>
     /// Takes the messages the pipe server reads for one poker room; registered under the room's name.

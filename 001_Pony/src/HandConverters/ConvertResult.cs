@@ -1,4 +1,4 @@
-namespace vfXofQsH6dfSXFT5JF1
+namespace HandConverters
 {
     /// <summary>
     /// What a Suprema leave message means for a table: unknown table (UNKNOWN), the hero's own

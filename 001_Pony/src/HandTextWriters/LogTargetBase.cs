@@ -1,10 +1,10 @@
 using System;
 using System.IO;
 using PageDocuments;
-using XYU2kF4RFbR7PJf4j4N;
+using HandWriters;
 using ZalviLix.Common.Extensions;
 
-namespace JTUF6i4hqlPoZwd3sy0
+namespace HandTextWriters
 {
     /// <summary>
     /// Writes hand-history text files: each document's text (Label) is appended to the file named by

@@ -1,6 +1,6 @@
 using StatusCodes;
 
-namespace mfm2864sPkMHpODXTQI
+namespace NativeLibraryPaths
 {
     /// <summary>
     /// Gives the path of the native library a client kind needs, extracted beside the temp files.

@@ -1,7 +1,7 @@
 using PacketDotNet;
 using PacketEndpoints;
 
-namespace Dr0v9XsO4RnYNjnOxtZ
+namespace CaptureHandlers
 {
     /// <summary>
     /// A worker the capture service hands TCP packets to: it says which packets it takes and

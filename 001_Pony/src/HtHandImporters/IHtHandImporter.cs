@@ -3,7 +3,7 @@ using Conversion;
 using HandHistories.Objects.Hand;
 using ZalviLix.Importers.HTImporters.Model;
 
-namespace rBgpXJcNVtygWTsRg59
+namespace HtHandImporters
 {
     /// <summary>
     /// The HiTeaPoker converter as HtHandImporter uses it.
