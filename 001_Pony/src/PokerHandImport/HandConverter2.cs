@@ -89,7 +89,7 @@ namespace PokerHandImport
             }
             // Session messages only refresh the room settings. They are never buffered and never
             // produce a hand.
-            if (message.GetKind() == MessageKinds.MessageKind.Session)
+            if (message.GetKind() == ResponseKinds.MessageKind.Session)
             {
                 message.WithPayload((PlayerSessionModels.PlayerSession data) =>
                 {
@@ -97,7 +97,7 @@ namespace PokerHandImport
                 });
                 return false;
             }
-            if (message.GetKind() == MessageKinds.MessageKind.Room)
+            if (message.GetKind() == ResponseKinds.MessageKind.Room)
             {
                 bool hasEvents = false;
                 message.WithPayload((RoomDataObjects.RoomDataObject room) =>
@@ -123,7 +123,7 @@ namespace PokerHandImport
             }
             else
             {
-                if (message.GetKind() == MessageKinds.MessageKind.Command)
+                if (message.GetKind() == ResponseKinds.MessageKind.Command)
                 {
                     // The user name is kept on the table rather than buffered. It is used later to
                     // pick the hero and to match chat senders.
@@ -133,7 +133,7 @@ namespace PokerHandImport
                 // Every remaining kind is buffered for ConvertHand, including move and deal
                 // messages. Only a RoomUpdate triggers a conversion attempt.
                 table.GetPlayers().Add(message);
-                if (message.GetKind() == MessageKinds.MessageKind.RoomUpdate)
+                if (message.GetKind() == ResponseKinds.MessageKind.RoomUpdate)
                 {
                     // A window that never received room info can still be named from the static
                     // room cache, using the update's RoomId.
@@ -175,17 +175,17 @@ namespace PokerHandImport
                 // each one is applied exactly once.
                 foreach (ResponseParsing.ResponseParser message in table.GetPlayers())
                 {
-                    if (!dealt && message.GetKind() == MessageKinds.MessageKind.HandHistory)
+                    if (!dealt && message.GetKind() == ResponseKinds.MessageKind.HandHistory)
                     {
                         privateMessage = message;
                         continue;
                     }
-                    if (!dealt && message.GetKind() == MessageKinds.MessageKind.Cards)
+                    if (!dealt && message.GetKind() == ResponseKinds.MessageKind.Cards)
                     {
                         holeCardsMessage = message;
                         continue;
                     }
-                    if (message.GetKind() == MessageKinds.MessageKind.Deal)
+                    if (message.GetKind() == ResponseKinds.MessageKind.Deal)
                     {
                         // The hand is created on the first Deal with the message timestamp as a
                         // provisional id. ApplyDeal replaces both the id and the date when the
@@ -213,28 +213,28 @@ namespace PokerHandImport
                     }
                     switch (message.GetKind())
                     {
-                        case MessageKinds.MessageKind.HandHistory:
+                        case ResponseKinds.MessageKind.HandHistory:
                             message.WithPayload((App.HandHistory2.HandHistory3 privateMsg) =>
                             {
                                 ApplyPrivateInfo(table, privateMsg, hand);
                             });
                             privateMessage = null;
                             break;
-                        case MessageKinds.MessageKind.Cards:
+                        case ResponseKinds.MessageKind.Cards:
                             message.WithPayload((Poker.Cards.CardList holeCards) =>
                             {
                                 ApplyHoleCards(table, holeCards, hand);
                             });
                             holeCardsMessage = null;
                             break;
-                        case MessageKinds.MessageKind.RoomStatus:
-                        case MessageKinds.MessageKind.RoomUpdate:
+                        case ResponseKinds.MessageKind.RoomStatus:
+                        case ResponseKinds.MessageKind.RoomUpdate:
                             message.WithPayload((RoomMessages3.RoomUpdateMessage moveMsg) =>
                             {
                                 ApplyMove(table, moveMsg, hand);
                             });
                             break;
-                        case MessageKinds.MessageKind.Room:
+                        case ResponseKinds.MessageKind.Room:
                             message.WithPayload((RoomDataObjects.RoomDataObject room) =>
                             {
                                 ApplyRoomMoves(table, room, hand);
@@ -401,7 +401,7 @@ namespace PokerHandImport
                 LogProvider.Log.Warn(this, string.Format("Emulator closed before getting room id, file: {0}, skipping...", table.GetHandle()));
                 return false;
             }
-            if (!table.GetPlayers().Any((ResponseParsing.ResponseParser x) => x.GetKind() == MessageKinds.MessageKind.Deal))
+            if (!table.GetPlayers().Any((ResponseParsing.ResponseParser x) => x.GetKind() == ResponseKinds.MessageKind.Deal))
             {
                 LogProvider.Log.Warn(this, string.Format("Invalid hand, room id: {0}, file: {1}, skipping...", table.GetTableName(), table.GetHandle()));
                 return false;

@@ -14,7 +14,7 @@ using App.Rooms3;
 using RoomMessages3;
 using PlayerSessionModels;
 using RoomDataObjects;
-using MessageKinds;
+using ResponseKinds;
 using ZalviLix.Common.Log;
 
 namespace ResponseParsing

@@ -148,7 +148,7 @@ namespace App.HandHistoryCapture
                             }
                             ImportHandData(handData, storedHands);
                         }
-                        else if (entry.GetKind() == MessageKinds.MessageKind.Deal)
+                        else if (entry.GetKind() == ResponseKinds.MessageKind.Deal)
                         {
                             var tableText = entry.ExtractText();
                             if (!converter.HasSegment(tableText))
@@ -162,7 +162,7 @@ namespace App.HandHistoryCapture
                         // Converted schedules completion with false. Resync first seeks the
                         // converter back to this handle and passes true. Any other result does
                         // nothing.
-                        if (entry.GetKind() == MessageKinds.MessageKind.Leave)
+                        if (entry.GetKind() == ResponseKinds.MessageKind.Leave)
                         {
                             var result = converter.Convert(entry, message.GetHandle());
                             switch (result)
@@ -176,7 +176,7 @@ namespace App.HandHistoryCapture
                                     break;
                             }
                         }
-                        else if (entry.GetKind() == MessageKinds.MessageKind.Session)
+                        else if (entry.GetKind() == ResponseKinds.MessageKind.Session)
                         {
                             var session = entry.GetPayload() as PlayerSession;
                             // A session whose LeftRoom is non-empty is handled like a resync: seek

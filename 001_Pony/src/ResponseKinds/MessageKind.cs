@@ -1,4 +1,4 @@
-namespace MessageKinds
+namespace ResponseKinds
 {
     /// <summary>
     /// What a Pokerrrr2 message parsed by ResponseParser holds. The numbers are not in the tree.
