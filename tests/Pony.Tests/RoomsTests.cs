@@ -211,11 +211,11 @@ namespace Pony.Tests
 
         private static Lobby2.PlayerActionMessage RdSeat(int player, int seat) => new Lobby2.PlayerActionMessage { UserId = player, SeatId = seat, Nickname = "n", Bankroll = 100, IsDealer = seat == 2 };
 
-        private static GameMessages.PlayerGains.PlayerGains2 RdGains(int seat, long gains, params CardModels.CardData[] cards)
+        private static GameMessages.PlayerGains.PlayerGains2 RdGains(int player, long gains, params CardModels.CardData[] cards)
         {
             var shown = new GameMessages.CardSet.CardSet2();
             shown.Cards.AddRange(cards);
-            return new GameMessages.PlayerGains.PlayerGains2 { Seat = seat, Gains = gains, HoleCards = shown };
+            return new GameMessages.PlayerGains.PlayerGains2 { UserId = player, Gains = gains, HoleCards = shown };
         }
 
         [Fact]

@@ -30,17 +30,17 @@ namespace BetMessages
 			}
 		}
 		[ProtoMember(2, IsRequired = true)]
-		public int SeatId
+		public int UserId
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.seatId;
+				return this.userId;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.seatId = value;
+				this.userId = value;
 			}
 		}
 		/// <summary>
@@ -368,7 +368,7 @@ namespace BetMessages
 		/// or false if never assigned.
 		/// </summary>
 		private int tableId;
-		private int seatId;
+		private int userId;
 		private int endAction;
 		private int toAction;
 		private long timestamp;

@@ -363,9 +363,9 @@ namespace HandHistoryConversion
             tableInfo.GameFormat = (CodeKind)response.MinPlayers;
             tableInfo.MaxSeat = response.ReconnectionSitInfos.Count;
 
-            // Seat id 0 marks an empty seat and is skipped; Distinct keeps each occupied seat
+            // User id 0 marks an empty seat and is skipped; Distinct keeps each occupied seat
             // once.
-            tableInfo.SeatPlayerMap.AddRange(response.ReconnectionSitInfos.Where(x => x.SeatId != 0).Select(x => x.SeatId).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.ReconnectionSitInfos.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -711,12 +711,12 @@ namespace HandHistoryConversion
             {
                 // Seats with no positive index are added to the seat map, but they still need a
                 // matching player below to get winnings.
-                if (gainsInfo.Seat <= 0)
+                if (gainsInfo.UserId <= 0)
                 {
-                    tableInfo.SeatPlayerMap.Add(gainsInfo.Seat);
+                    tableInfo.SeatPlayerMap.Add(gainsInfo.UserId);
                 }
 
-                var player = hh.Players.FirstOrDefault(x => x.PlayerName == gainsInfo.Seat.ToString());
+                var player = hh.Players.FirstOrDefault(x => x.PlayerName == gainsInfo.UserId.ToString());
                 if (player == null)
                 {
                     continue;

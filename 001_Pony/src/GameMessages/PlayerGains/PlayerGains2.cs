@@ -47,20 +47,20 @@ namespace GameMessages.PlayerGains
 		}
 
 		/// <summary>
-		/// Seat and SeatIndex are distinct required fields; nothing here checks that they agree.
+		/// UserId and SeatIndex are distinct required fields; nothing here checks that they agree.
 		/// </summary>
 		[ProtoMember(3, IsRequired = true)]
-		public int Seat
+		public int UserId
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return seat;
+				return userId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				seat = value;
+				userId = value;
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace GameMessages.PlayerGains
 
 		private global::GameMessages.Hand.HandInfo hand;
 
-		private int seat;
+		private int userId;
 
 		private long bankroll;
 
