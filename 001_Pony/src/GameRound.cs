@@ -18,7 +18,7 @@ internal class GameRound : IExtensible
 
 	private ActionRecordMessages.ActionRecord2 outcome;
 
-	private BetRequest settlement;
+	private BetRequest betAction;
 
 	private long minBet;
 
@@ -98,17 +98,17 @@ internal class GameRound : IExtensible
 	/// Required nested message; it must be non-null before serializing.
 	/// </summary>
 	[ProtoMember(5, IsRequired = true)]
-	public BetRequest Settlement
+	public BetRequest BetAction
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
 		{
-			return settlement;
+			return betAction;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		set
 		{
-			settlement = value;
+			betAction = value;
 		}
 	}
 

@@ -54,16 +54,16 @@ internal class SettlementResult : IExtensible
         }
     }
 
-    private Wallet2 _account;
+    private Wallet2 _betAction;
     /// <summary>
-    /// Account is a nested message written under tag 5 with every field of Wallet2 inside it.
+    /// BetAction is a nested message written under tag 5 with every field of Wallet2 inside it.
     /// </summary>
     [ProtoMember(5, IsRequired = true)]
-    public Wallet2 Account
+    public Wallet2 BetAction
     {
-        get { return _account; }
+        get { return _betAction; }
         set {
-            _account = value;
+            _betAction = value;
         }
     }
 

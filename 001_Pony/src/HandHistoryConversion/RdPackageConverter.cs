@@ -265,11 +265,11 @@ namespace HandHistoryConversion
                         switch (reqPackage.GetPackageType())
                         {
                             case RDPackageType.PlayerCallResponse:
-                                HandleCallResponse(((HandResult)reqPackage.Content).Category, tableInfo, hhInProgress);
+                                HandleCallResponse(((HandResult)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.PlayerFoldResponse:
-                                HandleFoldResponse(((PlayerTurn)reqPackage.Content).Decision, tableInfo, hhInProgress);
+                                HandleFoldResponse(((PlayerTurn)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.PlayerCheckResponse:
@@ -277,11 +277,11 @@ namespace HandHistoryConversion
                                 break;
 
                             case RDPackageType.PlayerRaiseResponse:
-                                HandleRaiseResponse(((GameRound)reqPackage.Content).Settlement, tableInfo, hhInProgress);
+                                HandleRaiseResponse(((GameRound)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.PlayerAllInResponse:
-                                HandleAllInResponse(((SettlementResult)reqPackage.Content).Account, tableInfo, hhInProgress);
+                                HandleAllInResponse(((SettlementResult)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.ActionResponse:

@@ -30,11 +30,11 @@ namespace PlayerTurnMessages
         public ActionRecord2 Action { get; set; }
 
         /// <summary>
-        /// Marked required, so serializing with a null Decision fails rather than omitting the
+        /// Marked required, so serializing with a null BetAction fails rather than omitting the
         /// field.
         /// </summary>
         [ProtoMember(5, IsRequired = true)]
-        public PlayerBetRequest Decision { get; set; }
+        public PlayerBetRequest BetAction { get; set; }
 
         [ProtoMember(6, IsRequired = true)]
         public long Timeout { get; set; }

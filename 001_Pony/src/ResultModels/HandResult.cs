@@ -24,7 +24,7 @@ namespace ResultModels
         public ActionRecordMessages.ActionRecord2 Outcome { get; set; }
 
         [ProtoMember(5, IsRequired = true)]
-        public BetRecord Category { get; set; }
+        public BetRecord BetAction { get; set; }
 
         [ProtoMember(6, IsRequired = true)]
         public long Winnings { get; set; }
