@@ -352,15 +352,15 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleReconnectionResponse(App.Tables.Protocol.TableState2 response, TableInfo tableInfo)
         {
-            LogProvider.Log.Info(this, $@"[{response.TableType} - {response.roomName}] {tableInfo.TableHandle} Reconnect");
+            LogProvider.Log.Info(this, $@"[{response.RoomId} - {response.roomName}] {tableInfo.TableHandle} Reconnect");
 
             // A reconnect starts the table over: buffered messages and seats from before the drop
             // are discarded.
             tableInfo.PrevHandHistoryMessages.Clear();
             tableInfo.SeatPlayerMap.Clear();
-            tableInfo.RoomId = response.TableType;
+            tableInfo.RoomId = response.RoomId;
             tableInfo.RoomName = response.roomName;
-            tableInfo.GameFormat = (CodeKind)response.MinPlayers;
+            tableInfo.GameFormat = (CodeKind)response.GameFormat;
             tableInfo.MaxSeat = response.ReconnectionSitInfos.Count;
 
             // User id 0 marks an empty seat and is skipped; Distinct keeps each occupied seat

@@ -35,7 +35,7 @@ namespace App.Tables.Protocol
 
 		private int maxPlayers;
 
-		private int minPlayers;
+		private int gameFormat;
 
 		private int smallBlind;
 
@@ -45,7 +45,7 @@ namespace App.Tables.Protocol
 
 		private long bigBlindValue;
 
-		private int tableType;
+		private int roomId;
 
 		private string inviteCode;
 
@@ -307,17 +307,17 @@ namespace App.Tables.Protocol
 		}
 
 		[ProtoMember(9, IsRequired = true)]
-		public int MinPlayers
+		public int GameFormat
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return minPlayers;
+				return gameFormat;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				minPlayers = value;
+				gameFormat = value;
 			}
 		}
 
@@ -386,17 +386,17 @@ namespace App.Tables.Protocol
 		}
 
 		[ProtoMember(14, IsRequired = true)]
-		public int TableType
+		public int RoomId
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				return tableType;
+				return roomId;
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
-				tableType = value;
+				roomId = value;
 			}
 		}
 
