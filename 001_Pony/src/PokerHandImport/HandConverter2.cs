@@ -436,7 +436,7 @@ namespace PokerHandImport
             table.SetHasShowdown(settings.Straddle);
             table.SetIsRealMoney(settings.WithDecimal);
             table.SetIsSaved(settings.Roe);
-            // Omaha is split by the J3mOdDCTQty flag into the six-card variants, then by
+            // Omaha is split by the SixCards flag into the six-card variants, then by
             // FiveCards, and HiLo picks the split-pot form in each case. Non-Omaha rooms are
             // PotLimitHoldem if PotLimit is set, otherwise NoLimitHoldem6P if ShortDeck is set,
             // otherwise NoLimitHoldem.
@@ -611,7 +611,7 @@ namespace PokerHandImport
                     }
                     HandHistories.Objects.Actions.HandActionType handActionType = HandHistories.Objects.Actions.HandActionType.UNKNOWN;
                     // Blind seats from the blind event take precedence. Only when that gives no
-                    // answer does the move's KISOSwF8td4 value decide: 0 means the small blind, 1
+                    // answer does the move's Sequence value decide: 0 means the small blind, 1
                     // means the big blind, and anything else means POSTS.
                     if (blindEvent != null)
                     {
@@ -990,7 +990,7 @@ namespace PokerHandImport
             hand.DealerButtonPosition = roomEvent.DealerSeat + 1;
             foreach (PokerSeats.PlayerSeat seat in roomEvent.SeatStates)
             {
-                // Only seats with BS7OePADMFY set become players, each starting with
+                // Only seats with Seated set become players, each starting with
                 // InitStackChips.
                 if (seat.Seated)
                 {
@@ -1119,7 +1119,7 @@ namespace PokerHandImport
         private GameType GetGameType(PokerHands.HandRecord table, App.Rooms3.DealMessage deal)
         {
             // For tables where SetIsSaved was given the Roe setting, the game type is chosen per
-            // deal: PotLimitOmaha when the deal's NpwOl1a2bm0 flag is set, otherwise
+            // deal: PotLimitOmaha when the deal's RoomUpdate.Omaha flag is set, otherwise
             // NoLimitHoldem. All other tables use the type derived from the room settings.
             if (table.GetIsSaved())
             {
