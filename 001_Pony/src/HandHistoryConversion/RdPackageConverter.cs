@@ -265,11 +265,11 @@ namespace HandHistoryConversion
                         switch (reqPackage.GetPackageType())
                         {
                             case RDPackageType.PlayerCallResponse:
-                                HandleCallResponse(((HandResult)reqPackage.Content).Category, tableInfo, hhInProgress);
+                                HandleCallResponse(((HandResult)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.PlayerFoldResponse:
-                                HandleFoldResponse(((PlayerTurn)reqPackage.Content).Decision, tableInfo, hhInProgress);
+                                HandleFoldResponse(((PlayerTurn)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.PlayerCheckResponse:
@@ -277,11 +277,11 @@ namespace HandHistoryConversion
                                 break;
 
                             case RDPackageType.PlayerRaiseResponse:
-                                HandleRaiseResponse(((GameRound)reqPackage.Content).Settlement, tableInfo, hhInProgress);
+                                HandleRaiseResponse(((GameRound)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.PlayerAllInResponse:
-                                HandleAllInResponse(((SettlementResult)reqPackage.Content).Account, tableInfo, hhInProgress);
+                                HandleAllInResponse(((SettlementResult)reqPackage.Content).BetAction, tableInfo, hhInProgress);
                                 break;
 
                             case RDPackageType.ActionResponse:
@@ -352,20 +352,20 @@ namespace HandHistoryConversion
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void HandleReconnectionResponse(App.Tables.Protocol.TableState2 response, TableInfo tableInfo)
         {
-            LogProvider.Log.Info(this, $@"[{response.TableType} - {response.roomName}] {tableInfo.TableHandle} Reconnect");
+            LogProvider.Log.Info(this, $@"[{response.RoomId} - {response.roomName}] {tableInfo.TableHandle} Reconnect");
 
             // A reconnect starts the table over: buffered messages and seats from before the drop
             // are discarded.
             tableInfo.PrevHandHistoryMessages.Clear();
             tableInfo.SeatPlayerMap.Clear();
-            tableInfo.RoomId = response.TableType;
+            tableInfo.RoomId = response.RoomId;
             tableInfo.RoomName = response.roomName;
-            tableInfo.GameFormat = (CodeKind)response.MinPlayers;
+            tableInfo.GameFormat = (CodeKind)response.GameFormat;
             tableInfo.MaxSeat = response.ReconnectionSitInfos.Count;
 
-            // Seat id 0 marks an empty seat and is skipped; Distinct keeps each occupied seat
+            // User id 0 marks an empty seat and is skipped; Distinct keeps each occupied seat
             // once.
-            tableInfo.SeatPlayerMap.AddRange(response.ReconnectionSitInfos.Where(x => x.SeatId != 0).Select(x => x.SeatId).Distinct());
+            tableInfo.SeatPlayerMap.AddRange(response.ReconnectionSitInfos.Where(x => x.UserId != 0).Select(x => x.UserId).Distinct());
         }
 
         /// <summary>
@@ -711,12 +711,12 @@ namespace HandHistoryConversion
             {
                 // Seats with no positive index are added to the seat map, but they still need a
                 // matching player below to get winnings.
-                if (gainsInfo.Seat <= 0)
+                if (gainsInfo.UserId <= 0)
                 {
-                    tableInfo.SeatPlayerMap.Add(gainsInfo.Seat);
+                    tableInfo.SeatPlayerMap.Add(gainsInfo.UserId);
                 }
 
-                var player = hh.Players.FirstOrDefault(x => x.PlayerName == gainsInfo.Seat.ToString());
+                var player = hh.Players.FirstOrDefault(x => x.PlayerName == gainsInfo.UserId.ToString());
                 if (player == null)
                 {
                     continue;
