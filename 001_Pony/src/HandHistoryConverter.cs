@@ -44,9 +44,9 @@ internal class HandHistoryConverter : ConverterBase
         TableState state;
         // The in-memory state is checked first. The cache is only consulted when that state is
         // missing or not ready, and a cached state is not put back into _tableStates here.
-        bool result = _tableStates.TryGetValue(key, out state) && state.yYDnK7dJqcq();
+        bool result = _tableStates.TryGetValue(key, out state) && state.HasHandNumber();
         if (!result)
-            return _cacheProvider.tpT8U1nDogL<TableState>(key.WSbnvCPVio1(), out state) && state.yYDnK7dJqcq();
+            return _cacheProvider.tpT8U1nDogL<TableState>(key.WSbnvCPVio1(), out state) && state.HasHandNumber();
 
         return result;
     }
@@ -155,21 +155,21 @@ internal class HandHistoryConverter : ConverterBase
             // A second "emts" for the same state discards everything queued so far. The hand is
             // then built from the latest start message and the records after it.
             case "emts":
-                if (state.QsBnKB6ZNss().Any(x => x.ReAnvSfR5Mp() == "emts"))
+                if (state.GetRecords().Any(x => x.ReAnvSfR5Mp() == "emts"))
                 {
                     AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Removing 'emts' messages for hand {0} gameid {1}.",
-                        state.rO0nKbkQMx8,
+                        state.HandNumber,
                         state.BupnKNPixN4()));
 
-                    state.QsBnKB6ZNss().Clear();
+                    state.GetRecords().Clear();
                 }
-                state.QsBnKB6ZNss().Add(record);
+                state.GetRecords().Add(record);
                 // Starting a new hand drops the cached copy of the state. It gets saved again on
                 // the next event record.
                 _cacheProvider.kkq8UrtOKPT<TableState>(key.WSbnvCPVio1());
                 break;
             default:
-                state.QsBnKB6ZNss().Add(record);
+                state.GetRecords().Add(record);
                 break;
         }
 
@@ -224,18 +224,18 @@ internal class HandHistoryConverter : ConverterBase
     private bool ValidateHand(TableState state, TableKey key, IHandRecord resultRecord)
     {
         // A zero id means no status header or game info has set the hand id yet.
-        if (state.rO0nKbkQMx8 == 0L)
+        if (state.HandNumber == 0L)
         {
             AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - result has not loginid in hand regs {0}.", key));
             return false;
         }
 
         // Only the first queued "emts" is compared. TryConvertHand keeps at most one in the queue.
-        var emtsRecord = state.QsBnKB6ZNss().FirstOrDefault(x => x.ReAnvSfR5Mp() == "emts");
+        var emtsRecord = state.GetRecords().FirstOrDefault(x => x.ReAnvSfR5Mp() == "emts");
 
         if (emtsRecord == null)
         {
-            AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - result has not a receieved event {0} in hand regs {1}.", state.rO0nKbkQMx8, key));
+            AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - result has not a receieved event {0} in hand regs {1}.", state.HandNumber, key));
             return false;
         }
         int resultDealt = GetPlayersDealt(resultRecord);
@@ -244,7 +244,7 @@ internal class HandHistoryConverter : ConverterBase
         // a "g" node counts as 0, so two records that both lack it still match.
         if (resultDealt != emtsDealt)
         {
-            AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - result count players missmatch for hand regs {3}: Dealt: {0} Has: {1} CurrentHERId: {2}.", state.rO0nKbkQMx8, emtsDealt, resultDealt, key));
+            AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - result count players missmatch for hand regs {3}: Dealt: {0} Has: {1} CurrentHERId: {2}.", state.HandNumber, emtsDealt, resultDealt, key));
             return false;
         }
         return true;
@@ -259,7 +259,7 @@ internal class HandHistoryConverter : ConverterBase
             // hand never leaks messages into the next one.
             if (!ValidateHand(state, key, resultRecord))
             {
-                state.QsBnKB6ZNss().Clear();
+                state.GetRecords().Clear();
                 return handHistory;
             }
 
@@ -267,7 +267,7 @@ internal class HandHistoryConverter : ConverterBase
             // Messages queued before the first "emts" are skipped. The history object is created
             // lazily on that message, with its id and date taken from the record.
             // FillHandFromEvent may overwrite both from "eid".
-            foreach (var message in state.QsBnKB6ZNss())
+            foreach (var message in state.GetRecords())
             {
                 if (message.ReAnvSfR5Mp() == "emts")
                 {
@@ -318,7 +318,7 @@ internal class HandHistoryConverter : ConverterBase
         {
             // The queue is always emptied after a result, even on success, so the next hand starts
             // empty.
-            state.QsBnKB6ZNss().Clear(); //Clear queue so that the existing messages are not processed again
+            state.GetRecords().Clear(); //Clear queue so that the existing messages are not processed again
         }
     }
 
@@ -333,7 +333,7 @@ internal class HandHistoryConverter : ConverterBase
 
         // The order matters. All-in flags and bets have to exist before uncalled bets and the pot
         // are computed. Actions are sorted only after sitting-out players are removed.
-        HandHistoryUtils.UpdateAllInActions(hand, state.jvInKUuqV3N != GameType.NoLimitHoldem6P);
+        HandHistoryUtils.UpdateAllInActions(hand, state.GameType != GameType.NoLimitHoldem6P);
         HandHistoryUtils.CalculateBets(hand);
         // When everyone folds to the small blind preflop, missing folds and uncalled bets are not
         // added.
@@ -492,7 +492,7 @@ internal class HandHistoryConverter : ConverterBase
                     string.Format("Couldn't find player '{0}' in hand #{1}, tournament #{2}",
                         playerId,
                         handHistory.HandId,
-                        state.Ov6nKcX2V1I()));
+                        state.Describe()));
 
                 continue;
             }
@@ -549,10 +549,10 @@ internal class HandHistoryConverter : ConverterBase
         // dictionary leaves the state untouched.
         if (table.Key.IsNil || !table.Key.IsRaw || (table.Value.IsNil || !table.Value.IsDictionary))
             return;
-        state.aRrnKglbnvN = table.Key.AsString();
+        state.SessionKey = table.Key.AsString();
         // The hand id is the table key with every "h" removed. long.Parse throws if anything
         // non-numeric remains.
-        state.rO0nKbkQMx8 = long.Parse(state.aRrnKglbnvN.Replace("h", string.Empty));
+        state.HandNumber = long.Parse(state.SessionKey.Replace("h", string.Empty));
         var tableInfo = table.Value.AsDictionary();
         MessagePackObject value = default;
         if (tableInfo.TryGetValueMsgDic("n", ref value))
@@ -561,7 +561,7 @@ internal class HandHistoryConverter : ConverterBase
         }
         if (tableInfo.TryGetValueMsgDic("il", ref value))
         {
-            state.MaInKHmMbnK = value.AsInt32();
+            state.TableSize = value.AsInt32();
         }
         bool isRakeBack = false;
         if (tableInfo.TryGetValue("rba", out value) && !value.IsNil)
@@ -570,19 +570,19 @@ internal class HandHistoryConverter : ConverterBase
         }
         if (tableInfo.TryGetValueMsgDic("mt", ref value))
         {
-            state.jvInKUuqV3N = ConvertGameType(value.AsInt32(), isRakeBack);
+            state.GameType = ConvertGameType(value.AsInt32(), isRakeBack);
         }
         if (tableInfo.TryGetValue("tb", out value) && !value.IsNil)
         {
-            state.Qf4nKMiT0Zc = (decimal)value.AsDouble();
+            state.BigBlind = (decimal)value.AsDouble();
             // The small blind is derived as half the big blind. For example, tb 2 gives sb 1.
-            state.tSmnKrDMSu9 = state.Qf4nKMiT0Zc / 2m;
+            state.SmallBlind = state.BigBlind / 2m;
         }
     }
 
     private void HandleEventMessage(IHandRecord record, TableState state, TableKey key)
     {
-        var emtsRecord = state.QsBnKB6ZNss().FirstOrDefault(e => e.ReAnvSfR5Mp() == "emts");
+        var emtsRecord = state.GetRecords().FirstOrDefault(e => e.ReAnvSfR5Mp() == "emts");
         MessagePackObject value = default;
 
         // An event record with a different "ncp" dealt count than the queued start message clears
@@ -594,17 +594,17 @@ internal class HandHistoryConverter : ConverterBase
             long eventId = emtsRecord.Data.TryGetValue("eid", out var eid) ? eid.AsInt64() : 0L;
             if (emtsDealt != dealt)
             {
-                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - count players missmatch for hand Received {3}  Dealt: {0} Has: {1} eid: {2} GameStateId: {4}", dealt, emtsDealt, eventId, state.rO0nKbkQMx8, key));
-                state.QsBnKB6ZNss().Clear();
+                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - count players missmatch for hand Received {3}  Dealt: {0} Has: {1} eid: {2} GameStateId: {4}", dealt, emtsDealt, eventId, state.HandNumber, key));
+                state.GetRecords().Clear();
             }
             else
             {
-                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Correct count players missmatch for hand Received {2}  Dealt: {0} eid: {1} GameStateId: {3}", dealt, eventId, state.rO0nKbkQMx8, key));
+                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Correct count players missmatch for hand Received {2}  Dealt: {0} eid: {1} GameStateId: {3}", dealt, eventId, state.HandNumber, key));
             }
         }
         else
         {
-            state.QsBnKB6ZNss().Clear();
+            state.GetRecords().Clear();
         }
 
         if (record.Data.TryGetValueMsgDic(StringLookup.C2OqKDOo7tV(80520), ref value) && value.IsDictionary)
@@ -649,24 +649,24 @@ internal class HandHistoryConverter : ConverterBase
             // mapping are only logged.
             if (!state.NvNnPx8hCpB.TryGetValue(seatId, out string playerId))
             {
-                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Cant't find the translated playerid {0} for hand #{1} gameid #{2}.", seatId, state.rO0nKbkQMx8, key));
+                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Cant't find the translated playerid {0} for hand #{1} gameid #{2}.", seatId, state.HandNumber, key));
             }
             else if (!entry.Value.IsDictionary)
             {
-                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - playerid {0} has not a valid object. Corresponding to hand #{1} gameid #{2}.", seatId, playerId, state.rO0nKbkQMx8, key));
+                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - playerid {0} has not a valid object. Corresponding to hand #{1} gameid #{2}.", seatId, playerId, state.HandNumber, key));
             }
             else
             {
                 MessagePackObject cardName;
                 if (!entry.Value.AsDictionary().TryGetValue("username", out cardName) || cardName.IsNil)
                 {
-                    AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - playerid {1} - there is not cardname for SeatId {0} for hand #{2} gameid #{3}.", seatId, playerId, state.rO0nKbkQMx8, key));
+                    AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - playerid {1} - there is not cardname for SeatId {0} for hand #{2} gameid #{3}.", seatId, playerId, state.HandNumber, key));
                 }
                 else
                 {
                     var s = cardName.AsString();
                     state.QKjnPck3wRR[playerId] = s;
-                    AHCLogExtensions.Info(LogProvider.Log, this, string.Format("PKSMTST - playerid {1} using nickname {2} corresponding SeatId {0} for hand #{3} gameid #{4}.", seatId, playerId, s, state.rO0nKbkQMx8, key));
+                    AHCLogExtensions.Info(LogProvider.Log, this, string.Format("PKSMTST - playerid {1} using nickname {2} corresponding SeatId {0} for hand #{3} gameid #{4}.", seatId, playerId, s, state.HandNumber, key));
                 }
             }
         }
@@ -745,10 +745,10 @@ internal class HandHistoryConverter : ConverterBase
 
         if (info.TryGetValue("gid", out value) && !value.IsNil)
         {
-            state.aRrnKglbnvN = value.AsString();
+            state.SessionKey = value.AsString();
             // This uses the same id rule as HandleStatusHeader, so both paths give the same hand
             // id for the same key.
-            state.rO0nKbkQMx8 = long.Parse(state.aRrnKglbnvN.Replace("h", string.Empty));
+            state.HandNumber = long.Parse(state.SessionKey.Replace("h", string.Empty));
         }
 
         if (info.TryGetValue("n", out value) && !value.IsNil)
@@ -763,7 +763,7 @@ internal class HandHistoryConverter : ConverterBase
 
         if (gswd.TryGetValue("il", out value) && !value.IsNil)
         {
-            state.MaInKHmMbnK = value.AsInt32();
+            state.TableSize = value.AsInt32();
         }
 
         var isRakeBackForCashGame = false;
@@ -778,17 +778,17 @@ internal class HandHistoryConverter : ConverterBase
 
         if (gswd.TryGetValue("mt", out value) && !value.IsNil)
         {
-            state.jvInKUuqV3N = ConvertGameType(value.AsInt32(), isRakeBackForCashGame);
+            state.GameType = ConvertGameType(value.AsInt32(), isRakeBackForCashGame);
         }
 
         if (gswd.TryGetValue("tb", out value) && !value.IsNil)
         {
-            state.Qf4nKMiT0Zc = (decimal)value.AsDouble();
+            state.BigBlind = (decimal)value.AsDouble();
         }
 
         if (gswd.TryGetValue("sb", out value) && !value.IsNil)
         {
-            state.tSmnKrDMSu9 = (decimal)value.AsDouble();
+            state.SmallBlind = (decimal)value.AsDouble();
         }
 
         // These flags are only overwritten when present, so values from earlier games on this
@@ -839,18 +839,18 @@ internal class HandHistoryConverter : ConverterBase
         else
         {
             startDate = DateTime.UtcNow;
-            AHCLogExtensions.Warn(LogProvider.Log, this, StringLookup.C2OqKDOo7tV(80920) + state.Ov6nKcX2V1I());
+            AHCLogExtensions.Warn(LogProvider.Log, this, StringLookup.C2OqKDOo7tV(80920) + state.Describe());
         }
 
         // The descriptor is created once per state. Later calls only update tags, id, stack and
         // buy-in.
-        if (state.JlonKwjdAas == null)
+        if (state.Tournament == null)
         {
-            state.JlonKwjdAas = new TournamentDescriptor
+            state.Tournament = new TournamentDescriptor
             {
                 TournamentsTags = TournamentsTags.MTT,
                 TournamentName = state.RoomName,
-                TournamentId = state.rO0nKbkQMx8.ToString(),
+                TournamentId = state.HandNumber.ToString(),
                 Speed = TournamentSpeed.Regular,
                 StartDate = startDate
             };
@@ -859,7 +859,7 @@ internal class HandHistoryConverter : ConverterBase
         // A value of 10 or less marks the tournament as a single table.
         if (gswd.TryGetValue(StringLookup.C2OqKDOo7tV(81002), out value) && !value.IsNil && value.AsInt32() <= 10)
         {
-            state.JlonKwjdAas.TournamentsTags = TournamentsTags.STT;
+            state.Tournament.TournamentsTags = TournamentsTags.STT;
         }
 
         int firstIdPart = 0;
@@ -878,12 +878,12 @@ internal class HandHistoryConverter : ConverterBase
         // above stays.
         if (firstIdPart > 0 && secondIdPart > 0)
         {
-            state.JlonKwjdAas.TournamentId = string.Format(StringLookup.C2OqKDOo7tV(8998), firstIdPart, secondIdPart);
+            state.Tournament.TournamentId = string.Format(StringLookup.C2OqKDOo7tV(8998), firstIdPart, secondIdPart);
         }
 
         if (gswd.TryGetValue(StringLookup.C2OqKDOo7tV(81068), out value) && !value.IsNil)
         {
-            state.JlonKwjdAas.StartingStack = value.AsInt32();
+            state.Tournament.StartingStack = value.AsInt32();
         }
 
         if (gswd.TryGetValue(StringLookup.C2OqKDOo7tV(81102), out value) && !value.IsNil)
@@ -898,7 +898,7 @@ internal class HandHistoryConverter : ConverterBase
             // 1.
             decimal prizePool = buyIn * (100 - rakePercent) / 100m;
             decimal rake = buyIn - prizePool;
-            state.JlonKwjdAas.BuyIn = Buyin.FromBuyinRake(prizePool, rake, Currency.All, false, decimal.Zero);
+            state.Tournament.BuyIn = Buyin.FromBuyinRake(prizePool, rake, Currency.All, false, decimal.Zero);
         }
     }
 
@@ -914,33 +914,33 @@ internal class HandHistoryConverter : ConverterBase
             if (state.VrgnP3gK8XU)
                 tableTypeDescription |= TableTypeDescription.VoluntaryStraddle;
 
-            if (state.jvInKUuqV3N == GameType.Any)
+            if (state.GameType == GameType.Any)
                 tableTypeDescription |= TableTypeDescription.RoundOfEach;
 
             handHistory.GameDescription = new GameDescriptor(
-                state.DDEnKGk0wZw() ? PokerFormat.Tournament : PokerFormat.CashGame,
+                state.HasTournament() ? PokerFormat.Tournament : PokerFormat.CashGame,
                 EnumPokerSites.PokerStars,
-                state.jvInKUuqV3N,
-                Limit.FromSmallBlindBigBlind(state.tSmnKrDMSu9,
-                    state.Qf4nKMiT0Zc, state.DDEnKGk0wZw() ? Currency.Chips : Currency.All, state.Ante != 0m, state.Ante),
+                state.GameType,
+                Limit.FromSmallBlindBigBlind(state.SmallBlind,
+                    state.BigBlind, state.HasTournament() ? Currency.Chips : Currency.All, state.Ante != 0m, state.Ante),
                 TableType.FromTableTypeDescriptions(tableTypeDescription),
-                SeatType.FromMaxPlayers(state.MaInKHmMbnK, false),
-                state.JlonKwjdAas);
+                SeatType.FromMaxPlayers(state.TableSize, false),
+                state.Tournament);
 
-            if (state.DDEnKGk0wZw())
+            if (state.HasTournament())
             {
                 // Tournament table names are the text after the last "_" in the key, or "MTT" when
                 // there is no underscore.
-                var nameStart = state.aRrnKglbnvN.LastIndexOf('_') + 1;
-                handHistory.TableName = nameStart > 0 ? state.aRrnKglbnvN.Substring(nameStart) : "MTT";
+                var nameStart = state.SessionKey.LastIndexOf('_') + 1;
+                handHistory.TableName = nameStart > 0 ? state.SessionKey.Substring(nameStart) : "MTT";
             }
             else
             {
-                handHistory.TableName = string.Format("{0} {1}", state.RoomName, state.rO0nKbkQMx8);
+                handHistory.TableName = string.Format("{0} {1}", state.RoomName, state.HandNumber);
             }
             // A zero hand id leaves the identifier empty, so a later "emts" would rebuild the
             // descriptor.
-            handHistory.GameDescription.Identifier = state.rO0nKbkQMx8 != 0 ? state.rO0nKbkQMx8.ToString() : string.Empty;
+            handHistory.GameDescription.Identifier = state.HandNumber != 0 ? state.HandNumber.ToString() : string.Empty;
         }
         if (record.Data.TryGetValueMsgDic("g", ref value))
         {
@@ -991,7 +991,7 @@ internal class HandHistoryConverter : ConverterBase
             // logs it and drops the hand.
             string eventId = record.Data.TryGetValue("eid", out var eid) ? eid.AsInt64().ToString() : string.Empty;
 
-            throw new AHCInternalException(new NonLocalizableString("Eid: {0} Error parsing status message for {1} - State {2}", eventId, handHistory?.HandId, state.rO0nKbkQMx8), ex);
+            throw new AHCInternalException(new NonLocalizableString("Eid: {0} Error parsing status message for {1} - State {2}", eventId, handHistory?.HandId, state.HandNumber), ex);
         }
     }
 
@@ -999,7 +999,7 @@ internal class HandHistoryConverter : ConverterBase
     {
         if (!node.IsDictionary)
         {
-            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} player cards have no g node, cached state {2} room {1}", state.rO0nKbkQMx8, state.RoomName, state.BupnKNPixN4()));
+            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} player cards have no g node, cached state {2} room {1}", state.HandNumber, state.RoomName, state.BupnKNPixN4()));
             return;
         }
         var game = node.AsDictionary();
@@ -1049,13 +1049,13 @@ internal class HandHistoryConverter : ConverterBase
         }
         // Everything below applies only to tournaments. Blind fields are read only on the initial
         // event.
-        if (!state.DDEnKGk0wZw())
+        if (!state.HasTournament())
         {
             return;
         }
         if (game.TryGetValue("playersInDeal", out value) && !value.IsNil)
         {
-            state.JlonKwjdAas.TotalPlayers = value.AsInt32();
+            state.Tournament.TotalPlayers = value.AsInt32();
         }
         if (!readBlinds)
         {
@@ -1063,13 +1063,13 @@ internal class HandHistoryConverter : ConverterBase
         }
         if (game.TryGetValue("tb", out value) && !value.IsNil)
         {
-            state.Qf4nKMiT0Zc = (decimal)value.AsDouble();
-            handHistory.GameDescription.Limit.BigBlind = state.Qf4nKMiT0Zc;
+            state.BigBlind = (decimal)value.AsDouble();
+            handHistory.GameDescription.Limit.BigBlind = state.BigBlind;
         }
         if (game.TryGetValue("sb", out value) && !value.IsNil)
         {
-            state.tSmnKrDMSu9 = (decimal)value.AsDouble();
-            handHistory.GameDescription.Limit.SmallBlind = state.tSmnKrDMSu9;
+            state.SmallBlind = (decimal)value.AsDouble();
+            handHistory.GameDescription.Limit.SmallBlind = state.SmallBlind;
         }
         if (game.TryGetValue("blindLevel", out value) && !value.IsNil)
         {
@@ -1090,7 +1090,7 @@ internal class HandHistoryConverter : ConverterBase
     {
         if (!node.IsDictionary)
         {
-            AHCLogExtensions.Warn(LogProvider.Log, "PKSMTST - hand not has fb no street info " + state.Ov6nKcX2V1I());
+            AHCLogExtensions.Warn(LogProvider.Log, "PKSMTST - hand not has fb no street info " + state.Describe());
             return;
         }
         var players = node.AsDictionary();
@@ -1201,7 +1201,7 @@ internal class HandHistoryConverter : ConverterBase
 
             // Preflop in six-plus games, the button's unknown or big-blind code becomes a big
             // blind. A big blind from any other seat becomes a plain post.
-            if (state.jvInKUuqV3N == GameType.NoLimitHoldem6P && street == Street.Preflop)
+            if (state.GameType == GameType.NoLimitHoldem6P && street == Street.Preflop)
             {
                 if (actionType == HandActionType.UNKNOWN || actionType == HandActionType.BIG_BLIND)
                 {
@@ -1224,7 +1224,7 @@ internal class HandHistoryConverter : ConverterBase
                 // On the first action in a tournament with this flag set, a big blind's pending
                 // wager is recorded as an ante, and the starting stack is raised by the same
                 // amount.
-                if (state.DDEnKGk0wZw() && state.lsUnP0VvJYJ && actionType == HandActionType.BIG_BLIND)
+                if (state.HasTournament() && state.lsUnP0VvJYJ && actionType == HandActionType.BIG_BLIND)
                 {
                     player.StartingStack += pendingWager;
                     handHistory.HandActions.Add(new HandAction(player.PlayerName, HandActionType.ANTE, pendingWager, street));
@@ -1272,17 +1272,17 @@ internal class HandHistoryConverter : ConverterBase
             var extraFunds = totalPutIn - alreadyPutIn;
             if (extraFunds < 0m)
             {
-                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("ecp=={0}=== {1} {2} {3} {4}", extraFunds, actionType, player.PlayerName, handHistory.HandId, state.rO0nKbkQMx8));
+                AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("ecp=={0}=== {1} {2} {3} {4}", extraFunds, actionType, player.PlayerName, handHistory.HandId, state.HandNumber));
                 extraFunds = 0m;
             }
 
             // A blind larger than the table blind is split into the blind plus a straddle. For
             // example, a big blind of 2 with 5 put in gives a straddle of 3 and a big blind of 2.
-            if (actionType == HandActionType.SMALL_BLIND && extraFunds > state.tSmnKrDMSu9 || actionType == HandActionType.BIG_BLIND && extraFunds > state.Qf4nKMiT0Zc)
+            if (actionType == HandActionType.SMALL_BLIND && extraFunds > state.SmallBlind || actionType == HandActionType.BIG_BLIND && extraFunds > state.BigBlind)
             {
-                var straddle = actionType == HandActionType.SMALL_BLIND ? extraFunds - state.tSmnKrDMSu9 : extraFunds - state.Qf4nKMiT0Zc;
+                var straddle = actionType == HandActionType.SMALL_BLIND ? extraFunds - state.SmallBlind : extraFunds - state.BigBlind;
                 handHistory.HandActions.Add(new HandAction(player.PlayerName, HandActionType.STRADDLE, straddle, street));
-                extraFunds = actionType == HandActionType.SMALL_BLIND ? state.tSmnKrDMSu9 : state.Qf4nKMiT0Zc;
+                extraFunds = actionType == HandActionType.SMALL_BLIND ? state.SmallBlind : state.BigBlind;
             }
 
             // With voluntary straddle on, an initial all-in is recorded as a blind plus all-in
@@ -1292,13 +1292,13 @@ internal class HandHistoryConverter : ConverterBase
                 if (actionCode == 22)
                 {
                     //Special ActionType for player posting all in as small blind
-                    var actions = Get2FoldActions(player.PlayerName, HandActionType.SMALL_BLIND, state.tSmnKrDMSu9, extraFunds);
+                    var actions = Get2FoldActions(player.PlayerName, HandActionType.SMALL_BLIND, state.SmallBlind, extraFunds);
                     handHistory.HandActions.AddRange(actions);
                 }
                 else if (actionCode == 23)
                 {
                     //Special ActionType for player posting all in as big blind
-                    var actions = Get2FoldActions(player.PlayerName, HandActionType.BIG_BLIND, state.Qf4nKMiT0Zc, extraFunds);
+                    var actions = Get2FoldActions(player.PlayerName, HandActionType.BIG_BLIND, state.BigBlind, extraFunds);
                     handHistory.HandActions.AddRange(actions);
                 }
                 else
@@ -1349,7 +1349,7 @@ internal class HandHistoryConverter : ConverterBase
     {
         if (!node.IsDictionary)
         {
-            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} no player info, cached state {2} room AFW3K10QmPu8 {1}", state.rO0nKbkQMx8, state.RoomName, state.BupnKNPixN4()));
+            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} no player info, cached state {2} room AFW3K10QmPu8 {1}", state.HandNumber, state.RoomName, state.BupnKNPixN4()));
             return;
         }
         foreach (var entry in node.AsDictionary())
@@ -1364,7 +1364,7 @@ internal class HandHistoryConverter : ConverterBase
             var text = playerId.ToString();
             // On anonymous tables nicknames are skipped for cash games, and in tournaments for ids
             // below 199.
-            if (state.LkqnPpGiYJv && (!state.DDEnKGk0wZw() || playerId < 199u))
+            if (state.LkqnPpGiYJv && (!state.HasTournament() || playerId < 199u))
                 continue;
             if (_nicknames.ContainsKey(text))
                 continue;
