@@ -46,7 +46,7 @@ internal class HandHistoryConverter : ConverterBase
         // missing or not ready, and a cached state is not put back into _tableStates here.
         bool result = _tableStates.TryGetValue(key, out state) && state.HasHandNumber();
         if (!result)
-            return _cacheProvider.tpT8U1nDogL<TableState>(key.WSbnvCPVio1(), out state) && state.HasHandNumber();
+            return _cacheProvider.TryGet2<TableState>(key.GetCacheKey(), out state) && state.HasHandNumber();
 
         return result;
     }
@@ -102,10 +102,10 @@ internal class HandHistoryConverter : ConverterBase
     public void ReadHeaderNicknames(IHandRecord record)
     {
         // Only "status" records carry the "emt" header read here.
-        if (record.ReAnvSfR5Mp() != "status")
+        if (record.GetHandle() != "status")
             return;
         MessagePackObject header = default;
-        if (!record.EstnvKc7AHo().TryGetValueMsgDic("emt", ref header) || !header.IsDictionary)
+        if (!record.GetVps().TryGetValueMsgDic("emt", ref header) || !header.IsDictionary)
             return;
 
         StoreSessionNickname(header.AsDictionary());
@@ -119,7 +119,7 @@ internal class HandHistoryConverter : ConverterBase
             return false;
 
         // Keys that fail this check are logged and dropped before any state is created for them.
-        if (!key.utanvwrv1PN())
+        if (!key.IsValid())
         {
             AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("Hand was not in a processable gamestate {0}. Skipping.", key));
             return false;
@@ -129,7 +129,7 @@ internal class HandHistoryConverter : ConverterBase
         // one is found is pinned in _tableStates, so later records for the key skip the cache.
         if (!_tableStates.TryGetValue(key, out var state))
         {
-            if (!_cacheProvider.tpT8U1nDogL<TableState>(key.WSbnvCPVio1(), out state))
+            if (!_cacheProvider.TryGet2<TableState>(key.GetCacheKey(), out state))
             {
                 var ret = new TableState();
                 ret.usXnKh57yOP(key.rx1nv4DSaZE());
@@ -138,13 +138,13 @@ internal class HandHistoryConverter : ConverterBase
             _tableStates[key] = state;
         }
 
-        switch (record.ReAnvSfR5Mp())
+        switch (record.GetHandle())
         {
             // Event records reset or validate the queue and refresh table settings, so the state
             // is written back to the cache after each one. They are never queued themselves.
             case "event":
                 HandleEventMessage(record, state, key);
-                _cacheProvider.E6o8UOnhan7<TableState>(key.WSbnvCPVio1(), state);
+                _cacheProvider.Save<TableState>(key.GetCacheKey(), state);
                 return false;
             case "status":
                 HandleStatusHeader(record, state);
@@ -155,7 +155,7 @@ internal class HandHistoryConverter : ConverterBase
             // A second "emts" for the same state discards everything queued so far. The hand is
             // then built from the latest start message and the records after it.
             case "emts":
-                if (state.GetRecords().Any(x => x.ReAnvSfR5Mp() == "emts"))
+                if (state.GetRecords().Any(x => x.GetHandle() == "emts"))
                 {
                     AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Removing 'emts' messages for hand {0} gameid {1}.",
                         state.HandNumber,
@@ -166,7 +166,7 @@ internal class HandHistoryConverter : ConverterBase
                 state.GetRecords().Add(record);
                 // Starting a new hand drops the cached copy of the state. It gets saved again on
                 // the next event record.
-                _cacheProvider.kkq8UrtOKPT<TableState>(key.WSbnvCPVio1());
+                _cacheProvider.Remove<TableState>(key.GetCacheKey());
                 break;
             default:
                 state.GetRecords().Add(record);
@@ -175,7 +175,7 @@ internal class HandHistoryConverter : ConverterBase
 
         // The "result" record reaches the queue through the default branch above, so the build
         // below sees it as the last queued message.
-        if (record.ReAnvSfR5Mp() == "result")
+        if (record.GetHandle() == "result")
         {
             hh = BuildHandHistory(state, key, record);
         }
@@ -194,8 +194,8 @@ internal class HandHistoryConverter : ConverterBase
             roomName = value.AsString();
 
         MessagePackObject tables = default;
-        if (record.ReAnvSfR5Mp() == "status" && record.EstnvKc7AHo() != null
-            && record.EstnvKc7AHo().TryGetValueMsgDic("tsl", ref tables)
+        if (record.GetHandle() == "status" && record.GetVps() != null
+            && record.GetVps().TryGetValueMsgDic("tsl", ref tables)
             && tables.IsDictionary)
         {
             var roomKeyN = tables.AsDictionary().Keys.FirstOrDefault();
@@ -231,7 +231,7 @@ internal class HandHistoryConverter : ConverterBase
         }
 
         // Only the first queued "emts" is compared. TryConvertHand keeps at most one in the queue.
-        var emtsRecord = state.GetRecords().FirstOrDefault(x => x.ReAnvSfR5Mp() == "emts");
+        var emtsRecord = state.GetRecords().FirstOrDefault(x => x.GetHandle() == "emts");
 
         if (emtsRecord == null)
         {
@@ -269,12 +269,12 @@ internal class HandHistoryConverter : ConverterBase
             // FillHandFromEvent may overwrite both from "eid".
             foreach (var message in state.GetRecords())
             {
-                if (message.ReAnvSfR5Mp() == "emts")
+                if (message.GetHandle() == "emts")
                 {
                     if (handHistory == null)
                     {
                         //Lazy initialize Handhistory
-                        DateTime handStartTime = message.wfynv168TqN();
+                        DateTime handStartTime = message.GetReceivedAt();
                         handHistory = new UPExtendedHandHistory() { DateOfHandUtc = handStartTime, HandId = handStartTime.ToUnixTimeInMilliseconds() };
                     }
                     FillHandFromEvent(message, handHistory, state);
@@ -282,7 +282,7 @@ internal class HandHistoryConverter : ConverterBase
                 }
 
                 if (!started) continue;
-                var eventName = message.ReAnvSfR5Mp();
+                var eventName = message.GetHandle();
                 if (eventName == StringLookup.C2OqKDOo7tV(80206))
                 {
                     HandleStatusMessage(message, handHistory, state);
@@ -539,10 +539,10 @@ internal class HandHistoryConverter : ConverterBase
 
     private void HandleStatusHeader(IHandRecord record, TableState state)
     {
-        if (record.EstnvKc7AHo() == null)
+        if (record.GetVps() == null)
             return;
         MessagePackObject tables = default;
-        if (!record.EstnvKc7AHo().TryGetValueMsgDic("tsl", ref tables) || !tables.IsDictionary)
+        if (!record.GetVps().TryGetValueMsgDic("tsl", ref tables) || !tables.IsDictionary)
             return;
         var table = tables.AsDictionary().FirstOrDefault();
         // Only the first table entry is read. A key that is not raw or a value that is not a
@@ -582,7 +582,7 @@ internal class HandHistoryConverter : ConverterBase
 
     private void HandleEventMessage(IHandRecord record, TableState state, TableKey key)
     {
-        var emtsRecord = state.GetRecords().FirstOrDefault(e => e.ReAnvSfR5Mp() == "emts");
+        var emtsRecord = state.GetRecords().FirstOrDefault(e => e.GetHandle() == "emts");
         MessagePackObject value = default;
 
         // An event record with a different "ncp" dealt count than the queued start message clears
@@ -619,7 +619,7 @@ internal class HandHistoryConverter : ConverterBase
             state.NvNnPx8hCpB = value.AsDictionary().ToDictionary(x => x.Key.AsString(), x => x.Value.AsInt32().ToString());
         }
 
-        if (record.EstnvKc7AHo().TryGetValueMsgDic(StringLookup.C2OqKDOo7tV(80532), ref value) && value.IsDictionary)
+        if (record.GetVps().TryGetValueMsgDic(StringLookup.C2OqKDOo7tV(80532), ref value) && value.IsDictionary)
         {
             ReadHeroUsername(value.AsDictionary(), record.Data, state);
         }
