@@ -61,9 +61,9 @@ internal class HandHistoryConverter : ConverterBase
         TableState state;
         MessagePackObject players = default;
         // Failure is returned when there is no state for the table, no "devices" dictionary, or
-        // the hero id (MZSnKP9gTPq) is still zero.
+        // HeroId is still zero.
         if (!_tableStates.TryGetValue(key, out state)
-            || !record.Data.TryGetValueMsgDic("devices", ref players) || !players.IsDictionary || state.MZSnKP9gTPq == 0)
+            || !record.Data.TryGetValueMsgDic("devices", ref players) || !players.IsDictionary || state.HeroId == 0)
         {
             return ReplayCheckResult.Failure;
         }
@@ -78,19 +78,19 @@ internal class HandHistoryConverter : ConverterBase
             if (playerData.TryGetValue("gpi", out value) && !value.IsNil)
             {
                 var playerId = value.AsInt32();
-                // On these tables the "gpi" value goes through the NvNnPx8hCpB map before it is
+                // On these tables the "gpi" value goes through PlayerIdMap before it is
                 // compared with the hero id. An entry that is missing or not numeric leaves the
                 // raw id in place.
                 if (state.LkqnPpGiYJv || state.IiZnPtjeMMf)
                 {
-                    if (state.NvNnPx8hCpB.TryGetValue(playerId.ToString(), out var nonObfName) && int.TryParse(nonObfName, out var seatId))
+                    if (state.PlayerIdMap.TryGetValue(playerId.ToString(), out var nonObfName) && int.TryParse(nonObfName, out var seatId))
                     {
                         playerId = seatId;
                     }
                 }
                 // Only the hero's device can produce Split, and only when its "wt" is 2. Every
                 // other case falls through to RealMoney.
-                if (playerId == state.MZSnKP9gTPq && playerData.TryGetValue("wt", out value) && !value.IsNil && value.AsInt32() == 2)
+                if (playerId == state.HeroId && playerData.TryGetValue("wt", out value) && !value.IsNil && value.AsInt32() == 2)
                 {
                     return ReplayCheckResult.Split;
                 }
@@ -358,24 +358,24 @@ internal class HandHistoryConverter : ConverterBase
         // The hero name falls back to the numeric hero id, which is the same form player names
         // take before renaming.
         if (string.IsNullOrEmpty(hand.HeroName))
-            hand.HeroName = state.MZSnKP9gTPq.ToString();
+            hand.HeroName = state.HeroId.ToString();
         // Tournament hands keep their numeric ids as player names and skip the renaming below and
         // the rake calculation.
         if (hand.GameDescription.IsTournament)
             return;
         if (state.LkqnPpGiYJv || state.IiZnPtjeMMf)
         {
-            if (state.NvNnPx8hCpB != null && state.NvNnPx8hCpB.Count > 0)
+            if (state.PlayerIdMap != null && state.PlayerIdMap.Count > 0)
             {
                 hand.Players.ForEach(player =>
                 {
                     string text;
-                    if (!state.NvNnPx8hCpB.TryGetValue(player.PlayerName, out text))
+                    if (!state.PlayerIdMap.TryGetValue(player.PlayerName, out text))
                     {
                         // A generated name is stored in the map, so the same id gets the same name
                         // on later hands at this table.
                         text = ZalviLix.Common.Utils.Utils.GenerateRandomPlayerName(player.SeatNumber);
-                        state.NvNnPx8hCpB[player.PlayerName] = text;
+                        state.PlayerIdMap[player.PlayerName] = text;
                     }
                     player.PlayerName = text;
                 });
@@ -385,7 +385,7 @@ internal class HandHistoryConverter : ConverterBase
                 hand.HandActions.ForEach(action =>
                 {
                     string text2;
-                    if (!state.NvNnPx8hCpB.TryGetValue(action.PlayerName, out text2))
+                    if (!state.PlayerIdMap.TryGetValue(action.PlayerName, out text2))
                     {
                         return;
                     }
@@ -396,10 +396,10 @@ internal class HandHistoryConverter : ConverterBase
             {
                 // The hero gets the stored hero name first and the session nickname second. If
                 // neither exists, the hero keeps its current nick.
-                if (!state.IiZnPtjeMMf && state.MZSnKP9gTPq.ToString() == player.PlayerName)
+                if (!state.IiZnPtjeMMf && state.HeroId.ToString() == player.PlayerName)
                 {
                     string knownNick;
-                    string text3 = !string.IsNullOrEmpty(state.Vl5nKTBGWu0()) ? state.Vl5nKTBGWu0() : (_nicknames.TryGetValue(player.PlayerName, out knownNick) ? knownNick : null);
+                    string text3 = !string.IsNullOrEmpty(state.GetHeroNick()) ? state.GetHeroNick() : (_nicknames.TryGetValue(player.PlayerName, out knownNick) ? knownNick : null);
                     if (!string.IsNullOrEmpty(text3))
                     {
                         player.PlayerNick = text3;
@@ -408,13 +408,13 @@ internal class HandHistoryConverter : ConverterBase
                 }
 
                 string playerNick;
-                if (state.IiZnPtjeMMf && state.QKjnPck3wRR != null && state.QKjnPck3wRR.TryGetValue(player.PlayerName, out playerNick))
+                if (state.IiZnPtjeMMf && state.PlayerNicks != null && state.PlayerNicks.TryGetValue(player.PlayerName, out playerNick))
                 {
                     // A mapped nickname for the hero is also stored as the hero name for later
                     // hands.
-                    if (player.PlayerName == state.MZSnKP9gTPq.ToString())
+                    if (player.PlayerName == state.HeroId.ToString())
                     {
-                        state.CpQnK19LQuL(playerNick);
+                        state.SetHeroNick(playerNick);
                     }
                     player.PlayerNick = playerNick;
                     return;
@@ -616,7 +616,7 @@ internal class HandHistoryConverter : ConverterBase
         {
             // This replaces the whole id map, while HandlePlayerMapping merges entries into the
             // existing one.
-            state.NvNnPx8hCpB = value.AsDictionary().ToDictionary(x => x.Key.AsString(), x => x.Value.AsInt32().ToString());
+            state.PlayerIdMap = value.AsDictionary().ToDictionary(x => x.Key.AsString(), x => x.Value.AsInt32().ToString());
         }
 
         if (record.GetVps().TryGetValueMsgDic(StringLookup.C2OqKDOo7tV(80532), ref value) && value.IsDictionary)
@@ -635,7 +635,7 @@ internal class HandHistoryConverter : ConverterBase
         foreach (var entry in value.AsDictionary())
         {
             // Entries here overwrite same-key entries in the map but keep the others.
-            state.NvNnPx8hCpB[entry.Key.AsString()] = entry.Value.AsInt32().ToString();
+            state.PlayerIdMap[entry.Key.AsString()] = entry.Value.AsInt32().ToString();
         }
 
         if (!record.Data.TryGetValueMsgDic(StringLookup.C2OqKDOo7tV(97840), ref value) || !value.IsDictionary)
@@ -647,7 +647,7 @@ internal class HandHistoryConverter : ConverterBase
 
             // The nickname is stored under the mapped player id, not the seat key. Seats without a
             // mapping are only logged.
-            if (!state.NvNnPx8hCpB.TryGetValue(seatId, out string playerId))
+            if (!state.PlayerIdMap.TryGetValue(seatId, out string playerId))
             {
                 AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Cant't find the translated playerid {0} for hand #{1} gameid #{2}.", seatId, state.HandNumber, key));
             }
@@ -665,7 +665,7 @@ internal class HandHistoryConverter : ConverterBase
                 else
                 {
                     var s = cardName.AsString();
-                    state.QKjnPck3wRR[playerId] = s;
+                    state.PlayerNicks[playerId] = s;
                     AHCLogExtensions.Info(LogProvider.Log, this, string.Format("PKSMTST - playerid {1} using nickname {2} corresponding SeatId {0} for hand #{3} gameid #{4}.", seatId, playerId, s, state.HandNumber, key));
                 }
             }
@@ -699,7 +699,7 @@ internal class HandHistoryConverter : ConverterBase
             return;
 
         // The hero id is set even when no matching device or username follows.
-        state.MZSnKP9gTPq = value.AsInt32();
+        state.HeroId = value.AsInt32();
 
         MessagePackObject devices = default;
         if (data == null || !data.TryGetValueMsgDic("devices", ref devices))
@@ -717,7 +717,7 @@ internal class HandHistoryConverter : ConverterBase
 
             var seatId = value.AsUInt32();
 
-            if (state.MZSnKP9gTPq != seatId
+            if (state.HeroId != seatId
                 || !device.TryGetValue("username", out value)
                 || value.IsNil)
                 continue;
@@ -735,7 +735,7 @@ internal class HandHistoryConverter : ConverterBase
             if (string.IsNullOrEmpty(username) || msg.Equals("rendezvous", StringComparison.OrdinalIgnoreCase))
                 return;
 
-            state.CpQnK19LQuL(username);
+            state.SetHeroNick(username);
         }
     }
 
@@ -810,7 +810,7 @@ internal class HandHistoryConverter : ConverterBase
 
         if (gswd.TryGetValue(StringLookup.C2OqKDOo7tV(98566), out value) && !value.IsNil)
         {
-            state.VrgnP3gK8XU = value.AsBoolean();
+            state.IsVoluntaryStraddle = value.AsBoolean();
         }
 
         if (gswd.TryGetValue(StringLookup.C2OqKDOo7tV(80852), out value) && !value.IsNil)
@@ -911,7 +911,7 @@ internal class HandHistoryConverter : ConverterBase
         if (string.IsNullOrEmpty(handHistory.GameDescription.Identifier))
         {
             TableTypeDescription tableTypeDescription = state.LkqnPpGiYJv ? TableTypeDescription.Anonymous : TableTypeDescription.Regular;
-            if (state.VrgnP3gK8XU)
+            if (state.IsVoluntaryStraddle)
                 tableTypeDescription |= TableTypeDescription.VoluntaryStraddle;
 
             if (state.GameType == GameType.Any)
@@ -1287,7 +1287,7 @@ internal class HandHistoryConverter : ConverterBase
 
             // With voluntary straddle on, an initial all-in is recorded as a blind plus all-in
             // straddle for codes 22 and 23, and as an all-in straddle otherwise.
-            if (state.VrgnP3gK8XU && isInitial && actionType == HandActionType.ALL_IN)
+            if (state.IsVoluntaryStraddle && isInitial && actionType == HandActionType.ALL_IN)
             {
                 if (actionCode == 22)
                 {
