@@ -132,7 +132,7 @@ internal class HandHistoryConverter : ConverterBase
             if (!_cacheProvider.TryGet2<TableState>(key.GetCacheKey(), out state))
             {
                 var ret = new TableState();
-                ret.usXnKh57yOP(key.rx1nv4DSaZE());
+                ret.SetAddress(key.GetAddress());
                 state = ret;
             }
             _tableStates[key] = state;
@@ -159,7 +159,7 @@ internal class HandHistoryConverter : ConverterBase
                 {
                     AHCLogExtensions.Warn(LogProvider.Log, this, string.Format("PKSMTST - Removing 'emts' messages for hand {0} gameid {1}.",
                         state.HandNumber,
-                        state.BupnKNPixN4()));
+                        state.GetAddress()));
 
                     state.GetRecords().Clear();
                 }
@@ -311,7 +311,7 @@ internal class HandHistoryConverter : ConverterBase
                                                     handHistory?.HandId ?? 0L,
                                                     handHistory?.GameDescription.Identifier,
                                                     state.RoomName,
-                                                    state.BupnKNPixN4()), ex);
+                                                    state.GetAddress()), ex);
             return null;
         }
         finally
@@ -999,7 +999,7 @@ internal class HandHistoryConverter : ConverterBase
     {
         if (!node.IsDictionary)
         {
-            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} player cards have no g node, cached state {2} room {1}", state.HandNumber, state.RoomName, state.BupnKNPixN4()));
+            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} player cards have no g node, cached state {2} room {1}", state.HandNumber, state.RoomName, state.GetAddress()));
             return;
         }
         var game = node.AsDictionary();
@@ -1349,7 +1349,7 @@ internal class HandHistoryConverter : ConverterBase
     {
         if (!node.IsDictionary)
         {
-            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} no player info, cached state {2} room AFW3K10QmPu8 {1}", state.HandNumber, state.RoomName, state.BupnKNPixN4()));
+            AHCLogExtensions.Warn(LogProvider.Log, string.Format("PKSMTST - Hand {0} no player info, cached state {2} room AFW3K10QmPu8 {1}", state.HandNumber, state.RoomName, state.GetAddress()));
             return;
         }
         foreach (var entry in node.AsDictionary())
