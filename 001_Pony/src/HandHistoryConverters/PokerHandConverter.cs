@@ -64,7 +64,7 @@ namespace HandHistoryConverters
             SeatPlayer selfPlayer;
             // A known self player with the same uid keeps its name. A new uid replaces it with an
             // empty name, which is filled in later at game start.
-            if (buyinSummary == null || buyinSummary.Uid == 0 || (selfPlayers.TryGetValue(processHandle, out selfPlayer) && selfPlayer.PaLBvA3fdLM() == buyinSummary.Uid))
+            if (buyinSummary == null || buyinSummary.Uid == 0 || (selfPlayers.TryGetValue(processHandle, out selfPlayer) && selfPlayer.GetNumericId() == buyinSummary.Uid))
             {
                 return;
             }
@@ -82,7 +82,7 @@ namespace HandHistoryConverters
             {
                 return false;
             }
-            if (!tableKey.YGsBF257uuj())
+            if (!tableKey.IsValid())
             {
                 LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(76680), tableKey));
                 return false;
@@ -91,12 +91,12 @@ namespace HandHistoryConverters
             {
                 SeatActionContext context = seatActionContext;
                 TableState tableState = new TableState();
-                tableState.qDiBqPSTd75(tableKey.rS0BFkco2Pd());
+                tableState.SetTableHandle(tableKey.GetHandle());
                 context.TableState = tableState;
                 tableStates[tableKey] = seatActionContext.TableState;
             }
-            // Tables flagged by mi0Bqs4y0VF ignore all packets, including setup messages.
-            if (seatActionContext.TableState.mi0Bqs4y0VF())
+            // Tables flagged by IsOfcGame ignore all packets, including setup messages.
+            if (seatActionContext.TableState.IsOfcGame())
             {
                 return false;
             }
@@ -135,8 +135,8 @@ namespace HandHistoryConverters
                 seatActionContext.TableState.RZHBq9UTIdV((seatActionContext.TableState.J6iBqwt3nFD()?.Clone() as SeatPlayer[]));
                 // A new game start drops any packets left over from a hand that never reached its
                 // result message.
-                seatActionContext.TableState.wrFBqLY7JoU().Clear();
-                seatActionContext.TableState.wrFBqLY7JoU().Add(packet);
+                seatActionContext.TableState.GetMessages().Clear();
+                seatActionContext.TableState.GetMessages().Add(packet);
             }
             else if (packetType == LocalStrings.f9FVZfvocU5(76924)
                 || packetType == LocalStrings.f9FVZfvocU5(76974)
@@ -145,11 +145,11 @@ namespace HandHistoryConverters
                 || packetType == LocalStrings.f9FVZfvocU5(77132)
                 || packetType == LocalStrings.f9FVZfvocU5(77180))
             {
-                seatActionContext.TableState.wrFBqLY7JoU().Add(packet);
+                seatActionContext.TableState.GetMessages().Add(packet);
             }
             else if (packetType == LocalStrings.f9FVZfvocU5(77246))
             {
-                seatActionContext.TableState.wrFBqLY7JoU().Add(packet);
+                seatActionContext.TableState.GetMessages().Add(packet);
                 // The result message ends the hand. BuildHandHistory always clears the packet
                 // buffer in its finally block, whether or not it succeeds.
                 handHistory = BuildHandHistory(seatActionContext.TableState, tableKey);
@@ -167,12 +167,12 @@ namespace HandHistoryConverters
         {
             int roomId = chooseGame.RoomId;
             tableState.hIBBvfVaCal(roomId);
-            tableState.DUJBvmbrK5p(chooseGame.GameKind);
+            tableState.SetGameKind(chooseGame.GameKind);
             // The buffer is kept when it already holds a game start, so a table-setup message
             // arriving in the middle of a hand does not erase that hand.
-            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (PonyMessage x) => x.Name == LocalStrings.f9FVZfvocU5(76872)))
+            if (!Enumerable.Any(tableState.GetMessages(), (PonyMessage x) => x.Name == LocalStrings.f9FVZfvocU5(76872)))
             {
-                tableState.wrFBqLY7JoU().Clear();
+                tableState.GetMessages().Clear();
             }
             Pony.CardGameKind gameKind = chooseGame.GameKind;
             switch (gameKind)
@@ -187,13 +187,13 @@ namespace HandHistoryConverters
                         return;
                     }
                     tableState.RoomName = chooseGame.CashGameDesc.GameName;
-                    tableState.CGRBqubTUZI(ConvertChips(chooseGame.CashGameDesc.BigBlind));
-                    tableState.kyEBqDEemjx(ConvertChips(chooseGame.CashGameDesc.SmallBlind));
+                    tableState.SetBigBlind(ConvertChips(chooseGame.CashGameDesc.BigBlind));
+                    tableState.SetSmallBlind(ConvertChips(chooseGame.CashGameDesc.SmallBlind));
                     tableState.Ante = ConvertChips(chooseGame.CashGameDesc.Ante);
                     tableState.dpgBqUf2yN1(chooseGame.CashGameDesc.TableSize);
-                    tableState.mmsBqb5aCkw(ParseGameType(chooseGame.CashGameDesc.GameKind, chooseGame.CashGameDesc.GameSubKind));
-                    tableState.PtyBqxpKJAc(ConvertChips(chooseGame.CashGameDesc.Straddle));
-                    tableState.MetBq2ynRgE(null);
+                    tableState.SetGameType(ParseGameType(chooseGame.CashGameDesc.GameKind, chooseGame.CashGameDesc.GameSubKind));
+                    tableState.SetStraddleAmount(ConvertChips(chooseGame.CashGameDesc.Straddle));
+                    tableState.SetTournamentInfo(null);
                     break;
                 }
                 case Pony.CardGameKind.NlhMttGame:
@@ -204,11 +204,11 @@ namespace HandHistoryConverters
                         return;
                     }
                     tableState.RoomName = chooseGame.MttGameDesc.GameName;
-                    tableState.CGRBqubTUZI(ConvertChips(chooseGame.MttGameDesc.BigBlind));
-                    tableState.kyEBqDEemjx(ConvertChips(chooseGame.MttGameDesc.SmallBlind));
+                    tableState.SetBigBlind(ConvertChips(chooseGame.MttGameDesc.BigBlind));
+                    tableState.SetSmallBlind(ConvertChips(chooseGame.MttGameDesc.SmallBlind));
                     tableState.Ante = ConvertChips(chooseGame.MttGameDesc.Ante);
                     tableState.dpgBqUf2yN1(chooseGame.MttGameDesc.TableSize);
-                    tableState.mmsBqb5aCkw(ParseGameType(chooseGame.MttGameDesc.GameKind, chooseGame.MttGameDesc.GameSubKind));
+                    tableState.SetGameType(ParseGameType(chooseGame.MttGameDesc.GameKind, chooseGame.MttGameDesc.GameSubKind));
                     long startTime = chooseGame.MttGameDesc.ActualStartTime;
                     if (startTime == 0)
                     {
@@ -220,7 +220,7 @@ namespace HandHistoryConverters
                     decimal tipsRate = (decimal) chooseGame.MttGameDesc.TipsRate / new decimal(10000);
                     decimal rake = buyinChips * tipsRate;
                     decimal buyin = buyinChips - rake;
-                    tableState.MetBq2ynRgE(new TournamentDescriptor
+                    tableState.SetTournamentInfo(new TournamentDescriptor
                     {
                         StartDate = ((startTime == 0L) ? DateTime.UtcNow : Utils.UnixTimeInMilisecondsToDateTime(startTime)),
                         StartingStack = (int) ConvertChips(chooseGame.MttGameDesc.StartingChips),
@@ -241,16 +241,16 @@ namespace HandHistoryConverters
                         return;
                     }
                     tableState.RoomName = chooseGame.SngGameDesc.GameName;
-                    tableState.CGRBqubTUZI(ConvertChips(chooseGame.SngGameDesc.BigBlind));
-                    tableState.kyEBqDEemjx(ConvertChips(chooseGame.SngGameDesc.SmallBlind));
+                    tableState.SetBigBlind(ConvertChips(chooseGame.SngGameDesc.BigBlind));
+                    tableState.SetSmallBlind(ConvertChips(chooseGame.SngGameDesc.SmallBlind));
                     tableState.Ante = ConvertChips(chooseGame.SngGameDesc.Ante);
                     tableState.dpgBqUf2yN1(chooseGame.SngGameDesc.TableSize);
-                    tableState.mmsBqb5aCkw(ParseGameType(chooseGame.SngGameDesc.GameKind, chooseGame.SngGameDesc.GameSubKind));
+                    tableState.SetGameType(ParseGameType(chooseGame.SngGameDesc.GameKind, chooseGame.SngGameDesc.GameSubKind));
                     decimal buyinChips = ConvertChips(chooseGame.SngGameDesc.BuyinChips);
                     decimal tipsRate = (decimal) chooseGame.SngGameDesc.TipsRate / new decimal(10000);
                     decimal rake = buyinChips * tipsRate;
                     decimal buyin = buyinChips - rake;
-                    tableState.MetBq2ynRgE(new TournamentDescriptor
+                    tableState.SetTournamentInfo(new TournamentDescriptor
                     {
                         StartDate = DateTime.UtcNow,
                         StartingStack = (int) ConvertChips(chooseGame.SngGameDesc.StartingChips),
@@ -265,7 +265,7 @@ namespace HandHistoryConverters
             }
             // The seat array is left as it was for an unknown game type, including OFC, which
             // returns even earlier.
-            if (tableState.d1mBqYlZgi8() == HandHistories.Objects.GameDescription.GameType.Unknown)
+            if (tableState.GetGameType() == HandHistories.Objects.GameDescription.GameType.Unknown)
             {
                 return;
             }
@@ -290,7 +290,7 @@ namespace HandHistoryConverters
                 LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(72448), tableKey));
                 return false;
             }
-            if (!Enumerable.Any(tableState.wrFBqLY7JoU(), (PonyMessage x) => x.Name == LocalStrings.f9FVZfvocU5(76872)))
+            if (!Enumerable.Any(tableState.GetMessages(), (PonyMessage x) => x.Name == LocalStrings.f9FVZfvocU5(76872)))
             {
                 LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77290), tableState.P87Bv4uKmuQ(), tableKey));
                 return false;
@@ -311,7 +311,7 @@ namespace HandHistoryConverters
                 {
                     return context.HandHistory;
                 }
-                foreach (PonyMessage packet in context.TableState.wrFBqLY7JoU())
+                foreach (PonyMessage packet in context.TableState.GetMessages())
                 {
                     string packetType = packet.Name;
                     // Packets before the first game start are skipped, because no hand exists for
@@ -370,12 +370,12 @@ namespace HandHistoryConverters
             {
                 // Any failure while building drops only this hand. The error is logged with
                 // whatever identifiers are known.
-                LogProvider.Log.Error(this, string.Format(LocalStrings.f9FVZfvocU5(77448), (context.HandHistory != null) ? context.HandHistory.HandId : 0L, context.HandHistory?.GameDescription.Identifier, context.TableState.RoomName, context.TableState.ShOBqFg98da()), ex);
+                LogProvider.Log.Error(this, string.Format(LocalStrings.f9FVZfvocU5(77448), (context.HandHistory != null) ? context.HandHistory.HandId : 0L, context.HandHistory?.GameDescription.Identifier, context.TableState.RoomName, context.TableState.GetTableHandle()), ex);
                 return null;
             }
             finally
             {
-                context.TableState.wrFBqLY7JoU().Clear();
+                context.TableState.GetMessages().Clear();
             }
         }
 
@@ -388,15 +388,15 @@ namespace HandHistoryConverters
             handHistory.TableName = tableState.RoomName;
             // Short deck is marked only for NoLimitHoldem6P, which ParseGameType produces from the
             // short-deck sub kind.
-            TableTypeDescription tableTypeDescription = (tableState.d1mBqYlZgi8() == HandHistories.Objects.GameDescription.GameType.NoLimitHoldem6P) ? TableTypeDescription.ShortDeck : TableTypeDescription.Regular;
-            if (tableState.RXXBqcvE1Zr() != ImmutableStraddleInfo.ForcedStraddleInfo)
+            TableTypeDescription tableTypeDescription = (tableState.GetGameType() == HandHistories.Objects.GameDescription.GameType.NoLimitHoldem6P) ? TableTypeDescription.ShortDeck : TableTypeDescription.Regular;
+            if (tableState.GetStraddleType() != ImmutableStraddleInfo.ForcedStraddleInfo)
             {
                 tableTypeDescription |= TableTypeDescription.VoluntaryStraddle;
             }
-            handHistory.GameDescription = new GameDescriptor(tableState.EWcBvzAxEcX() ? PokerFormat.Tournament : PokerFormat.CashGame, ZalviLix.Entities.EnumPokerSites.POKER123, tableState.d1mBqYlZgi8(), Limit.FromSmallBlindBigBlind(tableState.mk8BqaoA74D(), tableState.d6qBqQYMYE8(), tableState.EWcBvzAxEcX() ? Currency.Chips : Currency.All, tableState.Ante != decimal.Zero, tableState.Ante), TableType.FromTableTypeDescriptions(new TableTypeDescription[]
+            handHistory.GameDescription = new GameDescriptor(tableState.EWcBvzAxEcX() ? PokerFormat.Tournament : PokerFormat.CashGame, ZalviLix.Entities.EnumPokerSites.POKER123, tableState.GetGameType(), Limit.FromSmallBlindBigBlind(tableState.GetSmallBlind(), tableState.GetBigBlind(), tableState.EWcBvzAxEcX() ? Currency.Chips : Currency.All, tableState.Ante != decimal.Zero, tableState.Ante), TableType.FromTableTypeDescriptions(new TableTypeDescription[]
             {
                 tableTypeDescription
-            }), SeatType.FromMaxPlayers(tableState.uZfBq0rqwfx(), false), tableState.K0dBq53v8md());
+            }), SeatType.FromMaxPlayers(tableState.uZfBq0rqwfx(), false), tableState.GetTournamentInfo());
             // A tournament table number, when it is not zero, takes the place of the room-based
             // name set earlier.
             handHistory.TableName = ((tableState.wTuBqJtBakT() != 0) ? tableState.wTuBqJtBakT().ToString() : string.Format(LocalStrings.f9FVZfvocU5(73186), tableState.RoomName, tableState.P87Bv4uKmuQ()));
@@ -404,7 +404,7 @@ namespace HandHistoryConverters
             SeatPlayer selfPlayer;
             // The user's player is looked up by the process handle kept in the table state. When
             // none is stored, the hand has no Hero.
-            selfPlayers.TryGetValue(tableState.ShOBqFg98da(), out selfPlayer);
+            selfPlayers.TryGetValue(tableState.GetTableHandle(), out selfPlayer);
             foreach (Pony.TexasGameStartS2A.SeatInfo seatInfo in gameStart.SeatInfoes)
             {
                 SeatPlayer seatPlayer = tableState.NgvBqCeRYbh()[seatInfo.SeatId];
@@ -416,14 +416,14 @@ namespace HandHistoryConverters
                 }
                 Player player = new Player
                 {
-                    PlayerId = (int) seatPlayer.PaLBvA3fdLM(),
-                    PlayerName = seatPlayer.PaLBvA3fdLM().ToString(),
+                    PlayerId = (int) seatPlayer.GetNumericId(),
+                    PlayerName = seatPlayer.GetNumericId().ToString(),
                     PlayerNick = seatPlayer.Name,
                     SeatNumber = seatInfo.SeatId + 1,
                     StartingStack = ConvertChips(seatInfo.Chips)
                 };
                 handHistory.Players.Add(player);
-                if (selfPlayer != null && seatPlayer.PaLBvA3fdLM() == selfPlayer.PaLBvA3fdLM())
+                if (selfPlayer != null && seatPlayer.GetNumericId() == selfPlayer.GetNumericId())
                 {
                     handHistory.Hero = player;
                     if (string.IsNullOrEmpty(selfPlayer.Name))
@@ -664,12 +664,12 @@ namespace HandHistoryConverters
             // by the buffered packets is logged in protobuf Base64, so the hand can be replayed.
             if (rake.GetValueOrDefault() < minRake && rake.HasValue)
             {
-                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77710), handHistory.Rake, handHistory?.HandId, handHistory?.GameDescription.Identifier, tableState.dmUBvXvLnG1()));
+                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77710), handHistory.Rake, handHistory?.HandId, handHistory?.GameDescription.Identifier, tableState.DescribeTable()));
                 // A failure while dumping the packets is only logged, so the hand is still
                 // returned.
                 try
                 {
-                    List<PonyMessage> packets = tableState.wrFBqLY7JoU().ToList();
+                    List<PonyMessage> packets = tableState.GetMessages().ToList();
                     packets.Insert(0, tableState.WVEBqknZ2K3());
                     using (MemoryStream memoryStream = new MemoryStream())
                     {
@@ -680,7 +680,7 @@ namespace HandHistoryConverters
                 }
                 catch (Exception e)
                 {
-                    LogProvider.Log.Error(this, LocalStrings.f9FVZfvocU5(77842)+tableState.dmUBvXvLnG1()+LocalStrings.f9FVZfvocU5(6972), e);
+                    LogProvider.Log.Error(this, LocalStrings.f9FVZfvocU5(77842)+tableState.DescribeTable()+LocalStrings.f9FVZfvocU5(6972), e);
                 }
             }
         }
@@ -815,7 +815,7 @@ namespace HandHistoryConverters
                     // The matched actions are removed before the ANTE is added. Otherwise the
                     // seat's chips would be counted twice in bets and pot.
                     CollectionExtensions.ForEach<HandAction>(preflopActions, this.RemoveActionHandler ?? (this.RemoveActionHandler = new Action<HandAction>(this.RemoveAction)));
-                    HandAction item = new HandAction(seatFilter.Seat.PaLBvA3fdLM().ToString(), HandActionType.ANTE, value, this.HandHistory.CommunityCards.Street, false, 0);
+                    HandAction item = new HandAction(seatFilter.Seat.GetNumericId().ToString(), HandActionType.ANTE, value, this.HandHistory.CommunityCards.Street, false, 0);
                     this.HandHistory.HandActions.Add(item);
                     // BombPot is added to the table type only once per hand, although every seat
                     // sends its own bomb-pot action.
@@ -836,7 +836,7 @@ namespace HandHistoryConverters
                     {
                         return;
                     }
-                    HandAction item2 = new HandAction(seatFilter.Seat.PaLBvA3fdLM().ToString(), handActionType, PokerHandConverter.ConvertChips(texasGameAction.ActionChips), this.HandHistory.CommunityCards.Street, false, 0);
+                    HandAction item2 = new HandAction(seatFilter.Seat.GetNumericId().ToString(), handActionType, PokerHandConverter.ConvertChips(texasGameAction.ActionChips), this.HandHistory.CommunityCards.Street, false, 0);
                     this.HandHistory.HandActions.Add(item2);
                     return;
                 }
@@ -860,7 +860,7 @@ namespace HandHistoryConverters
                     SeatPlayer seatPlayer = this.TableState.NgvBqCeRYbh()[handCard.SeatId];
                     if (seatPlayer != null)
                     {
-                        Player player = this.HandHistory.Players[seatPlayer.PaLBvA3fdLM().ToString()];
+                        Player player = this.HandHistory.Players[seatPlayer.GetNumericId().ToString()];
                         if (player != null)
                         {
                             // Six slots are read so that five- and six-card Omaha can be shown.
@@ -935,7 +935,7 @@ namespace HandHistoryConverters
                             {
                                 winner.PlayerName,
                                 this.HandHistory.HandId,
-                                this.TableState.dmUBvXvLnG1()
+                                this.TableState.DescribeTable()
                             }));
                         }
                         else
@@ -968,7 +968,7 @@ namespace HandHistoryConverters
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal bool IsPreflopActionOfSeat(HandAction x)
             {
-                return x.PlayerName == this.Seat.PaLBvA3fdLM().ToString() && x.Street == Street.Preflop;
+                return x.PlayerName == this.Seat.GetNumericId().ToString() && x.Street == Street.Preflop;
             }
         }
 
