@@ -38,13 +38,13 @@ namespace HandHistoryConverters
         public bool IsTableActive(TableKey tableKey)
         {
             // Table id zero means no game has been set up for this key.
-            return tableStates.TryGetValue(tableKey, out TableState tableState) && tableState.P87Bv4uKmuQ() != 0;
+            return tableStates.TryGetValue(tableKey, out TableState tableState) && tableState.GetRoomId() != 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool HasActiveTable(TableKey tableKey)
         {
-            return tableStates.TryGetValue(tableKey, out TableState tableState) && tableState.P87Bv4uKmuQ() != 0;
+            return tableStates.TryGetValue(tableKey, out TableState tableState) && tableState.GetRoomId() != 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -105,13 +105,13 @@ namespace HandHistoryConverters
             if (packetType == LocalStrings.f9FVZfvocU5(76752))
             {
                 packet.ReadAs<Pony.ChooseGameS2C>(seatActionContext.OnChooseGame);
-                seatActionContext.TableState.g0qBq8o6twJ(packet);
+                seatActionContext.TableState.SetChooseGamePacket(packet);
                 return false;
             }
             else if (packetType == LocalStrings.f9FVZfvocU5(76796))
             {
                 // Seat changes are ignored until a setup message has created the seat array.
-                if (seatActionContext.TableState.J6iBqwt3nFD() == null)
+                if (seatActionContext.TableState.GetSeats() == null)
                 {
                     return false;
                 }
@@ -120,7 +120,7 @@ namespace HandHistoryConverters
             }
             else if (packetType == LocalStrings.f9FVZfvocU5(76834))
             {
-                if (seatActionContext.TableState.J6iBqwt3nFD() == null)
+                if (seatActionContext.TableState.GetSeats() == null)
                 {
                     return false;
                 }
@@ -131,8 +131,8 @@ namespace HandHistoryConverters
             {
                 // The seat array is copied at game start, so sit-down and stand-up messages
                 // arriving during the hand do not change who the hand's actions refer to. Later
-                // lookups use this copy through NgvBqCeRYbh.
-                seatActionContext.TableState.RZHBq9UTIdV((seatActionContext.TableState.J6iBqwt3nFD()?.Clone() as SeatPlayer[]));
+                // lookups use this copy through GetHandSeats.
+                seatActionContext.TableState.SetHandSeats((seatActionContext.TableState.GetSeats()?.Clone() as SeatPlayer[]));
                 // A new game start drops any packets left over from a hand that never reached its
                 // result message.
                 seatActionContext.TableState.GetMessages().Clear();
@@ -166,7 +166,7 @@ namespace HandHistoryConverters
         private void ApplyChooseGame(Pony.ChooseGameS2C chooseGame, TableState tableState)
         {
             int roomId = chooseGame.RoomId;
-            tableState.hIBBvfVaCal(roomId);
+            tableState.SetRoomId(roomId);
             tableState.SetGameKind(chooseGame.GameKind);
             // The buffer is kept when it already holds a game start, so a table-setup message
             // arriving in the middle of a hand does not erase that hand.
@@ -190,7 +190,7 @@ namespace HandHistoryConverters
                     tableState.SetBigBlind(ConvertChips(chooseGame.CashGameDesc.BigBlind));
                     tableState.SetSmallBlind(ConvertChips(chooseGame.CashGameDesc.SmallBlind));
                     tableState.Ante = ConvertChips(chooseGame.CashGameDesc.Ante);
-                    tableState.dpgBqUf2yN1(chooseGame.CashGameDesc.TableSize);
+                    tableState.SetTableSize(chooseGame.CashGameDesc.TableSize);
                     tableState.SetGameType(ParseGameType(chooseGame.CashGameDesc.GameKind, chooseGame.CashGameDesc.GameSubKind));
                     tableState.SetStraddleAmount(ConvertChips(chooseGame.CashGameDesc.Straddle));
                     tableState.SetTournamentInfo(null);
@@ -207,7 +207,7 @@ namespace HandHistoryConverters
                     tableState.SetBigBlind(ConvertChips(chooseGame.MttGameDesc.BigBlind));
                     tableState.SetSmallBlind(ConvertChips(chooseGame.MttGameDesc.SmallBlind));
                     tableState.Ante = ConvertChips(chooseGame.MttGameDesc.Ante);
-                    tableState.dpgBqUf2yN1(chooseGame.MttGameDesc.TableSize);
+                    tableState.SetTableSize(chooseGame.MttGameDesc.TableSize);
                     tableState.SetGameType(ParseGameType(chooseGame.MttGameDesc.GameKind, chooseGame.MttGameDesc.GameSubKind));
                     long startTime = chooseGame.MttGameDesc.ActualStartTime;
                     if (startTime == 0)
@@ -230,7 +230,7 @@ namespace HandHistoryConverters
                         TournamentsTags = new ZalviLix.Entities.TournamentsTags?(ZalviLix.Entities.TournamentsTags.MTT),
                         Speed = ParseTournamentSpeed(chooseGame.MttGameDesc.BlindUpType)
                     });
-                    tableState.RfPBqvwUBOF(chooseGame.MttGameDesc.TableNo);
+                    tableState.SetTableNo(chooseGame.MttGameDesc.TableNo);
                     break;
                 }
                 case Pony.CardGameKind.NlhSngGame:
@@ -244,7 +244,7 @@ namespace HandHistoryConverters
                     tableState.SetBigBlind(ConvertChips(chooseGame.SngGameDesc.BigBlind));
                     tableState.SetSmallBlind(ConvertChips(chooseGame.SngGameDesc.SmallBlind));
                     tableState.Ante = ConvertChips(chooseGame.SngGameDesc.Ante);
-                    tableState.dpgBqUf2yN1(chooseGame.SngGameDesc.TableSize);
+                    tableState.SetTableSize(chooseGame.SngGameDesc.TableSize);
                     tableState.SetGameType(ParseGameType(chooseGame.SngGameDesc.GameKind, chooseGame.SngGameDesc.GameSubKind));
                     decimal buyinChips = ConvertChips(chooseGame.SngGameDesc.BuyinChips);
                     decimal tipsRate = (decimal) chooseGame.SngGameDesc.TipsRate / new decimal(10000);
@@ -271,28 +271,28 @@ namespace HandHistoryConverters
             }
             // The seat array is recreated at the table size, so seat ids from the server index it
             // directly. A seat id at or beyond the size would throw.
-            tableState.yXmBqITpjWA(new SeatPlayer[tableState.uZfBq0rqwfx()]);
+            tableState.SetSeats(new SeatPlayer[tableState.GetTableSize()]);
             if (chooseGame.TexasGameDetail == null || chooseGame.TexasGameDetail.SeatDetails == null)
             {
                 return;
             }
             foreach (Pony.TexasSeatDetail seatDetail in chooseGame.TexasGameDetail.SeatDetails)
             {
-                tableState.J6iBqwt3nFD()[seatDetail.SeatId] = ((seatDetail.PlayerInfo != null) ? new SeatPlayer(seatDetail.PlayerInfo.Uid, seatDetail.PlayerInfo.Name) : null);
+                tableState.GetSeats()[seatDetail.SeatId] = ((seatDetail.PlayerInfo != null) ? new SeatPlayer(seatDetail.PlayerInfo.Uid, seatDetail.PlayerInfo.Name) : null);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool CanBuildHand(TableState tableState, TableKey tableKey)
         {
-            if (tableState.P87Bv4uKmuQ() == 0)
+            if (tableState.GetRoomId() == 0)
             {
                 LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(72448), tableKey));
                 return false;
             }
             if (!Enumerable.Any(tableState.GetMessages(), (PonyMessage x) => x.Name == LocalStrings.f9FVZfvocU5(76872)))
             {
-                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77290), tableState.P87Bv4uKmuQ(), tableKey));
+                LogProvider.Log.Warn(this, string.Format(LocalStrings.f9FVZfvocU5(77290), tableState.GetRoomId(), tableKey));
                 return false;
             }
             return true;
@@ -393,26 +393,26 @@ namespace HandHistoryConverters
             {
                 tableTypeDescription |= TableTypeDescription.VoluntaryStraddle;
             }
-            handHistory.GameDescription = new GameDescriptor(tableState.EWcBvzAxEcX() ? PokerFormat.Tournament : PokerFormat.CashGame, ZalviLix.Entities.EnumPokerSites.POKER123, tableState.GetGameType(), Limit.FromSmallBlindBigBlind(tableState.GetSmallBlind(), tableState.GetBigBlind(), tableState.EWcBvzAxEcX() ? Currency.Chips : Currency.All, tableState.Ante != decimal.Zero, tableState.Ante), TableType.FromTableTypeDescriptions(new TableTypeDescription[]
+            handHistory.GameDescription = new GameDescriptor(tableState.IsTournament() ? PokerFormat.Tournament : PokerFormat.CashGame, ZalviLix.Entities.EnumPokerSites.POKER123, tableState.GetGameType(), Limit.FromSmallBlindBigBlind(tableState.GetSmallBlind(), tableState.GetBigBlind(), tableState.IsTournament() ? Currency.Chips : Currency.All, tableState.Ante != decimal.Zero, tableState.Ante), TableType.FromTableTypeDescriptions(new TableTypeDescription[]
             {
                 tableTypeDescription
-            }), SeatType.FromMaxPlayers(tableState.uZfBq0rqwfx(), false), tableState.GetTournamentInfo());
+            }), SeatType.FromMaxPlayers(tableState.GetTableSize(), false), tableState.GetTournamentInfo());
             // A tournament table number, when it is not zero, takes the place of the room-based
             // name set earlier.
-            handHistory.TableName = ((tableState.wTuBqJtBakT() != 0) ? tableState.wTuBqJtBakT().ToString() : string.Format(LocalStrings.f9FVZfvocU5(73186), tableState.RoomName, tableState.P87Bv4uKmuQ()));
-            handHistory.GameDescription.Identifier = tableState.P87Bv4uKmuQ().ToString();
+            handHistory.TableName = ((tableState.GetTableNo() != 0) ? tableState.GetTableNo().ToString() : string.Format(LocalStrings.f9FVZfvocU5(73186), tableState.RoomName, tableState.GetRoomId()));
+            handHistory.GameDescription.Identifier = tableState.GetRoomId().ToString();
             SeatPlayer selfPlayer;
             // The user's player is looked up by the process handle kept in the table state. When
             // none is stored, the hand has no Hero.
             selfPlayers.TryGetValue(tableState.GetTableHandle(), out selfPlayer);
             foreach (Pony.TexasGameStartS2A.SeatInfo seatInfo in gameStart.SeatInfoes)
             {
-                SeatPlayer seatPlayer = tableState.NgvBqCeRYbh()[seatInfo.SeatId];
+                SeatPlayer seatPlayer = tableState.GetHandSeats()[seatInfo.SeatId];
                 if (seatPlayer == null)
                 {
                     // Every seat in the start message must have a known occupant. An empty seat
                     // aborts the whole hand through the catch in BuildHandHistory.
-                    throw new AHCInternalException(new NonLocalizableString(string.Format(LocalStrings.f9FVZfvocU5(77596), seatInfo.SeatId + 1, tableState.P87Bv4uKmuQ())));
+                    throw new AHCInternalException(new NonLocalizableString(string.Format(LocalStrings.f9FVZfvocU5(77596), seatInfo.SeatId + 1, tableState.GetRoomId())));
                 }
                 Player player = new Player
                 {
@@ -670,7 +670,7 @@ namespace HandHistoryConverters
                 try
                 {
                     List<PonyMessage> packets = tableState.GetMessages().ToList();
-                    packets.Insert(0, tableState.WVEBqknZ2K3());
+                    packets.Insert(0, tableState.GetChooseGamePacket());
                     using (MemoryStream memoryStream = new MemoryStream())
                     {
                         Serializer.Serialize(memoryStream, packets);
@@ -727,13 +727,13 @@ namespace HandHistoryConverters
                 {
                     return;
                 }
-                this.TableState.J6iBqwt3nFD()[sitDownS2A.TexasPlayerDetail.SeatId] = new SeatPlayer(sitDownS2A.TexasPlayerDetail.PlayerInfo.Uid, sitDownS2A.TexasPlayerDetail.PlayerInfo.Name);
+                this.TableState.GetSeats()[sitDownS2A.TexasPlayerDetail.SeatId] = new SeatPlayer(sitDownS2A.TexasPlayerDetail.PlayerInfo.Uid, sitDownS2A.TexasPlayerDetail.PlayerInfo.Name);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             internal void OnStandUp(Pony.StandUpS2A standUpS2A)
             {
-                this.TableState.J6iBqwt3nFD()[standUpS2A.SeatId] = null;
+                this.TableState.GetSeats()[standUpS2A.SeatId] = null;
             }
         }
 
@@ -799,10 +799,10 @@ namespace HandHistoryConverters
             internal void OnGameAction(Pony.TexasGameActionS2A texasGameAction)
             {
                 PokerHandConverter.PreflopSeatFilter seatFilter = new PokerHandConverter.PreflopSeatFilter();
-                seatFilter.Seat = this.TableState.NgvBqCeRYbh()[texasGameAction.SeatId];
+                seatFilter.Seat = this.TableState.GetHandSeats()[texasGameAction.SeatId];
                 if (seatFilter.Seat == null)
                 {
-                    throw new AHCInternalException(new NonLocalizableString(string.Format(LocalStrings.f9FVZfvocU5(136690), texasGameAction.SeatId + 1, this.TableState.P87Bv4uKmuQ())));
+                    throw new AHCInternalException(new NonLocalizableString(string.Format(LocalStrings.f9FVZfvocU5(136690), texasGameAction.SeatId + 1, this.TableState.GetRoomId())));
                 }
                 if (texasGameAction.Action == Pony.TexasActionKind.TexasActionBombPot)
                 {
@@ -857,7 +857,7 @@ namespace HandHistoryConverters
                 }
                 foreach (Pony.ShowHandCardS2A.HandCard handCard in showHandCard.SeatHands)
                 {
-                    SeatPlayer seatPlayer = this.TableState.NgvBqCeRYbh()[handCard.SeatId];
+                    SeatPlayer seatPlayer = this.TableState.GetHandSeats()[handCard.SeatId];
                     if (seatPlayer != null)
                     {
                         Player player = this.HandHistory.Players[seatPlayer.GetNumericId().ToString()];
