@@ -409,9 +409,9 @@ namespace HandConverter
 				LogProvider.Log.Warn(this, string.Format(StringTable.Decode(122140), a, c));
 				return;
 			}
-			c.SetSmallBlind((decimal)a.Stats.zAi8gMZNd9g);
-			c.SetBigBlind((decimal)a.Stats.kYA8g7XpZxV);
-			c.Ante = (decimal)a.Stats.DiS8gpVt3kq;
+			c.SetSmallBlind((decimal)a.Stats.SmallBlind);
+			c.SetBigBlind((decimal)a.Stats.BigBlind);
+			c.Ante = (decimal)a.Stats.Ante;
 		}
 
 		private void ConvertTournamentInfo(MultidayEvent a, PokerTable2 c, NativeHandle d)
@@ -427,9 +427,9 @@ namespace HandConverter
 			c.GetTournament().StartDate = ZalviLix.Common.Utils.Utils.UnixTimeInSecondsToDateTime(a.StartTime);
 			// A cached envelope for the tournament id gives the buy-in and rake. Without one, the
 			// message's Offset is used as the buy-in with zero rake.
-			if (GetServices().TryGet2<RecordEnvelope>(c.GetTournament().TournamentId, out RecordEnvelope envelope) && envelope.Record != null && envelope.Record.yEdHcWC4vGr != null)
+			if (GetServices().TryGet2<RecordEnvelope>(c.GetTournament().TournamentId, out RecordEnvelope envelope) && envelope.Record != null && envelope.Record.BuyIn != null)
 			{
-				c.GetTournament().BuyIn = Buyin.FromBuyinRake((decimal)envelope.Record.yEdHcWC4vGr.whNHcKwRfT8 / 100m, (decimal)envelope.Record.yEdHcWC4vGr.KlXHc002MKp / 100m, CurrencyAll, false, decimal.Zero);
+				c.GetTournament().BuyIn = Buyin.FromBuyinRake((decimal)envelope.Record.BuyIn.Amount / 100m, (decimal)envelope.Record.BuyIn.Rake / 100m, CurrencyAll, false, decimal.Zero);
 				return;
 			}
 			c.GetTournament().BuyIn = Buyin.FromBuyinRake((decimal)a.Offset / 100m, decimal.Zero, CurrencyAll, false, decimal.Zero);
@@ -857,21 +857,21 @@ namespace HandConverter
 		/// </summary>
 		private void ConvertTableInfo(Limit2 a, PokerTable2 c, NativeHandle d)
 		{
-			c.roEHOW1mMpY(GetGameType(a.Tier, a.Scope));
+			c.SetGameType(GetGameType(a.Tier, a.Scope));
 			c.SetMaxPlayers(a.Weight);
 			c.RoomName = a.Label;
 			if (TryGetTournamentTag(a.Tier, out TournamentsTags? tournamentTag))
 			{
 				c.SetTournament(new TournamentDescriptor
 				{
-					TournamentId = a.LEYHT21mR16.ToString(),
+					TournamentId = a.TournamentId.ToString(),
 					TournamentsTags = a.Mode == RuleMode.MultiTable ? TournamentsTags.MTT : a.Mode == RuleMode.SitAndGo ? TournamentsTags.STT : tournamentTag,
 					Speed = TournamentSpeed.Regular
 				});
 				// Drops any cached envelope for this id, so ConvertTournamentInfo only uses one
 				// stored after this message.
 				GetServices().Remove<RecordEnvelope>(c.GetTournament().TournamentId);
-				string tableId = string.Format(StringTable.Decode(74946), a.LEYHT21mR16, a.Maximum);
+				string tableId = string.Format(StringTable.Decode(74946), a.TournamentId, a.Maximum);
 				if (!string.IsNullOrEmpty(c.GetTableId()) && tableId != c.GetTableId())
 				{
 					LogProvider.Log.Info(this, string.Format(StringTable.Decode(124030), c.GetTableId(), tableId, c));
