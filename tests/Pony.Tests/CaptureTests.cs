@@ -176,7 +176,7 @@ namespace Pony.Tests
         {
             // Header: numeric id (bit 0), kind Request in bits 1-3; id 300 big-endian; then a MessagePack map.
             var map = MessagePack.MessagePackSerializer.Serialize(new Dictionary<string, object> { ["handle"] = "room.play", ["gi"] = 9 });
-            var data = new byte[] { (byte)(1 | (int)SC60djEc4PM8A8bmb9D.MessageKind.Request << 1), 0x01, 0x2C }.Concat(map).ToArray();
+            var data = new byte[] { (byte)(1 | (int)MessageKinds.MessageKind.Request << 1), 0x01, 0x2C }.Concat(map).ToArray();
 
             Assert.True(Messaging2.MessageEnvelope.TryParseEnvelope(data, out var envelope));
             Assert.Equal("300", envelope.GetId());

@@ -221,7 +221,7 @@ namespace Pony.Tests
         [Fact]
         public void RedDragonHandBecomesAHandHistory()
         {
-            var join = new P5cD6SlYZVHZpWxFcXY.TableStateMessage { RoomId = 900, Name = "Room", Stage = 1 };
+            var join = new JoinRoomResponses.TableStateMessage { RoomId = 900, Name = "Room", Stage = 1 };
             join.Seats.AddRange(new[] { 101, 202, 303 }.Select(id => new Lobby2.PlayerActionMessage { UserId = id }));
             var start = new Protocol.Table.TableSnapshot { SmallBlindAmount = 1, BigBlindAmount = 2, RoomId = 900, UserId = 101, Cards = new List<CardModels.CardData> { RdCard(7, "s"), RdCard(9, "c") } };
             start.SitInfos.AddRange(new[] { RdSeat(101, 0), RdSeat(202, 1), RdSeat(303, 2) });

@@ -1,4 +1,4 @@
-using D3p5sjEOpXqpLVcCo2m;  // Header
+using HeaderKinds;  // Header
 using ProtoBuf;
 
 namespace Contracts2

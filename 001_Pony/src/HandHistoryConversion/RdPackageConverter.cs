@@ -28,7 +28,7 @@ using Protocol.Table;
 using App.Poker.Seating;
 using SeatMessages2;
 using PlayerMessages3;
-using P5cD6SlYZVHZpWxFcXY;
+using JoinRoomResponses;
 using ResultModels;
 using PlayerTurnMessages;
 using ActionMessages;

@@ -6,7 +6,7 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using MsgPack;
 using Records7;
-using SC60djEc4PM8A8bmb9D;  // Client
+using MessageKinds;  // Client
 
 namespace Messaging2
 {

@@ -15,5 +15,5 @@ internal class ScoreBoard
 	public int[] Values { get; set; }
 
 	[ProtoMember(3)]
-	public global::bX3Hm0rMqjEvQrs1Cxu.RangeRecord[] Entries { get; set; }
+	public global::ScoreEntries.RangeRecord[] Entries { get; set; }
 }

@@ -1,4 +1,4 @@
-using EOujegjWPmW2DNHs4P9;
+using PlayerInfos;
 using ProtoBuf;
 using System.Runtime.CompilerServices;
 

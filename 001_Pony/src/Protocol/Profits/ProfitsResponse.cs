@@ -1,4 +1,4 @@
-using CrAbJpvPBtRpem60sQy;
+using ProfitRecords;
 using ProtoBuf;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using XHQHUZpUAMp0QS44cxd;
+using QuestItems;
 
 namespace Protocol.Quests
 {

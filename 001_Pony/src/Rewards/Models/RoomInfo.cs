@@ -98,7 +98,7 @@ internal class RoomInfo : IExtensible
     public int Limit { get; set; }
 
     [ProtoMember(25, Name = "awardTemplate")]
-    public List<XHhH14GCXXAXul2bEyd.InventoryInfo> AwardTemplates { get; }
+    public List<Inventories.InventoryInfo> AwardTemplates { get; }
 
     [ProtoMember(26, IsRequired = true)]
     public int Weight { get; set; }
@@ -187,6 +187,6 @@ internal class RoomInfo : IExtensible
     {
         // The property has no setter, so the list must exist before deserialization. Incoming
         // award templates are then added to this instance, and it is never null.
-        AwardTemplates = new List<XHhH14GCXXAXul2bEyd.InventoryInfo>();
+        AwardTemplates = new List<Inventories.InventoryInfo>();
     }
 }

@@ -1,4 +1,4 @@
-namespace XHhH14GCXXAXul2bEyd {
+namespace Inventories {
     using ProtoBuf;
     using System.Collections.Generic;
     using System;

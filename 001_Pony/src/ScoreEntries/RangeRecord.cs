@@ -1,5 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
-namespace bX3Hm0rMqjEvQrs1Cxu
+namespace ScoreEntries
 {
   /// <summary>
   /// Wire contract pairing an id with a count. Both fields are required, so every message carries

@@ -1,4 +1,4 @@
-namespace D3p5sjEOpXqpLVcCo2m
+namespace HeaderKinds
 {
     /// <summary>
     /// Written from its callers: only the members they name.

@@ -1,4 +1,4 @@
-namespace SC60djEc4PM8A8bmb9D
+namespace MessageKinds
 {
     /// <summary>
     /// The message kind in bits 1 to 3 of a PokerBros message header. The numbers behind the names

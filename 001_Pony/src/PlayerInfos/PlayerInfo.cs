@@ -1,13 +1,13 @@
 using ProtoBuf;
 
-namespace CrAbJpvPBtRpem60sQy
+namespace PlayerInfos
 {
     /// <summary>
     /// Written from its callers, which use it only as a field type and read none of its fields;
     /// the fields it carries are kept as extension data.
     /// </summary>
     [ProtoContract]
-    internal class ProfitRecord : IExtensible
+    internal class PlayerInfo : IExtensible
     {
         private IExtension extensionObject;
 

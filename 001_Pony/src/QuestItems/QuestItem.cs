@@ -1,13 +1,13 @@
 using ProtoBuf;
 
-namespace EOujegjWPmW2DNHs4P9
+namespace QuestItems
 {
     /// <summary>
     /// Written from its callers, which use it only as a field type and read none of its fields;
     /// the fields it carries are kept as extension data.
     /// </summary>
     [ProtoContract]
-    internal class PlayerInfo : IExtensible
+    internal class QuestItem : IExtensible
     {
         private IExtension extensionObject;
 

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System.ComponentModel;
 using System.Collections.Generic;
-namespace P5cD6SlYZVHZpWxFcXY
+namespace JoinRoomResponses
 {
     /// <summary>
     /// State of one table as sent by the game server. Members marked IsRequired are always written,

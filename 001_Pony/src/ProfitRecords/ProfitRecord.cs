@@ -1,13 +1,13 @@
 using ProtoBuf;
 
-namespace XHQHUZpUAMp0QS44cxd
+namespace ProfitRecords
 {
     /// <summary>
     /// Written from its callers, which use it only as a field type and read none of its fields;
     /// the fields it carries are kept as extension data.
     /// </summary>
     [ProtoContract]
-    internal class QuestItem : IExtensible
+    internal class ProfitRecord : IExtensible
     {
         private IExtension extensionObject;
 
