@@ -479,7 +479,7 @@ namespace ErrorCodeMessages
 	}
 }
 
-namespace L6TKnDCahNaryHHLdng
+namespace ClubIdMessages
 {
 	[ProtoContract]
 	internal class ClubIdResponse : IExtensible

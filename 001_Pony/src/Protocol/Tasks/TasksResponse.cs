@@ -1,4 +1,4 @@
-using CcVetCpkDrnaGj2xE7P;
+using TaskRecords;
 using ProtoBuf;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -2,7 +2,7 @@ using ProtoBuf;
 using System;
 using System.Runtime.CompilerServices;
 
-namespace IXZH0xnjM0S8NQVEQnM
+namespace ReplayResponses
 {
 	/// <summary>
 	/// Wraps a single Replay with a version number.

@@ -1,4 +1,4 @@
-namespace J2WC7TA5KbaFtosUveR {
+namespace RoomListMessages {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

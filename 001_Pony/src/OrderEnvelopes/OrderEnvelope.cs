@@ -1,7 +1,7 @@
 using ProtoBuf;
 using System.Runtime.CompilerServices;
 
-namespace kdiaSruabBrat14WgOw
+namespace OrderEnvelopes
 {
   /// <summary>
   /// Wraps exactly one OrderMessage under the wire name "order".

@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-namespace CcVetCpkDrnaGj2xE7P
+namespace TaskRecords
 {
     /// <summary>
     /// Written from its callers, which use it only as a field type and read none of its fields;

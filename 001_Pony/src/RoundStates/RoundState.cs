@@ -1,4 +1,4 @@
-namespace AaSICgFyXewLkNS16Yq {
+namespace RoundStates {
 	using ProtoBuf;
 	using System.Collections.Generic;
 

@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-namespace ev3GHef8Gusohr5iRnx
+namespace LimitSettings
 {
   /// <summary>
   /// Tags 1-3 identify fields on the wire; keep them fixed when renaming properties.

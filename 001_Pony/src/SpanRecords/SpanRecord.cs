@@ -1,5 +1,5 @@
 using System;
-namespace iNXyWxeA13TVq0Iw45a
+namespace SpanRecords
 {
     /// <summary>
     /// Indexed span serialized with protobuf-net; numbers 1 to 3 are its wire fields and must not

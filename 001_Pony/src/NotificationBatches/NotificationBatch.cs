@@ -2,7 +2,7 @@ using ProtoBuf;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 
-namespace Xvrrxqgnq0q5fyXNCmo
+namespace NotificationBatches
 {
 	/// <summary>
 	/// A group of notifications under one kind.
