@@ -18,7 +18,7 @@ using EventRegistry;
 using App.Services;
 using FileCleanup;
 using HandProviders;
-using fs7V3qsAa2Ui3RB1N4L;
+using PacketHandlers;
 using IFMZAgsFrbpcj6kwDdG;
 using ImportData;
 using JetBrains.Annotations;

@@ -7,7 +7,7 @@ using ZalviLix.Common.Resources;
 using ZalviLix.Entities;
 using ZalviLix.Importers;
 using ImportData;
-using tmWmVRyvhhPdiCXB7Ca;
+using XmlSerialization;
 
 namespace HandImport2
 {

@@ -7,7 +7,7 @@ using ZalviLix.Common.Linq;
 using ZalviLix.Common.Log;
 using ZalviLix.Entities;
 using BackgroundProcessing;
-using eEDGJEy9xqZ5TWM5tCq;
+using MonitorServices;
 
 namespace ProcessMonitoring2
 {

@@ -4,7 +4,7 @@ using ZalviLix.Common.Log;
 
 namespace TextDecoders
 {
-	internal class Utf8TextDecoder : AesDecryption.AesDecryptorBase, HmRsRfc3unKaUxaHhNa.ITextDecoder, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
+	internal class Utf8TextDecoder : AesDecryption.AesDecryptorBase, TextDecoderContracts.ITextDecoder, CX3x6jy3S6Yw9hGOjlQ.IBlockReader, IDisposable
 	{
 		public byte[] Decode(byte[] data)
 		{

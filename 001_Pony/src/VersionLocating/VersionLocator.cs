@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Runtime.CompilerServices;
 using ZalviLix.Common.Log;
-using kuX8xg4neJcI27DaKRi;
+using RegistryReading;
 using Microsoft.Win32;
 
 namespace VersionLocating

@@ -27,7 +27,7 @@ namespace ZalviLix
             container.Register<NetworkCapture.CaptureService, NetworkCapture.CaptureService>();
             container.Register<kWZGqL0x04yrGyWWebY.IPayloadDecoder, Decoding.PayloadDecoder>();
             container.Register<wuJ9IrHt8ndNkwE7keG.IHandDecoder, TextDecoding.TextDecoder>();
-            container.Register<HmRsRfc3unKaUxaHhNa.ITextDecoder, TextDecoders.Utf8TextDecoder>();
+            container.Register<TextDecoderContracts.ITextDecoder, TextDecoders.Utf8TextDecoder>();
             container.Register<EJgv7vE4LMJu8oKZ4aG.Compressor, Sessions.Session2>();
             container.Register<TableObservers.ITableObserver, PokerSessions.PokerSession>();
             container.Register<w6EWnSHCcbRNfGQTffr.IMessageHandler, SessionHandling.SessionHandler>();

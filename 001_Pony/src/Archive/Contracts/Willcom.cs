@@ -76,7 +76,7 @@ namespace Archive.Contracts
 
 namespace Archive.Entries
 {
-    using ptQUpY2UZJ0YnBZhBTg;
+    using SortOrders;
 
     /// <summary>
     /// Describes one file held in the archive. Default values such as zero or null are omitted on

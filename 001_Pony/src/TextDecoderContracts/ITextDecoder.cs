@@ -1,4 +1,4 @@
-namespace HmRsRfc3unKaUxaHhNa
+namespace TextDecoderContracts
 {
     /// <summary>
     /// Decrypts a base64 payload to bytes (ClubGG).

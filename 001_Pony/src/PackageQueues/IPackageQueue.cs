@@ -1,4 +1,4 @@
-namespace xrD57I0pUXffi1R9bpY
+namespace PackageQueues
 {
     /// <summary>
     /// Marks the worker that takes PPPoker packages from the hook's pipe (PackageQueueProcessor);

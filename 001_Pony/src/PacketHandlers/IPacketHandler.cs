@@ -1,4 +1,4 @@
-namespace fs7V3qsAa2Ui3RB1N4L
+namespace PacketHandlers
 {
     /// <summary>
     /// Marks the RedDragon worker; nothing is called through it.

@@ -1,4 +1,4 @@
-namespace eEDGJEy9xqZ5TWM5tCq
+namespace MonitorServices
 {
     /// <summary>
     ///     Marks a background service that watches processes (ProcessKiller).

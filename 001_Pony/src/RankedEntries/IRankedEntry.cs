@@ -1,4 +1,4 @@
-namespace B28GIbCFDy4nQgUoFUh
+namespace RankedEntries
 {
     /// <summary>
     /// Contract for an entry that is ordered by rank and priority and can be relabelled.

@@ -1,4 +1,4 @@
-namespace ptQUpY2UZJ0YnBZhBTg
+namespace SortOrders
 {
     /// <summary>
     /// Written from its caller (Archive.Entries.FileEntry.Kind); no caller names a member.

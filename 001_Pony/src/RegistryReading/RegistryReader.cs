@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Win32;
 
-namespace kuX8xg4neJcI27DaKRi
+namespace RegistryReading
 {
     /// <summary>
     /// Reads one value from the registry (Windows only): false when the key or value is absent, of another kind or type.

@@ -1,4 +1,4 @@
-namespace O1lWaf15LjtaFRLNgxe
+namespace Lifecycles
 {
 	/// <summary>
 	/// A paired start and stop contract for components that hold running state.

@@ -1,7 +1,7 @@
 using System.IO;
 using System.Xml.Serialization;
 
-namespace tmWmVRyvhhPdiCXB7Ca
+namespace XmlSerialization
 {
     internal static class SerializationExtensions
     {
