@@ -1,4 +1,4 @@
-namespace viayk5f8v3OoUbrx1dx
+namespace ProcessingSettings
 {
 	/// <summary>
 	/// Only None is defined, so 0 is the only named value.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace NtDfgR2FRXCThio4QNt
+namespace AppEnvironment
 {
 	/// <summary>
 	/// Exposes the data and install directories separately, so callers don't have to derive one
@@ -13,6 +13,6 @@ namespace NtDfgR2FRXCThio4QNt
 		/// <summary>
 		/// An enumerable, so callers can iterate it but the interface offers no way to add to it.
 		/// </summary>
-		IEnumerable<q9VdtL2v2Z3OqDPlgBK.Guest> Guests { get; }
+		IEnumerable<EmulatorGuests.Guest> Guests { get; }
 	}
 }

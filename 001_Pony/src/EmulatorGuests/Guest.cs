@@ -1,4 +1,4 @@
-namespace q9VdtL2v2Z3OqDPlgBK
+namespace EmulatorGuests
 {
     /// <summary>
     /// One guest (virtual machine) of an emulator installation, as IAppEnvironment.Guests lists it.
