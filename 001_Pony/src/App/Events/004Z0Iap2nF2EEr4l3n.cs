@@ -2,7 +2,7 @@ using App.Events;
 using App.ProcessMemory;
 using App.WindowLaunch;
 using App.Notifications;
-using VEbTw4QueaIatA1pCRF;
+using App.RemoteHandProcessing;
 
 namespace App.Events
 {
@@ -98,7 +98,7 @@ namespace App.HandSources
     }
 }
 
-namespace VEbTw4QueaIatA1pCRF
+namespace App.RemoteHandProcessing
 {
     internal interface IRemoteHandProcessor
     {

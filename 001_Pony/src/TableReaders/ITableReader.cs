@@ -4,7 +4,7 @@ using dJgKS7I6VusVAkq9mOD;
 using HandHistories.Objects.Hand;
 using NoKT8t6pCV4sjOpVPuX;
 
-namespace wS4KoX6FkZqnLhueGGO
+namespace TableReaders
 {
     internal interface ITableReader
     {

@@ -3,7 +3,7 @@ using tOiEBpYythGgWEVoFA8;
 using k9EOsr8q1QmJrXurAAu;
 using GXgjioYYgL9xxgC0fVs;
 
-namespace ubLAlF8uXM4vg1Vp2cv
+namespace TableEventMessages
 {
     internal class TableEventMessage
     {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace G6FyEU6tr4J6nwFRk0E
+namespace ItemQueries
 {
 	/// <summary>
 	/// Try-pattern query: the return value says whether items was filled.

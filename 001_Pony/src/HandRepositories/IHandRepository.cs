@@ -3,7 +3,7 @@ using HandHistories.Objects.Hand;
 using MsCQCO0s3LXXH2twWTr;
 using trVuNf0KNRAhDimDlB0;
 
-namespace pjarbALYm6Y5vFG6YEu
+namespace HandRepositories
 {
     internal interface IHandRepository
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace gJA6YIWZnrjTSMiBySt
+namespace HandParsers
 {
 	/// <summary>
 	/// Hand parsing contract with both a throwing-style call and a Try-style call.
