@@ -1,0 +1,9 @@
+namespace MonitorServices
+{
+    /// <summary>
+    ///     Marks a background service that watches processes (ProcessKiller).
+    /// </summary>
+    internal interface IMonitorService
+    {
+    }
+}
