@@ -211,17 +211,17 @@ namespace Pony.Tests
 
         private static Lobby2.PlayerActionMessage RdSeat(int player, int seat) => new Lobby2.PlayerActionMessage { UserId = player, SeatId = seat, Nickname = "n", Bankroll = 100, IsDealer = seat == 2 };
 
-        private static GameMessages.PlayerGains.PlayerGains2 RdGains(int seat, long gains, params CardModels.CardData[] cards)
+        private static GameMessages.PlayerGains.PlayerGains2 RdGains(int player, long gains, params CardModels.CardData[] cards)
         {
             var shown = new GameMessages.CardSet.CardSet2();
             shown.Cards.AddRange(cards);
-            return new GameMessages.PlayerGains.PlayerGains2 { Seat = seat, Gains = gains, HoleCards = shown };
+            return new GameMessages.PlayerGains.PlayerGains2 { UserId = player, Gains = gains, HoleCards = shown };
         }
 
         [Fact]
         public void RedDragonHandBecomesAHandHistory()
         {
-            var join = new P5cD6SlYZVHZpWxFcXY.TableStateMessage { RoomId = 900, Name = "Room", Stage = 1 };
+            var join = new JoinRoomResponses.TableStateMessage { RoomId = 900, Name = "Room", Stage = 1 };
             join.Seats.AddRange(new[] { 101, 202, 303 }.Select(id => new Lobby2.PlayerActionMessage { UserId = id }));
             var start = new Protocol.Table.TableSnapshot { SmallBlindAmount = 1, BigBlindAmount = 2, RoomId = 900, UserId = 101, Cards = new List<CardModels.CardData> { RdCard(7, "s"), RdCard(9, "c") } };
             start.SitInfos.AddRange(new[] { RdSeat(101, 0), RdSeat(202, 1), RdSeat(303, 2) });

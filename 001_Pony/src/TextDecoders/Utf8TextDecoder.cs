@@ -4,7 +4,7 @@ using ZalviLix.Common.Log;
 
 namespace TextDecoders
 {
-	internal class Utf8TextDecoder : AesDecryption.AesDecryptorBase, HmRsRfc3unKaUxaHhNa.ITextDecoder, BlockReaders.IBlockReader, IDisposable
+	internal class Utf8TextDecoder : AesDecryption.AesDecryptorBase, TextDecoderContracts.ITextDecoder, BlockReaders.IBlockReader, IDisposable
 	{
 		public byte[] Decode(byte[] data)
 		{

@@ -27,7 +27,7 @@ namespace ZalviLix
             container.Register<NetworkCapture.CaptureService, NetworkCapture.CaptureService>();
             container.Register<PayloadDecoders.IPayloadDecoder, Decoding.PayloadDecoder>();
             container.Register<HandDecoders.IHandDecoder, TextDecoding.TextDecoder>();
-            container.Register<HmRsRfc3unKaUxaHhNa.ITextDecoder, TextDecoders.Utf8TextDecoder>();
+            container.Register<TextDecoderContracts.ITextDecoder, TextDecoders.Utf8TextDecoder>();
             container.Register<PokerBrosDecoding.Compressor, Sessions.Session2>();
             container.Register<TableObservers.ITableObserver, PokerSessions.PokerSession>();
             container.Register<SupremaDecoding.IMessageHandler, SessionHandling.SessionHandler>();

@@ -1,0 +1,9 @@
+namespace HeaderKinds
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum HeaderKind
+    {
+    }
+}
