@@ -61,7 +61,7 @@ namespace Pony.Tests
         [Fact]
         public void PipeMessageReachesTheRunningRoomWorkersQueue()
         {
-            var pipe = container.GetInstance<GCgV6vs7ytvwb3j05lu.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
+            var pipe = container.GetInstance<PipeMessageHandlers.IMessageHandler>(Game.Poker.PokerRoomKind.PPPoker.ToString());
             var message = new PipeMessage { ProcessId = 4242, Data = Encrypt(new byte[] { 1, 2, 3 }) };
 
             pipe.Enqueue(message); // no worker running: dropped
@@ -115,7 +115,7 @@ namespace Pony.Tests
             Assert.Equal(ZalviLix.Importers.PPPoker.Model.PackageType.EnterRoomRSP, record.Kind);
             Assert.Equal(7, record.Number);
             Assert.Equal(new byte[] { 0x08, 0x01 }, record.Payload);
-            Assert.Equal(htfRYf0jtvuMwqAredD.PacketDirection.Incoming, record.Direction);
+            Assert.Equal(PacketDirections.PacketDirection.Incoming, record.Direction);
             Assert.Equal(52000, record.Length);
         }
 
@@ -144,7 +144,7 @@ namespace Pony.Tests
         [Fact]
         public void RedDragonDecoderSplitsTheKeyFromTheBase64Package()
         {
-            var codec = container.GetInstance<IFMZAgsFrbpcj6kwDdG.PacketCodec>();
+            var codec = container.GetInstance<PacketCodecs.PacketCodec>();
             var key = new string('k', 32);
             var package = new byte[] { 1, 2, 3, 250 };
 
@@ -202,7 +202,7 @@ namespace Pony.Tests
         [Fact]
         public void AesDecoderTurnsTheBase64CipherBackAndRefusesABrokenOne()
         {
-            var decoder = container.GetInstance<wuJ9IrHt8ndNkwE7keG.IHandDecoder>();
+            var decoder = container.GetInstance<HandDecoders.IHandDecoder>();
             var plain = Encoding.UTF8.GetBytes("{\"hand\":42}");
 
             Assert.Equal(plain, decoder.Decode(Encrypt(plain)));
@@ -213,7 +213,7 @@ namespace Pony.Tests
         [Fact]
         public void InflaterDecoderDecryptsAndInflatesAndKeepsDataThatDoesNotInflate()
         {
-            var decoder = container.GetInstance<EJgv7vE4LMJu8oKZ4aG.Compressor>();
+            var decoder = container.GetInstance<PokerBrosDecoding.Compressor>();
             var plain = Encoding.UTF8.GetBytes("zlib payload zlib payload zlib payload");
             var zipped = new MemoryStream();
             using (var deflater = new DeflaterOutputStream(zipped)) deflater.Write(plain, 0, plain.Length);

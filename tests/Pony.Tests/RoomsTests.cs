@@ -60,7 +60,7 @@ namespace Pony.Tests
                 Ht("BattleSettlement", new { settlementInfo = new[] { new { id = 202, emoneyChangeNum = 14 } } }),
             };
             var reader = container.GetInstance<RecordReaders.IRecordReader>();
-            var builder = container.GetInstance<rBgpXJcNVtygWTsRg59.IHtHandImporter>();
+            var builder = container.GetInstance<HtHandImporters.IHtHandImporter>();
             var messages = payloads.Select(p =>
             {
                 Assert.True(ZalviLix.Importers.HTImporters.Model.HTMessageList.TryParse(reader.Decode(p), out var list));
@@ -106,7 +106,7 @@ namespace Pony.Tests
                 Ht("BattleSettlement", new { settlementInfo = new[] { new { id = 202, emoneyChangeNum = 4 } } }),
             };
             var reader = container.GetInstance<RecordReaders.IRecordReader>();
-            var builder = container.GetInstance<rBgpXJcNVtygWTsRg59.IHtHandImporter>();
+            var builder = container.GetInstance<HtHandImporters.IHtHandImporter>();
 
             HandHistory hand = null;
             foreach (var payload in payloads)
@@ -239,7 +239,7 @@ namespace Pony.Tests
                 RdAct(ActionTypes.User_Action.Check, 101, 0), RdAct(ActionTypes.User_Action.Check, 202, 0),
                 Rd("NotifyGainsResponse", gains),
             };
-            var codec = container.GetInstance<IFMZAgsFrbpcj6kwDdG.PacketCodec>();
+            var codec = container.GetInstance<PacketCodecs.PacketCodec>();
             var provider = container.GetInstance<HandProviders.IHandProvider>();
             var packages = payloads.Select(p =>
             {
@@ -274,7 +274,7 @@ namespace Pony.Tests
             Assert.Matches(@"^Race手牌！并查不到保险包数据处理！手牌：\d+ \[2\] ,进程: 0$", seen[1]);
         }
 
-        private static PackageFiles.PackageFile PackageOf(IFMZAgsFrbpcj6kwDdG.PacketCodec codec, byte[] payload)
+        private static PackageFiles.PackageFile PackageOf(PacketCodecs.PacketCodec codec, byte[] payload)
         {
             Assert.True(PackageFiles.PackageFile.TryParse(codec.ConvertPacket(payload), out var package));
             return package;

@@ -150,7 +150,7 @@ namespace Pony.Tests
         private static PackedEntries.EntryBatch Suprema(byte[] frame)
         {
             Assert.True(RecordParsing2.RecordReader.TryParseRecords(frame, out var items));
-            var item = items.Single(x => x.Tag == J5DwddHWqjEnRuWB8Nr.FieldKind.Message);
+            var item = items.Single(x => x.Tag == FieldKinds.FieldKind.Message);
             Assert.True(Packets2.Packet2.TryParse(item.Payload, out var packet));
             Assert.True(PackedEntries.EntryBatch.TryDeserialize(packet.GetPayload(), out var batch));
             return batch;
@@ -169,10 +169,10 @@ namespace Pony.Tests
         [Fact]
         public void SupremaHandBecomesAHandHistory()
         {
-            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var evaluator = container.GetInstance<HandConverters.IHandEvaluator>();
             var frames = new[]
             {
-                SupremaFrame("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
+                SupremaFrame("delbook", MessageKeys.Tag.ResponseMessage, M("handId", "6001", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
                 SupremaFrame("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
                 SupremaFrame("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x17, 0x47 }))),
                 SupremaFrame("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),
@@ -209,10 +209,10 @@ namespace Pony.Tests
         [Fact]
         public void SupremaTensAndAcesAreReadAsTheirRanks()
         {
-            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var evaluator = container.GetInstance<HandConverters.IHandEvaluator>();
             var batches = new[]
             {
-                Suprema("delbook", s8IEK5H6o28gJNSpw2x.Tag.ResponseMessage, M("handId", "6002", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
+                Suprema("delbook", MessageKeys.Tag.ResponseMessage, M("handId", "6002", "tableName", "Room", "gameProp", M("anti", 6, "gameType", 1, "maxChip", 2, "minChip", 1)), "tableInfo", M("difangweizhi", 101)),
                 Suprema("gs", "beginhand", M("dealer", 0), "sit0", 1700000000000L, "preInfo", Players(SP(101, 0, 0, 0, 0), SP(202, 0, 0, 1, 0))),
                 Suprema("ed", "preInfo", Players(SP(101, 0, 0, 0, 0, new[] { 0x1E, 0x4A }))),
                 Suprema("mychips", "preInfo", Players(SP(101, 1, 0, 0, 102), SP(202, 2, 0, 1, 103))),
@@ -264,7 +264,7 @@ namespace Pony.Tests
             Assert.Equal(Conversion.ConvertResult.Ignore, sink.ConvertHand(heroLeft, key));
             Assert.Equal(Conversion.ConvertResult.Default, sink.ConvertHand(otherLeft, key));
 
-            var evaluator = container.GetInstance<vfXofQsH6dfSXFT5JF1.IHandEvaluator>();
+            var evaluator = container.GetInstance<HandConverters.IHandEvaluator>();
             var window = new App.Windowing.WindowReference();
             window.SetHandle(new IntPtr(77));
             window.SetName("T1");
@@ -274,9 +274,9 @@ namespace Pony.Tests
             var unknownWindow = new App.Windowing.WindowReference();
             unknownWindow.SetHandle(new IntPtr(78));
             unknownWindow.SetName("T1");
-            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.UNKNOWN, evaluator.ConvertHand(heroWon, unknownWindow));
-            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS, evaluator.ConvertHand(heroWon, window));
-            Assert.Equal(vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS, evaluator.ConvertHand(otherWon, window));
+            Assert.Equal(HandConverters.ConvertResult.UNKNOWN, evaluator.ConvertHand(heroWon, unknownWindow));
+            Assert.Equal(HandConverters.ConvertResult.HERO_WINS, evaluator.ConvertHand(heroWon, window));
+            Assert.Equal(HandConverters.ConvertResult.VILLAIN_WINS, evaluator.ConvertHand(otherWon, window));
         }
     }
 }

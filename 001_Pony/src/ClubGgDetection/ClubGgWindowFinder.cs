@@ -6,8 +6,8 @@ namespace ClubGgDetection
     using StatusCodes;
     using Resources4;
     using System;
-    using TSr99p4oAoEbPAxVspA;
-    using yPMG7nfVEAMergEUSwt;
+    using FileExtensions;
+    using WindowFinders;
 
     /// <summary>
     /// Window finder for the ClubGG client; each matching table process is paired with the client

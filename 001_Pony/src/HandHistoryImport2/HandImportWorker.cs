@@ -32,11 +32,11 @@ using ProtoRecords;
 using PackedEntries;
 using Packets2;
 using PokerStatusEvents;
-using w6EWnSHCcbRNfGQTffr;
-using wuJ9IrHt8ndNkwE7keG;
-using J5DwddHWqjEnRuWB8Nr;
+using SupremaDecoding;
+using HandDecoders;
+using FieldKinds;
 using ProcessCompletedPayloads;
-using vfXofQsH6dfSXFT5JF1;
+using HandConverters;
 
 namespace HandHistoryImport2
 {

@@ -20,8 +20,8 @@ using MsgPack;
 using PackedEntries;
 using Poker.HandRecords;
 using Rooms;
-using s8IEK5H6o28gJNSpw2x;
-using vfXofQsH6dfSXFT5JF1;
+using MessageKeys;
+using HandConverters;
 
 namespace HandHistoryImport3
 {

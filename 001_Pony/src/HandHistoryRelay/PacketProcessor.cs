@@ -19,7 +19,7 @@ using App.Services;
 using FileCleanup;
 using HandProviders;
 using PacketHandlers;
-using IFMZAgsFrbpcj6kwDdG;
+using PacketCodecs;
 using ImportData;
 using JetBrains.Annotations;
 using Messages.Keys;
@@ -31,7 +31,7 @@ using ProtoBuf;
 using RaceCert.CommonObject.NetHandle.Actions;
 using Resources2;
 using Scheduling2;
-using vfXofQsH6dfSXFT5JF1;
+using HandConverters;
 using static ZalviLix.Common.Log.LogProvider;
 
 namespace HandHistoryRelay

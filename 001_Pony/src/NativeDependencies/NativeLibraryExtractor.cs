@@ -7,10 +7,10 @@ using ZalviLix.Common.Exceptions;
 using ZalviLix.Common.Log;
 using ZalviLix.Common.Resources;
 using ZalviLix.Common.Utils;
-using mfm2864sPkMHpODXTQI;
+using NativeLibraryPaths;
 using PageRequests;
 using Resources4;
-using TSr99p4oAoEbPAxVspA;
+using FileExtensions;
 using StatusCodes;
 
 namespace NativeDependencies

@@ -29,17 +29,17 @@ namespace PokerHandImport
         /// Static, so it is shared by every converter instance. It maps table names to the last
         /// room snapshot, and entries are overwritten but never removed.
         /// </summary>
-        private static readonly Dictionary<string, VFPjP9tv8jCt1cT6gwe.RoomDataObject> rooms;
+        private static readonly Dictionary<string, RoomDataObjects.RoomDataObject> rooms;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public vfXofQsH6dfSXFT5JF1.ConvertResult Convert(ResponseParsing.ResponseParser message, nint handle)
+        public HandConverters.ConvertResult Convert(ResponseParsing.ResponseParser message, nint handle)
         {
             PokerHands.HandRecord table;
             // Without a stored user name for the window, a sender cannot be identified, so the
             // result is Unknown rather than NotMatched.
             if (!tables.TryGetValue(handle, out table) || string.IsNullOrEmpty(table.GetDescription()))
             {
-                return vfXofQsH6dfSXFT5JF1.ConvertResult.UNKNOWN;
+                return HandConverters.ConvertResult.UNKNOWN;
             }
             bool matched = false;
             // A chat message matches only when both its room and its sender equal this window's
@@ -47,9 +47,9 @@ namespace PokerHandImport
             message.WithPayload((Chat.Messages.ChatMessage msg) => matched = (msg.RoomId == table.GetTableName() && msg.SenderId == table.GetDescription()));
             if (!matched)
             {
-                return vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS;
+                return HandConverters.ConvertResult.VILLAIN_WINS;
             }
-            return vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS;
+            return HandConverters.ConvertResult.HERO_WINS;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,7 +89,7 @@ namespace PokerHandImport
             }
             // Session messages only refresh the room settings. They are never buffered and never
             // produce a hand.
-            if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Session)
+            if (message.GetKind() == ResponseKinds.MessageKind.Session)
             {
                 message.WithPayload((PlayerSessionModels.PlayerSession data) =>
                 {
@@ -97,10 +97,10 @@ namespace PokerHandImport
                 });
                 return false;
             }
-            if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Room)
+            if (message.GetKind() == ResponseKinds.MessageKind.Room)
             {
                 bool hasEvents = false;
-                message.WithPayload((VFPjP9tv8jCt1cT6gwe.RoomDataObject room) =>
+                message.WithPayload((RoomDataObjects.RoomDataObject room) =>
                 {
                     UpdateTableFromRoom(table, room);
                     if (room.Moves == null || room.Moves.Length == 0)
@@ -123,7 +123,7 @@ namespace PokerHandImport
             }
             else
             {
-                if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Command)
+                if (message.GetKind() == ResponseKinds.MessageKind.Command)
                 {
                     // The user name is kept on the table rather than buffered. It is used later to
                     // pick the hero and to match chat senders.
@@ -133,7 +133,7 @@ namespace PokerHandImport
                 // Every remaining kind is buffered for ConvertHand, including move and deal
                 // messages. Only a RoomUpdate triggers a conversion attempt.
                 table.GetPlayers().Add(message);
-                if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.RoomUpdate)
+                if (message.GetKind() == ResponseKinds.MessageKind.RoomUpdate)
                 {
                     // A window that never received room info can still be named from the static
                     // room cache, using the update's RoomId.
@@ -175,17 +175,17 @@ namespace PokerHandImport
                 // each one is applied exactly once.
                 foreach (ResponseParsing.ResponseParser message in table.GetPlayers())
                 {
-                    if (!dealt && message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.HandHistory)
+                    if (!dealt && message.GetKind() == ResponseKinds.MessageKind.HandHistory)
                     {
                         privateMessage = message;
                         continue;
                     }
-                    if (!dealt && message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Cards)
+                    if (!dealt && message.GetKind() == ResponseKinds.MessageKind.Cards)
                     {
                         holeCardsMessage = message;
                         continue;
                     }
-                    if (message.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Deal)
+                    if (message.GetKind() == ResponseKinds.MessageKind.Deal)
                     {
                         // The hand is created on the first Deal with the message timestamp as a
                         // provisional id. ApplyDeal replaces both the id and the date when the
@@ -213,29 +213,29 @@ namespace PokerHandImport
                     }
                     switch (message.GetKind())
                     {
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.HandHistory:
+                        case ResponseKinds.MessageKind.HandHistory:
                             message.WithPayload((App.HandHistory2.HandHistory3 privateMsg) =>
                             {
                                 ApplyPrivateInfo(table, privateMsg, hand);
                             });
                             privateMessage = null;
                             break;
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.Cards:
+                        case ResponseKinds.MessageKind.Cards:
                             message.WithPayload((Poker.Cards.CardList holeCards) =>
                             {
                                 ApplyHoleCards(table, holeCards, hand);
                             });
                             holeCardsMessage = null;
                             break;
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.RoomStatus:
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.RoomUpdate:
+                        case ResponseKinds.MessageKind.RoomStatus:
+                        case ResponseKinds.MessageKind.RoomUpdate:
                             message.WithPayload((RoomMessages3.RoomUpdateMessage moveMsg) =>
                             {
                                 ApplyMove(table, moveMsg, hand);
                             });
                             break;
-                        case HsJOeFiQyTMm7hoPqRe.MessageKind.Room:
-                            message.WithPayload((VFPjP9tv8jCt1cT6gwe.RoomDataObject room) =>
+                        case ResponseKinds.MessageKind.Room:
+                            message.WithPayload((RoomDataObjects.RoomDataObject room) =>
                             {
                                 ApplyRoomMoves(table, room, hand);
                             });
@@ -275,7 +275,7 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void ApplyRoomMoves(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.RoomDataObject room, HandHistory hand)
+        private void ApplyRoomMoves(PokerHands.HandRecord table, RoomDataObjects.RoomDataObject room, HandHistory hand)
         {
             // The value stored by SetSeatCount in ApplyDeal must equal this room's HandNumber, so
             // a snapshot from another hand is logged and ignored instead of mixing its moves into
@@ -401,7 +401,7 @@ namespace PokerHandImport
                 LogProvider.Log.Warn(this, string.Format("Emulator closed before getting room id, file: {0}, skipping...", table.GetHandle()));
                 return false;
             }
-            if (!table.GetPlayers().Any((ResponseParsing.ResponseParser x) => x.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Deal))
+            if (!table.GetPlayers().Any((ResponseParsing.ResponseParser x) => x.GetKind() == ResponseKinds.MessageKind.Deal))
             {
                 LogProvider.Log.Warn(this, string.Format("Invalid hand, room id: {0}, file: {1}, skipping...", table.GetTableName(), table.GetHandle()));
                 return false;
@@ -410,7 +410,7 @@ namespace PokerHandImport
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void UpdateTableFromRoom(PokerHands.HandRecord table, VFPjP9tv8jCt1cT6gwe.RoomDataObject room)
+        private void UpdateTableFromRoom(PokerHands.HandRecord table, RoomDataObjects.RoomDataObject room)
         {
             if (room == null || room.RoomSettings == null)
             {
@@ -1144,7 +1144,7 @@ namespace PokerHandImport
         [MethodImpl(MethodImplOptions.NoInlining)]
         static HandConverter2()
         {
-            HandConverter2.rooms = new Dictionary<string, VFPjP9tv8jCt1cT6gwe.RoomDataObject>();
+            HandConverter2.rooms = new Dictionary<string, RoomDataObjects.RoomDataObject>();
         }
     }
 }

@@ -13,8 +13,8 @@ using App.Deals;
 using App.Rooms3;
 using RoomMessages3;
 using PlayerSessionModels;
-using VFPjP9tv8jCt1cT6gwe;
-using HsJOeFiQyTMm7hoPqRe;
+using RoomDataObjects;
+using ResponseKinds;
 using ZalviLix.Common.Log;
 
 namespace ResponseParsing

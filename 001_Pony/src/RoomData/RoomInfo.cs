@@ -34,7 +34,7 @@ namespace RoomData
 
 		private int score;
 
-		private sLmjl8xhWlW5JuHTYxA.Frame mode;
+		private TableStatuses.Frame mode;
 
 		private int timer;
 
@@ -74,7 +74,7 @@ namespace RoomData
 
 		private long checksum;
 
-		private ePkIvn5BhFnEFKgqkgO.RoomKind kind;
+		private PPPokerRooms.RoomKind kind;
 
 		private bool isStarted;
 
@@ -245,7 +245,7 @@ namespace RoomData
 		/// changes meaning on the wire.
 		/// </summary>
 		[ProtoMember(13)]
-		public sLmjl8xhWlW5JuHTYxA.Frame Mode
+		public TableStatuses.Frame Mode
 		{
 			get
 			{
@@ -456,7 +456,7 @@ namespace RoomData
 		/// Same rule as Mode: the numeric values of the enum members are the contract.
 		/// </summary>
 		[ProtoMember(29)]
-		public ePkIvn5BhFnEFKgqkgO.RoomKind Kind
+		public PPPokerRooms.RoomKind Kind
 		{
 			get
 			{

@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using NfLmOexLJxpagEfpdIv;
-using sLmjl8xhWlW5JuHTYxA;
-using ePkIvn5BhFnEFKgqkgO;
+using TableStatuses;
+using PPPokerRooms;
 
 namespace RoomProtocol2
 {

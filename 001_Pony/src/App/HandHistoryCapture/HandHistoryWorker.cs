@@ -148,7 +148,7 @@ namespace App.HandHistoryCapture
                             }
                             ImportHandData(handData, storedHands);
                         }
-                        else if (entry.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Deal)
+                        else if (entry.GetKind() == ResponseKinds.MessageKind.Deal)
                         {
                             var tableText = entry.ExtractText();
                             if (!converter.HasSegment(tableText))
@@ -162,21 +162,21 @@ namespace App.HandHistoryCapture
                         // Converted schedules completion with false. Resync first seeks the
                         // converter back to this handle and passes true. Any other result does
                         // nothing.
-                        if (entry.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Leave)
+                        if (entry.GetKind() == ResponseKinds.MessageKind.Leave)
                         {
                             var result = converter.Convert(entry, message.GetHandle());
                             switch (result)
                             {
-                                case vfXofQsH6dfSXFT5JF1.ConvertResult.HERO_WINS:
+                                case HandConverters.ConvertResult.HERO_WINS:
                                     runner?.RunAction(ReleaseHandle, false);
                                     break;
-                                case vfXofQsH6dfSXFT5JF1.ConvertResult.VILLAIN_WINS:
+                                case HandConverters.ConvertResult.VILLAIN_WINS:
                                     converter.SeekTo(message.GetHandle());
                                     runner?.RunAction(ReleaseHandle, true);
                                     break;
                             }
                         }
-                        else if (entry.GetKind() == HsJOeFiQyTMm7hoPqRe.MessageKind.Session)
+                        else if (entry.GetKind() == ResponseKinds.MessageKind.Session)
                         {
                             var session = entry.GetPayload() as PlayerSession;
                             // A session whose LeftRoom is non-empty is handled like a resync: seek

@@ -5,9 +5,9 @@ using ZalviLix.Common.Extensions;
 using ZalviLix.Common.Log;
 using ZalviLix.Settings;
 using Packets;
-using yPMG7nfVEAMergEUSwt;
+using WindowFinders;
 using StatusCodes;
-using TSr99p4oAoEbPAxVspA;
+using FileExtensions;
 using Resources4;
 using RuntimeBootstrap;
 

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using NfLmOexLJxpagEfpdIv;
-using sLmjl8xhWlW5JuHTYxA;
-using ePkIvn5BhFnEFKgqkgO;
+using TableStatuses;
+using PPPokerRooms;
 
 namespace Game.Lobby
 {

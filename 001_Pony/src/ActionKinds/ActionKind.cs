@@ -1,0 +1,10 @@
+namespace ActionKinds
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum ActionKind
+    {
+        Default
+    }
+}

@@ -1,0 +1,10 @@
+namespace ClubRoles
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum ClubRole
+    {
+        President
+    }
+}

@@ -1,0 +1,10 @@
+namespace GameFormats
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum CodeKind
+    {
+        Sng
+    }
+}

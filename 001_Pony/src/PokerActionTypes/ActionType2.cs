@@ -1,0 +1,10 @@
+namespace PokerActionTypes
+{
+    /// <summary>
+    /// Written from its callers: only the members they name.
+    /// </summary>
+    internal enum ActionType2
+    {
+        Login
+    }
+}

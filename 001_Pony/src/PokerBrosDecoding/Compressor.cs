@@ -1,0 +1,10 @@
+namespace PokerBrosDecoding
+{
+    /// <summary>
+    /// Decrypts and inflates a payload (PokerBros).
+    /// </summary>
+    internal interface Compressor
+    {
+        byte[] Decode(byte[] compressed);
+    }
+}
