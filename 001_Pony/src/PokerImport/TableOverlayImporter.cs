@@ -248,7 +248,7 @@ namespace PokerImport
 
 		protected virtual PageDocument ConvertHandHistory( HandHistoryData handHistoryData )
 		{
-			var converter = new IbribeRo();
+			var converter = new IpokerConverter();
 			var convertedHandHistory = converter.Convert( handHistoryData.HandHistory );
 
 			return new PageDocument

@@ -27,7 +27,7 @@ namespace HandHistories.Converters
     using Game = HandHistories.Converters.Ipoker.Game;
     using Player = HandHistories.Converters.Ipoker.Player;
 
-    public class IbribeRo
+    public class IpokerConverter
     {
         /// <summary>
         /// Posts and straddles map to BB, and a raise becomes RaiseTo; GetActions reports a raise
@@ -164,14 +164,14 @@ namespace HandHistories.Converters
         /// Reads the player-key setting from the service locator, so a locator must be set up
         /// before this constructor runs.
         /// </summary>
-        public IbribeRo()
+        public IpokerConverter()
         {
             var settingsSvc = ServiceLocator.Current.GetInstance<ISettingsService>();
             usePlayerId = settingsSvc.GetSettings().UsePlayerId;
             
         }
 
-        public IbribeRo(bool usePlayerId)
+        public IpokerConverter(bool usePlayerId)
         {
             this.usePlayerId = usePlayerId;
         }
