@@ -127,6 +127,19 @@ namespace Pony.Tests
         }
 
         [Fact]
+        public void AHandWhoseGameNameHasNoReorderTokenIsStillWritten()
+        {
+            Use(DatabaseType.HM2, OutputFormat.PokerStars);
+            // Not ROE: the lookup key is built from the game name, which holds none of the (hidden) tokens.
+            HandHistory hand = Part(EnumPokerSites.PPPoker, "AhKd", "7c7d");
+            hand.IsROE = false;
+
+            new Worker().Import(hand);
+
+            Assert.Contains("Dealt to A [Ah Kd]", File.ReadAllText(Files("*.txt").Single()));
+        }
+
+        [Fact]
         public void AsianPokerClubsHandsAreWrittenAsTextUnderTheClubsBrand()
         {
             Use(DatabaseType.PT4, OutputFormat.AsianPokerClubs);

@@ -133,9 +133,9 @@ namespace HandHistoryImport
 			}
 			// The part from the matched token onward is moved to the front and the text before it
 			// follows; the character just before the token is dropped. A token at position 0 is
-			// not taken as a match, and if no token matches past position 0 the Substring calls
-			// throw.
-			return gameTypeName.Substring(num) + StringTable.Decode(4302) + gameTypeName.Substring(0, num - 1);
+			// not taken as a match, and if no token matches past position 0 the name is returned
+			// unchanged.
+			return num > 0 ? gameTypeName.Substring(num) + StringTable.Decode(4302) + gameTypeName.Substring(0, num - 1) : gameTypeName;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
