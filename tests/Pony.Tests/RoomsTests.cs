@@ -178,6 +178,51 @@ namespace Pony.Tests
             // Through the running worker: the table is logged (98926), the hand too (68490), refused by the licence check (76070) and shown (76178).
             Assert.Equal(new[] { S(98926), S(68490), S(76070), S(76178) }, RoomWorkers.Run<global::App.HandHistoryCapture.HandHistoryWorker>(container, Game.Poker.PokerRoomKind.Pokerrrr2, payloads, S(76178)));
         }
+
+        // Move 5 never arrives; a room snapshot lists moves 2 to 6 and the closing one 2 to 7, and only the first adds move 5.
+        [Fact]
+        public void Pokerrrr2SnapshotAfterAGapAddsEachMoveOnce()
+        {
+            var blinds = new { eventName = S(160292), dealerSeat = 2, SBSeat = 0, BBSeat = 1, seatStates = new[] { Seat(0, "hero", 99), Seat(1, "p1", 98), Seat(2, "p2", 100) } };
+            object room(params object[] moves) => new { id = S(99570), result = new { scriptData = new { room = new { _id = new Dictionary<string, string> { { "$oid", "R1" } }, handSN = 1, settings = new { bb = 2, maxPlayer = 6 }, Moves = moves } } } };
+            var moves = new[]
+            {
+                Move(2, Act(2, 98890, 2, 2), Act(0, 98890, 1, 3), Act(1, 98876, 0, 4)),
+                Move(3, new { eventName = S(97318), flopCards = new[] { "2c", "3s", "4c" } }, Act(0, 98840, 4, 5), Act(1, 98890, 4, 6), Act(2, 98864, 0, 7)),
+                Move(4, new { eventName = S(97354), turnCard = "5s" }, new { eventName = S(97390), riverCard = "6c" }),
+                Move(5, Act(0, 98876, 0, 8)),
+                Move(6, Act(1, 98876, 0, 9)),
+                Move(7, new { eventName = S(97428), seatStates = new object[] { null, new { winningChips = 14 }, null } }),
+            };
+            var payloads = new[]
+            {
+                Kkp(room()),
+                Kkp(new { id = S(99594), action = 11, channel = S(99616) + ":hero" }),
+                KkpEntry(160408, new { roomId = "R1", sentTs = 1700000000000L, roomUpdate = new { handSN = 1, players = new object[0], tableInit = new { bigBlind = 2, events = new[] { blinds } },
+                    moves = new[] { Move(0, Act(0, 0, 1, 0)), Move(1, Act(1, 0, 2, 1)) } } }),
+                KkpEntry(160426, Update(moves[0], true)),
+                KkpEntry(160426, Update(moves[1], true)),
+                KkpEntry(160426, Update(moves[2], true)),
+                KkpEntry(160426, Update(moves[4], true)),
+                Kkp(room(moves.Take(5).ToArray())),
+                Kkp(room(moves)),
+            };
+            var observer = container.GetInstance<TableObservers.ITableObserver>();
+            var converter = container.GetInstance<Replays2.ConverterBase>();
+            HandHistory hand = null;
+            foreach (var p in payloads)
+            {
+                Assert.True(ResponseParsing.ResponseParser.TryParse(System.Text.Encoding.UTF8.GetString(observer.Decode(p)), out var parsed));
+                converter.TryReadHand(parsed.Single(), new IntPtr(78), out hand);
+            }
+
+            var expected = new[]
+            {
+                "p2: calls $2", "hero: calls $1", "p1: checks", "*** FLOP *** [2c 3s 4c]", "hero: bets $4", "p1: calls $4", "p2: folds",
+                "*** RIVER *** [2c 3s 4c] [5s] [6c]", "hero: checks", "p1: checks", "p1 collected $14 from pot", "Total pot $14 | Rake $0",
+            };
+            Assert.Equal(expected, Lines(hand, expected));
+        }
     
 
         // RedDragon: a protobuf message behind its type name and length, AES/ECB under the 32-byte key that

@@ -293,18 +293,19 @@ namespace PokerHandImport
                     return;
                 }
                 bool isMissingMove = false;
-                // GetCardCount holds the last move sequence applied. Moves at or below it were
+                // GetCardCount holds the highest move sequence applied. Moves at or below it were
                 // already handled unless they are in the skipped list filled by ApplyMove, so only
-                // gaps are replayed and nothing is added twice.
+                // gaps are replayed. A replayed gap leaves the skipped list and does not lower the
+                // count, so neither it nor the later moves already applied are added twice.
                 if (move.Sequence <= table.GetCardCount())
                 {
-                    isMissingMove = table.GetCardIds().Contains(move.Sequence);
+                    isMissingMove = table.GetCardIds().Remove(move.Sequence);
                     if (!isMissingMove)
                     {
                         continue;
                     }
                 }
-                table.SetCardCount(move.Sequence);
+                table.SetCardCount(Math.Max(table.GetCardCount(), move.Sequence));
                 if (move.Events == null)
                 {
                     LogProvider.Log.Warn(this, string.Format("Hand '{0}' has no room events for hand dealed event in file {1}", hand.HandId, table));
