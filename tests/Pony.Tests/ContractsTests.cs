@@ -79,6 +79,8 @@ namespace Pony.Tests
             var reward = RoundTrip(new RaceReward { RewardName = "", RewardNum = 0 });
             Assert.True(reward.ShouldSerializerewardName() && reward.ShouldSerializerewardNum());
             Assert.True(RoundTrip(new App.Tables.Protocol.TableState2 { WatchCardCost = 0 }).ShouldSerializewatchHandCardNeedCost());
+            var seat = RoundTrip(new RoomMessages2.RoomSeatInfo { PlayerId = 1, RoomType = 0, PlayType = 0, GameId = 0, SeatId = 0 });
+            Assert.True(seat.ShouldSerializeroomType() && seat.ShouldSerializeplayType() && seat.ShouldSerializegameId() && seat.ShouldSerializesitId());
         }
 
         private static T RoundTrip<T>(T sent)

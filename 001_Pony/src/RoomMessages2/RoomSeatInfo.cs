@@ -89,6 +89,8 @@ namespace RoomMessages2
 		}
 		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeroomType() { return this.roomType != null; }
+		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool ShouldSerializeRoomType() { return this.roomType != null; }
 		/// <summary>
 		/// Returns RoomType to the unset state.
 		/// </summary>
@@ -112,6 +114,8 @@ namespace RoomMessages2
 		}
 		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool ShouldSerializeplayType() { return this.playType != null; }
+		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool ShouldSerializePlayType() { return this.playType != null; }
 		/// <summary>
 		/// Returns PlayType to the unset state.
 		/// </summary>
@@ -135,6 +139,8 @@ namespace RoomMessages2
 		}
 		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool ShouldSerializegameId() { return this.gameId != null; }
+		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool ShouldSerializeGameId() { return this.gameId != null; }
 		/// <summary>
 		/// Returns GameId to the unset state.
 		/// </summary>
@@ -164,6 +170,8 @@ namespace RoomMessages2
 		/// </summary>
 		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool ShouldSerializesitId() { return this.seatId != null; }
+		[global::System.Diagnostics.DebuggerNonUserCode, global::System.CodeDom.Compiler.GeneratedCodeAttribute("protogen", null), global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private bool ShouldSerializeSeatId() { return this.seatId != null; }
 		/// <summary>
 		/// Returns SeatId to the unset state.
 		/// </summary>
