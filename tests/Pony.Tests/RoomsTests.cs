@@ -118,6 +118,14 @@ namespace Pony.Tests
             Assert.Equal("Tc 3s 4c", hand.CommunityCards.ToString(" "));
         }
 
+        [Fact]
+        public void HiTeaPokerCommandWithNoDataPrintsItsName()
+        {
+            var reader = container.GetInstance<RecordReaders.IRecordReader>();
+            Assert.True(ZalviLix.Importers.HTImporters.Model.HTMessageList.TryParse(reader.Decode(Ht("GetRoomInfo", null)), out var list));
+            Assert.Equal("GetRoomInfo:", list.Messages.Single().ToString());
+        }
+
         // Pokerrrr2: an RPC response (room, cards), a command (the user name) or an events envelope whose
         // entries are named by the hidden table; the event and action names are read through it too.
         private static byte[] Kkp(object json) => Pack(System.Text.Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(json)));

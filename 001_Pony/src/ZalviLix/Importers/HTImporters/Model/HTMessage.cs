@@ -31,7 +31,7 @@ namespace ZalviLix.Importers.HTImporters.Model
             // prints as "name:{}".
             if (Registry2.HTCommandTable.commandByCode.ContainsKey(CommandName))
             {
-                sb.Append(data.ToString());
+                sb.Append(data?.ToString());
             }
             else {
                 sb.Append("{}");
