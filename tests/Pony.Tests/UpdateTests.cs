@@ -101,6 +101,24 @@ namespace Pony.Tests
         }
 
         [Fact]
+        public async Task OrdinaryRunRaisesOnlyStatusAndFileEvents()
+        {
+            string zip = MakeZip(out string md5);
+            var raised = new List<string>();
+            using (var updater = new LocalUpdater(AppInfo(md5, "1000.1"), zip))
+            {
+                foreach (EventInfo e in typeof(ApplicationUpdater).GetEvents().Where(x => x.Name != "ProgressChanged"))
+                {
+                    e.AddEventHandler(updater, e.EventHandlerType == typeof(EventHandler<OperationStatusEvents.OperationStatusEventArgs>)
+                        ? (Delegate) new EventHandler<OperationStatusEvents.OperationStatusEventArgs>((s, a) => raised.Add(e.Name + " " + a.GetStatus()))
+                        : new EventHandler<UpdaterStatusEvents.OperationMessageEventArgs>((s, a) => raised.Add(e.Name + " " + a.GetMessage())));
+                }
+                await updater.DownloadToDirectory(Guid, ProgramPath, true);
+            }
+            Assert.Equal(new[] { "StatusChanged Unzipping", "FileUnzipping ZalviLix.Updater.exe" }, raised);
+        }
+
+        [Fact]
         public void NoNewerVersionOffersNoUpdate()
         {
             using (var updater = new LocalUpdater(AppInfo(new string('0', 32), Current), MakeZip(out _)))

@@ -20,9 +20,9 @@ namespace SelfUpdate
         private readonly IApplicationFinder _configurationFileUpdatesProvider;
         private X509Certificate2 _certificate;
         private EventHandler<ProgressEvents.ProgressEventArgs> _progressChanged;
-        private EventHandler<OperationStatusEvents.OperationStatusEventArgs> _errorOccurred;
-        private EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> _completed;
-        private EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> _cancelled;
+        private EventHandler<OperationStatusEvents.OperationStatusEventArgs> _statusChanged;
+        private EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> _fileUnzipping;
+        private EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> _fileCopying;
         private ApplicationInfo[] _updates;
         private bool _versionBeforeUpdateParsed;
         private readonly Operation _operation;
@@ -62,89 +62,89 @@ namespace SelfUpdate
             }
         }
 
-        public event EventHandler<OperationStatusEvents.OperationStatusEventArgs> ErrorOccurred
+        public event EventHandler<OperationStatusEvents.OperationStatusEventArgs> StatusChanged
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
-                EventHandler<OperationStatusEvents.OperationStatusEventArgs> handler = _errorOccurred;
+                EventHandler<OperationStatusEvents.OperationStatusEventArgs> handler = _statusChanged;
                 EventHandler<OperationStatusEvents.OperationStatusEventArgs> assumed;
                 do
                 {
                     assumed = handler;
                     EventHandler<OperationStatusEvents.OperationStatusEventArgs> newHandler = (EventHandler<OperationStatusEvents.OperationStatusEventArgs>) Delegate.Combine(assumed, value);
-                    handler = Interlocked.CompareExchange(ref _errorOccurred, newHandler, assumed);
+                    handler = Interlocked.CompareExchange(ref _statusChanged, newHandler, assumed);
                 } while (handler != assumed);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                EventHandler<OperationStatusEvents.OperationStatusEventArgs> handler = _errorOccurred;
+                EventHandler<OperationStatusEvents.OperationStatusEventArgs> handler = _statusChanged;
                 EventHandler<OperationStatusEvents.OperationStatusEventArgs> assumed;
                 do
                 {
                     assumed = handler;
                     EventHandler<OperationStatusEvents.OperationStatusEventArgs> newHandler = (EventHandler<OperationStatusEvents.OperationStatusEventArgs>) Delegate.Remove(assumed, value);
-                    handler = Interlocked.CompareExchange(ref _errorOccurred, newHandler, assumed);
+                    handler = Interlocked.CompareExchange(ref _statusChanged, newHandler, assumed);
                 } while (handler != assumed);
             }
         }
 
-        public event EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> Completed
+        public event EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> FileUnzipping
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
-                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _completed;
+                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _fileUnzipping;
                 EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> assumed;
                 do
                 {
                     assumed = handler;
                     EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> newHandler = (EventHandler<UpdaterStatusEvents.OperationMessageEventArgs>) Delegate.Combine(assumed, value);
-                    handler = Interlocked.CompareExchange(ref _completed, newHandler, assumed);
+                    handler = Interlocked.CompareExchange(ref _fileUnzipping, newHandler, assumed);
                 } while (handler != assumed);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _completed;
+                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _fileUnzipping;
                 EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> assumed;
                 do
                 {
                     assumed = handler;
                     EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> newHandler = (EventHandler<UpdaterStatusEvents.OperationMessageEventArgs>) Delegate.Remove(assumed, value);
-                    handler = Interlocked.CompareExchange(ref _completed, newHandler, assumed);
+                    handler = Interlocked.CompareExchange(ref _fileUnzipping, newHandler, assumed);
                 } while (handler != assumed);
             }
         }
 
-        public event EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> Cancelled
+        public event EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> FileCopying
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             add
             {
-                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _cancelled;
+                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _fileCopying;
                 EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> assumed;
                 do
                 {
                     assumed = handler;
                     EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> newHandler = (EventHandler<UpdaterStatusEvents.OperationMessageEventArgs>) Delegate.Combine(assumed, value);
-                    handler = Interlocked.CompareExchange(ref _cancelled, newHandler, assumed);
+                    handler = Interlocked.CompareExchange(ref _fileCopying, newHandler, assumed);
                 } while (handler != assumed);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
             remove
             {
-                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _cancelled;
+                EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> handler = _fileCopying;
                 EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> assumed;
                 do
                 {
                     assumed = handler;
                     EventHandler<UpdaterStatusEvents.OperationMessageEventArgs> newHandler = (EventHandler<UpdaterStatusEvents.OperationMessageEventArgs>) Delegate.Remove(assumed, value);
-                    handler = Interlocked.CompareExchange(ref _cancelled, newHandler, assumed);
+                    handler = Interlocked.CompareExchange(ref _fileCopying, newHandler, assumed);
                 } while (handler != assumed);
             }
         }
@@ -251,20 +251,20 @@ namespace SelfUpdate
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnStatusChanged(OperationStatus operationStatus)
         {
-            _errorOccurred?.Invoke(this, new OperationStatusEvents.OperationStatusEventArgs(operationStatus));
+            _statusChanged?.Invoke(this, new OperationStatusEvents.OperationStatusEventArgs(operationStatus));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnFileUnzipping(string fileName)
         {
-            _completed?.Invoke(this, new UpdaterStatusEvents.OperationMessageEventArgs(fileName,
+            _fileUnzipping?.Invoke(this, new UpdaterStatusEvents.OperationMessageEventArgs(fileName,
                                                                                       OperationStatus.Unzipping));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void OnFileCopying(string fileName)
         {
-            _cancelled?.Invoke(this, new UpdaterStatusEvents.OperationMessageEventArgs(fileName,
+            _fileCopying?.Invoke(this, new UpdaterStatusEvents.OperationMessageEventArgs(fileName,
                                                                                       OperationStatus.Copying));
         }
 
