@@ -172,10 +172,10 @@ namespace ZalviLix.ViewModels
             {
                 using (var updater = new ApplicationUpdater(infoLoader))
                 {
-                    updater.ErrorOccurred += Updater_StatusChanged;
+                    updater.StatusChanged += Updater_StatusChanged;
                     updater.ProgressChanged += Updater_InstallerCopyProgressChanged;
-                    updater.Completed += Updater_Error;
-                    updater.Cancelled += Updater_Error;
+                    updater.FileUnzipping += Updater_FileChanged;
+                    updater.FileCopying += Updater_FileChanged;
 
                     await updater.SetVersionBeforeUpdate(null, null);
 
@@ -189,6 +189,7 @@ namespace ZalviLix.ViewModels
                         StatusMessage =
                             CommonResourceManager.Instance.GetResourceString("ZalviLix.Updater.UpdateWindow.ViewModel.Download.LegacyInstall");
 
+                        IsBusy = false;
                         return;
                     }
 
@@ -284,7 +285,7 @@ namespace ZalviLix.ViewModels
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void Updater_Error(object sender, UpdaterStatusEvents.OperationMessageEventArgs e)
+        void Updater_FileChanged(object sender, UpdaterStatusEvents.OperationMessageEventArgs e)
         {
             StatusMessage = String.Format(
                 CommonResourceManager.Instance.GetResourceString("ZalviLix.Updater.UpdateWindow.ViewModel.Updater.Error"),
