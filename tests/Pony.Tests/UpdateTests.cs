@@ -107,12 +107,9 @@ namespace Pony.Tests
             var raised = new List<string>();
             using (var updater = new LocalUpdater(AppInfo(md5, "1000.1"), zip))
             {
-                foreach (EventInfo e in typeof(ApplicationUpdater).GetEvents().Where(x => x.Name != "ProgressChanged"))
-                {
-                    e.AddEventHandler(updater, e.EventHandlerType == typeof(EventHandler<OperationStatusEvents.OperationStatusEventArgs>)
-                        ? (Delegate) new EventHandler<OperationStatusEvents.OperationStatusEventArgs>((s, a) => raised.Add(e.Name + " " + a.GetStatus()))
-                        : new EventHandler<UpdaterStatusEvents.OperationMessageEventArgs>((s, a) => raised.Add(e.Name + " " + a.GetMessage())));
-                }
+                updater.StatusChanged += (s, a) => raised.Add("StatusChanged " + a.GetStatus());
+                updater.FileUnzipping += (s, a) => raised.Add("FileUnzipping " + a.GetMessage());
+                updater.FileCopying += (s, a) => raised.Add("FileCopying " + a.GetMessage());
                 await updater.DownloadToDirectory(Guid, ProgramPath, true);
             }
             Assert.Equal(new[] { "StatusChanged Unzipping", "FileUnzipping ZalviLix.Updater.exe" }, raised);
